@@ -85,7 +85,7 @@ namespace MCCustomInstall
         {
             const string registryKey = "Software\\PelnoTro\\ServiceTools";
 
-            Microsoft.Win32.RegistryKey RegKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(registryKey, true);
+            Microsoft.Win32.RegistryKey RegKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(registryKey);
 
             try
             {
