@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ISFS.Client.DSM.Business.Contracts.Entities;
+using ISFS.Service.Proxy;
 using ISFS.Client.DSM.Business.Contracts.Processes;
 
 namespace DSMInterface

@@ -4,7 +4,6 @@ using System.Linq;
 using ISFS.Client.DSM.Business.Contracts.Processes;
 using ISFS.Client.DSM.Business.Contracts.Entities;
 using ISFS.Service.Proxy;
-using System.Diagnostics.Eventing.Reader;
 using ISFS.Client.DSM.Business.Entities;
 using ISFS.Core;
 

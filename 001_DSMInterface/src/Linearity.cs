@@ -1,4 +1,5 @@
 using ISFS.Client.DSM.Business.Contracts.Entities;
+using ISFS.Service.Proxy;
 using ISFS.Client.DSM.Business.Contracts.Processes;
 using ISFS.Core;
 using System;

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using ISFS.Client.DSM.Business.Contracts.Entities;
+using ISFS.Service.Proxy;
 using ISFS.Client.DSM.Business.Contracts.Processes;
 using ISFS.Core;
 

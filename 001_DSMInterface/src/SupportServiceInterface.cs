@@ -8,9 +8,6 @@ using System.Messaging;
 using System.Xml;
 using DSMUtilities;
 using ISFS.Core;
-using FileData = DSMInterface.DTO.FileData;
-using ServiceProvider = DSMInterface.DTO.ServiceProvider;
-using ServiceEvent = DSMInterface.DTO.ServiceEvent;
 using ISFS.Service.Proxy;
 
 namespace DSMInterface

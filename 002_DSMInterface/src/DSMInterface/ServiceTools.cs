@@ -20,5 +20,6 @@ namespace DSMInterface
         [Description("D Recs")] DRecs = 8,
         [Description("DocGenerator")] DocGenerator = 9,
         [Description("DashboardApps")] DashboardApps = 10,
+        [Description("SmartTrac")] SmartTrac = 11,
     }
 }

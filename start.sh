@@ -1,0 +1,9 @@
+#!/usr/bin/env bash
+# Builds, starts the stand-ins on 127.0.0.1 and runs the program (on $DISPLAY, or under xvfb-run when there is none).
+set -u
+cd "$(dirname "$0")"
+dotnet build ObdaNex.sln -nologo -v q || exit 1
+export MONO_IOMAP=all
+source stubs/start-standins.sh || exit 1
+trap 'kill $STANDIN_PIDS 2>/dev/null' EXIT
+if [ -n "${DISPLAY:-}" ]; then mono bin/Debug/ObdaNexApp.exe "$@"; else xvfb-run -a mono bin/Debug/ObdaNexApp.exe "$@"; fi
