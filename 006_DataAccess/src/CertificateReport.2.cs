@@ -207,28 +207,28 @@ namespace DataAccess
             WriteExcelValue(graphWorkSheet, "C27", _ReportLinearity.LinearityWeightApplied1.Split(' ')[1]);
             WriteExcelValue(graphWorkSheet, "C28", _ReportLinearity.LinearityWeightApplied1.Split(' ')[1]);
 
-            //calc. NMEP-50% & NMEP - 67%              
+            //e value of each range              
             double[] mva = new double[ModelMaxCapacity1.Split('/').Length];
             double[] dbl_ModelMaxCapacity = new double[ModelMaxCapacity1.Split('/').Length];
 
             // parse max capacity string
             for (int i = 0; i < mva.Length; i++)
             {
-                // Ranges 0 to 3 take NMEP50, NMEP67, NMEP100 and NMEP140 in that order. A fifth or
+                // Ranges 0 to 3 take the e values e1, e2, e3 and e4 in that order. A fifth or
                 // later range falls through the switch and keeps 0 in mva.
                 switch (i)
                 {
                     case 0:
-                        mva[i] = Convert.ToDouble(NMEP50);
+                        mva[i] = Convert.ToDouble(e1);
                         break;
                     case 1:
-                        mva[i] = Convert.ToDouble(NMEP67);
+                        mva[i] = Convert.ToDouble(e2);
                         break;
                     case 2:
-                        mva[i] = Convert.ToDouble(NMEP100);
+                        mva[i] = Convert.ToDouble(e3);
                         break;
                     case 3:
-                        mva[i] = Convert.ToDouble(NMEP140);
+                        mva[i] = Convert.ToDouble(e4);
                         break;
                 }
 
@@ -349,7 +349,7 @@ namespace DataAccess
             else
             {
                 // Otherwise, the band loads and tolerances come from the OIML banding calculation
-                // for the model class, using the NMEP values and the capacity of each range.
+                // for the model class, using the e values and the capacity of each range.
                 ArrayList banding = Calculations.GetOIMLBanding(ModelClass, mva, dbl_ModelMaxCapacity);
                 ArrayList tolerances = Calculations.GetOIMLBandingTolerances(ModelClass, mva, dbl_ModelMaxCapacity);
 
@@ -443,7 +443,7 @@ namespace DataAccess
                 string myCRow = "";
                 // The as-left setting swaps which row gets the uncertainty: row 44 when set, row
                 // 35 otherwise. The other row is cleared below so the chart never shows both.
-                if (Utilities.Settings.AsLeftTest)
+                if (Utilities.cr.AsLeftTest)
                 {
                     mySCCrow = "44";
                     myCRow = "35";
@@ -526,7 +526,7 @@ namespace DataAccess
             }
 
             //make chart
-            RunMacro(xlsApp, "CreateChart");
+            RunMacro(xlsApp, new Object[] { "CreateChart" });
             // close graph_sea and continue execution!
             graphWorkBook.Close(false, (object)System.Reflection.Missing.Value, (object)System.Reflection.Missing.Value);
 

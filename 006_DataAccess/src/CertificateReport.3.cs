@@ -4,7 +4,6 @@ using System.IO;
 using System.Windows.Forms;
 using DataAccess.DAO;
 using Microsoft.Office.Interop.Excel;
-using Utilities;
 
 namespace DataAccess
 {

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using DSMInterface;
 using DataAccess;
-using DataAccessDS;
 using DataAccess.DAO;
 
 namespace DataAccess
@@ -25,7 +24,7 @@ namespace DataAccess
             try
             {
                 DataXLogin();
-                ArrayList certificateArray = CertificateReportDAO.GetCertificateReports();
+                ArrayList certificateArray = new ArrayList(CertificateReportDAO.GetCertificateReports());
                 // Certificates are sent one at a time, in the order the DAO returns them, all
                 // within the single login above.
                 for (int i = 0; i < certificateArray.Count; i++)

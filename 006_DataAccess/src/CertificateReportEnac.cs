@@ -40,10 +40,10 @@ namespace DataAccess
             // The initial linearity results are tried first. If their first applied weight reads
             // "N/A", the other result set is used instead. From then on both the initial and final
             // error rows come from that same data.
-            rl = this.GetReportLinearity( CertificateReportID, 1, true );
+            rl = GetReportLinearity( CertificateReportID, 1, true );
             if( rl.LinearityWeightApplied1 == "N/A" )
             {
-                rl = this.GetReportLinearity( CertificateReportID, 1, false );
+                rl = GetReportLinearity( CertificateReportID, 1, false );
             }
             WriteExcelValue( xlworksheet, "D27", Utilities.GetGlobalText( "TEXT_MPEBanding" ) );
             WriteExcelValue( xlworksheet, "F27", Utilities.GetGlobalText( "TEXT_MPE" ) );
@@ -169,7 +169,7 @@ namespace DataAccess
 
             // The final errors always come from the non-initial result set, whatever the fallback
             // above chose. When that fallback was taken, rows 30 and 31 show the same data.
-            rlFinal = this.GetReportLinearity( CertificateReportID, 1, false );
+            rlFinal = GetReportLinearity( CertificateReportID, 1, false );
             WriteExcelValue( xlworksheet, "C31", rlFinal.LinearityErrorUOM1.Split( ' ' )[ 0 ] );
             WriteExcelValue( xlworksheet, "D31", rlFinal.LinearityErrorUOM2.Split( ' ' )[ 0 ] );
             WriteExcelValue( xlworksheet, "E31", rlFinal.LinearityErrorUOM3.Split( ' ' )[ 0 ] );
@@ -184,7 +184,7 @@ namespace DataAccess
 
             // Repeatability gives a single standard deviation. It is repeated in every column so
             // the chart draws it as a flat series across all load points.
-            rr = this.GetReportRepeatability( CertificateReportID, 1 );
+            rr = GetReportRepeatability( CertificateReportID, 1 );
             WriteExcelValue( xlworksheet, "C32", rr.StandardDeviation.Split( ' ' )[ 0 ] );
             WriteExcelValue( xlworksheet, "D32", rr.StandardDeviation.Split( ' ' )[ 0 ] );
             WriteExcelValue( xlworksheet, "E32", rr.StandardDeviation.Split( ' ' )[ 0 ] );

@@ -116,7 +116,7 @@ namespace DataAccess
             TextWriter inputWS = new StreamWriter(weightSet, false, Encoding.Unicode);
             TextWriter inputCML = new StreamWriter(CML);
 
-            SqlConnection thisConnection = new SqlConnection(DSMUtilities.Utilities.GetConnectionString());
+            SqlConnection thisConnection = new SqlConnection(Utilities.GetConnectionString());
 
             thisConnection.Open();
 
@@ -237,7 +237,7 @@ namespace DataAccess
         public static bool ImportWeightSetInfo()
         {
             bool result = true;
-            string thisDir = DSMUtilities.Utilities.GetLocalDirectory();
+            string thisDir = Utilities.GetLocalDirectory();
             string WSTemp = thisDir + @"/WSTemp.dat";
             string CMLTemp = thisDir + @"/CMLTemp.dat";
 
@@ -272,7 +272,7 @@ namespace DataAccess
                 }
             }
 
-            SqlConnection thisConnection = new SqlConnection(DSMUtilities.Utilities.GetConnectionString());
+            SqlConnection thisConnection = new SqlConnection(Utilities.GetConnectionString());
             try
             {
                 thisConnection.Open();

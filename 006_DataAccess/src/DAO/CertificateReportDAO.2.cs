@@ -710,11 +710,9 @@ namespace DataAccess.DAO
                                 rs[q].USPArray[i].TareWeight = (string)dr9["TareWeight"];
                                 rs[q].USPArray[i].ReferenceWeight = (string)dr9["ReferenceWeight"];
                                 rs[q].USPArray[i].MeanValue = (string)dr9["MeanValue"];
-                                // The column comes back as a single-precision value, so it must be
-                                // unboxed as float before widening; unboxing straight to double
-                                // would throw. Widening keeps float rounding, so a stored 0.1
-                                // reads back as about 0.100000001490116.
-                                rs[q].USPArray[i].USPFactor = Convert.ToDouble((float)dr9["USPFactor"]);
+                                // The column is double precision (float), read as in
+                                // GetCertificateReport.
+                                rs[q].USPArray[i].USPFactor = Convert.ToDouble((double)dr9["USPFactor"]);
                                 rs[q].USPArray[i].Passed = (string)dr9["Passed"];
                                 rs[q].USPArray[i].TestRun = (int)dr9["TestRun"];
                                 rs[q].USPArray[i].LocalizedUSP = (string)dr9["LocalizedUSP"];
@@ -769,12 +767,11 @@ namespace DataAccess.DAO
                                 rs[q].MinWeighArray[i].TareWeight = (string)dr10["TareWeight"];
                                 rs[q].MinWeighArray[i].ReferenceWeight = (string)dr10["ReferenceWeight"];
                                 rs[q].MinWeighArray[i].MeanValue = (string)dr10["MeanValue"];
-                                // MinWeight, ConfidenceLevel and AccuracyPercent use the same
-                                // float-then-double unboxing as USPFactor, so the same float
-                                // rounding shows up in the doubles.
-                                rs[q].MinWeighArray[i].MinWeight = Convert.ToDouble((float)dr10["MinWeight"]);
-                                rs[q].MinWeighArray[i].ConfidenceLevel = Convert.ToDouble((float)dr10["ConfidenceLevel"]);
-                                rs[q].MinWeighArray[i].AccuracyPercent = Convert.ToDouble((float)dr10["AccuracyPercent"]);
+                                // MinWeight, ConfidenceLevel and AccuracyPercent are double
+                                // precision like USPFactor.
+                                rs[q].MinWeighArray[i].MinWeight = Convert.ToDouble((double)dr10["MinWeight"]);
+                                rs[q].MinWeighArray[i].ConfidenceLevel = Convert.ToDouble((double)dr10["ConfidenceLevel"]);
+                                rs[q].MinWeighArray[i].AccuracyPercent = Convert.ToDouble((double)dr10["AccuracyPercent"]);
                                 rs[q].MinWeighArray[i].TestRun = (int)dr10["TestRun"];
                                 rs[q].MinWeighArray[i].LocalizedAccuracy = (string)dr10["LocalizedAccuracy"];
                                 rs[q].MinWeighArray[i].LocalizedConfidence = (string)dr10["LocalizedConfidence"];
@@ -880,10 +877,9 @@ namespace DataAccess.DAO
                             {
                                 rs[q].ChartArray[i] = new CertificateReport.ReportChart();
                                 DataRow drX = dtX.Rows[i];
-                                // Both chart values are stored as single precision and widened to
-                                // double after unboxing as float.
-                                rs[q].ChartArray[i].WeighingRange = Convert.ToDouble((float)drX["WeighingRange"]);
-                                rs[q].ChartArray[i].Uncertainty = Convert.ToDouble((float)drX["Uncertainty"]);
+                                // Both chart values are stored as double precision.
+                                rs[q].ChartArray[i].WeighingRange = Convert.ToDouble((double)drX["WeighingRange"]);
+                                rs[q].ChartArray[i].Uncertainty = Convert.ToDouble((double)drX["Uncertainty"]);
                                 rs[q].ChartArray[i].Order = (int)drX["Order"];
                             }
                         }

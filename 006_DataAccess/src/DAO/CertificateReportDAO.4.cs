@@ -1,14 +1,13 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using CertificateReport;
+using static DataAccess.CertificateReport;
 using System.Data;
 
 namespace DataAccess.DAO
 {
     public partial class CertificateReportDAO
     {
-        private static DataSet ds;
         #region ReportRepeatability
         /// <summary>
         /// Fills one ReportRepeatability for a certificate, range, as-found flag and test run. If
@@ -590,9 +589,9 @@ namespace DataAccess.DAO
         /// Gets certain fields for all CertificateReports for the main GUI display.
         /// </summary>
         /// <returns></returns>
-        public static CertificateReport.CertificateReport[] getCertificateReportAbstracts()
+        public static CertificateReport[] getCertificateReportAbstracts()
         {
-            CertificateReport.CertificateReport[] CertificateReports = new CertificateReport.CertificateReport[0];
+            CertificateReport[] CertificateReports = new CertificateReport[0];
             try
             {
                 // UNION ALL puts every Suspended report before all others. Within each half no
@@ -608,10 +607,10 @@ namespace DataAccess.DAO
                     int count = dt.Rows.Count;
                     // The array is sized to the row count before filling, so an exception mid-loop
                     // leaves the rest of it null.
-                    CertificateReports = new CertificateReport.CertificateReport[count];
+                    CertificateReports = new CertificateReport[count];
                     for (int i = 0; i < count; i++)
                     {
-                        CertificateReports[i] = new CertificateReport.CertificateReport();
+                        CertificateReports[i] = new CertificateReport();
                         DataRow dr = dt.Rows[i];
                         CertificateReports[i].CertificateReportID = (string)dr["CertificateReportID"];
                         CertificateReports[i].CustomerName = (string)dr["CustomerName"];

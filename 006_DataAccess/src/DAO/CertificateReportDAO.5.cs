@@ -8,7 +8,7 @@ namespace DataAccess.DAO {
     /// Data access for saved calibration certificates; every query is built by string
     /// concatenation, so every interpolated value must pass through EscapeSql first.
     /// </summary>
-    public class CertificateReportDAO {
+    public partial class CertificateReportDAO {
         /// <summary>
         /// Doubles each single quote so the value stays inside one SQL string literal, e.g. "AB'12"
         /// becomes "AB''12". A null input stays null.

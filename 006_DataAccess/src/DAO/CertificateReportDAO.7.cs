@@ -10,7 +10,6 @@ namespace DataAccess.DAO
 {
     public partial class CertificateReportDAO
     {
-        private static DataSet ds;
 
         /// <summary>
         ///     Updates the temp certificate report.

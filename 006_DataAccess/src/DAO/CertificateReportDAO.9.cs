@@ -10,12 +10,6 @@ namespace DataAccess.DAO
 {
     public partial class CertificateReportDAO
     {
-
-        /// <summary>
-        /// Shared by every static method, so it holds the result of whichever call ran last and is
-        /// not safe to rely on across threads.
-        /// </summary>
-        private static DataSet ds;
         public static string lastSQL = "";
 
         /// <summary>

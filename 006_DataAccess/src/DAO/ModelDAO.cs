@@ -3,12 +3,11 @@ using System.Windows.Forms;
 using DataAccess;
 using System.Data;
 using ISFS.Client.DSM.Business.Contracts.Processes;
+using ISFS.Service.Proxy;
 using DSMInterface;
 using System.Collections.Generic;
 using System.Linq;
 using ISFS.Client.DSM.Business.Contracts.Entities;
-using ValvaRix.Companies;
-using ValvaRix.Shipment;
 
 namespace DataAccess.DAO
 {

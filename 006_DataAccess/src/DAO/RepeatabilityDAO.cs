@@ -2,6 +2,7 @@ using System.Windows.Forms;
 using DataAccess;
 using ISFS.Client.DSM.Business.Contracts.Entities;
 using ISFS.Client.DSM.Business.Contracts.Processes;
+using ISFS.Service.Proxy;
 
 namespace DataAccess.DAO
 {

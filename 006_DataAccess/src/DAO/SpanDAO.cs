@@ -1,6 +1,7 @@
 using System;
 using ISFS.Client.DSM.Business.Contracts.Entities;
 using ISFS.Client.DSM.Business.Contracts.Processes;
+using ISFS.Service.Proxy;
 
 namespace DataAccess.DAO
 {

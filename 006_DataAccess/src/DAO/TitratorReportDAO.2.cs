@@ -1,8 +1,5 @@
 using System;
 using System.Globalization;
-using CysalixServices.CysalixSchedulingService;
-using MC2Objects;
-using DSM4Parms;
 using System.Linq;
 
 namespace DataAccess.DAO

@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Collections;
 using DataAccess.TitratorReports;
-using DataBus;
 
 namespace DataAccess.DAO
 {
@@ -1465,17 +1464,6 @@ namespace DataAccess.DAO
             // The report is returned on both paths. A caller cannot tell from the return value
             // alone whether loading finished or stopped in the catch.
             return report;
-        }
-
-        /// <summary>
-        /// Doubles single quotes so a value can be placed inside a quoted SQL literal
-        /// </summary>
-        private static string EscapeSqlLiteral(string value)
-        {
-            // Only single quotes are doubled. That is enough for a value placed between single
-            // quotes in a SQL literal; nothing else in the string is changed. Example: "A'B'C"
-            // becomes "A''B''C", and each '' is read back as one quote. A null value gives null.
-            return value == null ? null : value.Replace("'", "''");
         }
     }
 }

@@ -214,7 +214,7 @@ namespace DataAccess.DAO
                 CultureInfo cul = CultureInfo.CurrentCulture;
                 // The date-format prefix from GetDateFormat runs in the same batch, so the
                 // formatted date literals are read in the expected order.
-                string sqlCommand = DSMUtilities.Utilities.GetDateFormat() +
+                string sqlCommand = Utilities.GetDateFormat() +
                     "INSERT INTO WeightSet (WeightSetNumber, WeightClassType, NISTTraceabilityNumber, CalibrationDate, CalibratedBy, CalibrationDueDate, ActiveWeightSet, DefaultSelected, CertificateNumber, ClassOIML, DataSource, Description, Description2, Description3) " +
                                     " VALUES (N'" + thisWeightSet.WeightSetNumber.Replace("'", "''") + "', '" + EscapeSql(thisWeightSet.WeightClassType) +
                                     "', N'" + thisWeightSet.NISTTraceabilityNumber.Replace("'", "''") + "', '" + Utilities.GetFormattedSQLDateTime(thisWeightSet.CalibrationDate) + "', '" + EscapeSql(thisWeightSet.CalibratedBy) + 
@@ -268,7 +268,7 @@ namespace DataAccess.DAO
             try
             {
                 CultureInfo cul = CultureInfo.CurrentCulture;
-                string sqlCommand = DSMUtilities.Utilities.GetDateFormat() +
+                string sqlCommand = Utilities.GetDateFormat() +
                     "UPDATE WeightSet SET WeightSetNumber = N'" + thisWeightSet.WeightSetNumber.Replace("'", "''") + "', WeightClassType = '" + EscapeSql(thisWeightSet.WeightClassType) +
                     "', NISTTraceabilityNumber = N'" + thisWeightSet.NISTTraceabilityNumber.Replace("'", "''") 
                                      + "', CalibrationDate = '" + Utilities.GetFormattedSQLDateTime(thisWeightSet.CalibrationDate) + "', CalibratedBy = '"

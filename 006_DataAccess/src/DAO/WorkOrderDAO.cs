@@ -11,11 +11,11 @@ namespace DataAccess.DAO
 		/// </summary>
 		/// <param name="workOrderID">ID of the work order.</param>
 		/// <returns>A WorkOrder object that is the resulting work order. An empty work order if there are any errors, or the order could not be found.</returns>
-		public static BusinessClasses.WorkOrder GetWorkOrder(string workOrderID)
+		public static WorkOrder GetWorkOrder(string workOrderID)
 		{
 			// Callers always get an object back, never null. If nothing matches or a step fails,
 			// every field keeps its default.
-			BusinessClasses.WorkOrder workOrder = new BusinessClasses.WorkOrder();
+			WorkOrder workOrder = new WorkOrder();
 
 			// Any exception from either query or from a cast is caught below. The caller then gets
 			// whatever was filled in before the failure.
@@ -165,7 +165,7 @@ namespace DataAccess.DAO
 			{
 				// The text shown to the user includes the full exception, with its stack trace.
 				string errorMessage = "Error 535: " + exception.ToString();
-				DSMUtilities.AuditLog auditLog = new DSMUtilities.AuditLog();
+				AuditLog auditLog = new AuditLog();
 				auditLog.Message = errorMessage;
 				auditLog.MessageNumber = 525;
 				auditLog.add("WorkOrderDAO", true);
@@ -183,11 +183,11 @@ namespace DataAccess.DAO
         /// Gets all work orders
         /// </summary>
         /// <returns>A WorkOrder[] array of the work orders. An empty array if there are any errors, or no orders could be found.</returns>
-        public static BusinessClasses.WorkOrder[] GetWorkOrders()
+        public static WorkOrder[] GetWorkOrders()
         {
             // A zero-length array rather than null, so callers can loop over the result without a
             // null check, even after an error.
-            BusinessClasses.WorkOrder[] workOrder = new BusinessClasses.WorkOrder[0];
+            WorkOrder[] workOrder = new WorkOrder[0];
 
             try
             {
@@ -245,13 +245,13 @@ namespace DataAccess.DAO
                     {
                         // The array is sized to the row count. If a row fails part way, the slots
                         // after it stay null in the array the catch path returns.
-                        workOrder = new BusinessClasses.WorkOrder[dt.Rows.Count];
+                        workOrder = new WorkOrder[dt.Rows.Count];
                         for (int i = 0; i < dt.Rows.Count; i++)
                         {
                             System.Data.DataRow dr = dt.Rows[i];
                             // Each slot gets a fresh object, so defaults apply to fields left NULL
                             // in that row.
-                            workOrder[i] = new BusinessClasses.WorkOrder();
+                            workOrder[i] = new WorkOrder();
                             if (dr["Address1"] != System.DBNull.Value)
                             {
                                 workOrder[i].Address1 = (string)dr["Address1"];
@@ -320,7 +320,7 @@ namespace DataAccess.DAO
             catch (System.Exception exception)
             {
                 string errorMessage = "Error 535: " + exception.ToString();
-                DSMUtilities.AuditLog auditLog = new DSMUtilities.AuditLog();
+                AuditLog auditLog = new AuditLog();
                 auditLog.Message = errorMessage;
                 auditLog.MessageNumber = 525;
                 auditLog.add("WorkOrderDAO", true);
