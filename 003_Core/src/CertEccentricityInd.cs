@@ -5,6 +5,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DataAccess;
 using DSMInterface;
+using Device = DataAccess.Device;
+using Model = DataAccess.Model;
+using Eccentricity = DataAccess.Eccentricity;
 using ValvaRix;
 
 namespace Core
@@ -1433,7 +1436,7 @@ namespace Core
                 rdoSquare.Checked = true;
             }
 
-            lblCancel.Image = System.Drawing.Image.FromFile(Utilities.GetDirectory() + @"\Images\button.bmp");
+            lblCancel.Image = System.Drawing.Image.FromFile((Utilities.GetDirectory() + @"\Images\button.bmp").Replace('\\', System.IO.Path.DirectorySeparatorChar));
   		}
 
 		private void LoadHeader()
@@ -1989,7 +1992,7 @@ namespace Core
 
 			try
 			{
-				pctModel.Image = System.Drawing.Image.FromFile(Utilities.GetDirectory() + @"\" + imageName);
+				pctModel.Image = System.Drawing.Image.FromFile((Utilities.GetDirectory() + @"\" + imageName).Replace('\\', System.IO.Path.DirectorySeparatorChar));
 			}
 			catch
 			{

@@ -2035,7 +2035,7 @@ namespace Core
                 LoadImages();
             }
 
-            lblCancel.Image = Image.FromFile(Directory.GetCurrentDirectory() + "\\Images\\buttonNormal.bmp");
+            lblCancel.Image = Image.FromFile((Directory.GetCurrentDirectory() + "\\Images\\buttonNormal.bmp").Replace('\\', Path.DirectorySeparatorChar));
             lblCertificate.Text = Utilities.GetCertificateType();
             foreach (Label lbl in caUoM)
             {
@@ -3190,7 +3190,7 @@ namespace Core
                 this.pctModel.Visible = true;
                 try
                 {
-                    pctModel.Image = Image.FromFile(Directory.GetCurrentDirectory() + "\\" + imageName);
+                    pctModel.Image = Image.FromFile((Directory.GetCurrentDirectory() + "\\" + imageName).Replace('\\', Path.DirectorySeparatorChar));
                 }
                 catch
                 {

@@ -4,9 +4,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using ARM;
 using DataAccess;
-using DSMUtilities;
 using ValvaRix;
 
 namespace Core

@@ -283,7 +283,7 @@ namespace Core
         /// </summary>
         private void SetUpCustSpec()
         {
-            string model = DataAccess.Utilities._workingModel;
+            DataAccess.Model model = DataAccess.Utilities._workingModel;
             DataAccess.Linearity ln;
             // With no comparable model, the spec is looked up by device, so a device used in
             // several instruments gets its own linearity.
@@ -324,7 +324,7 @@ namespace Core
                 this.rdoSubstitution.Checked = true;
                 this.rdoSubstitution_CheckedChanged(new Object(), new EventArgs());
             }
-            Int32 resolPrecision = Calculations.GetResolutionPrecisionForRange(DataAccess.Utilities.GetRange());
+            string resolPrecision = Calculations.GetResolutionPrecisionForRange(DataAccess.Utilities.GetRange());
             // This overwrites the tolerance text the setup methods wrote, using the same value, so
             // the final text comes from here.
             this.txtAllowable.Text = DataAccess.Utilities.ConvertScientific(ln == null ? Convert.ToDecimal(0) : ln.TolWt);
@@ -343,8 +343,8 @@ namespace Core
             }
             this.txtAllowable.ReadOnly = true;
             this.txtAllowable.TabStop = false;
-            string model = DataAccess.Utilities._workingModel;
-            string device = DataAccess.Utilities._workingDevice;
+            DataAccess.Model model = DataAccess.Utilities._workingModel;
+            DataAccess.Device device = DataAccess.Utilities._workingDevice;
             DataAccess.Linearity ln;
             if (String.IsNullOrEmpty(DataAccess.Utilities.cr.DeviceMTComparableModel))
             {

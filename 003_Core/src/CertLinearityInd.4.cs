@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Windows.Forms;
 using DataAccess;
-using DSMInterface;
+using ServiceTask = DSMInterface.ServiceTask;
 
 namespace Core
 {

@@ -3,7 +3,6 @@ using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using DataAccess;
-using ARM;
 
 namespace Core
 {
@@ -90,6 +89,14 @@ namespace Core
 
             // Get Precision based on Weight
             _precisionRange1 = Calculations.GetPrecisionD(0);
+
+            // Readings go from minus the capacity up to twice the capacity, at the precision of range 1.
+            foreach (NumericUpDown found in caFound)
+            {
+                found.Maximum = Convert.ToDecimal(Calculations.GetMaxCapacity() * 2);
+                found.Minimum = -1 * Convert.ToDecimal(Calculations.GetMaxCapacity());
+                found.DecimalPlaces = Convert.ToInt32(_precisionRange1.Substring(1));
+            }
 
             // A second precision is set up only for dual-range models. It is based on maximum
             // capacity, while range 1 uses the precision for a weight of zero.

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 using DataAccess;
 
@@ -240,6 +241,143 @@ namespace Core
             _cancelled = true;
             DialogResult = DialogResult.No;
             Hide();
+        }
+    
+
+        /// <summary>
+        /// Closing by any route other than Next, Back or Save asks first. Yes cancels the
+        /// certificate and ends the whole process.
+        /// </summary>
+        private void CertEccentricityInd_Closing(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            if (!_cancelled)
+            {
+                DialogResult dlrExit = MessageBox.Show(Utilities.GetGlobalText("MSGBOX_CLOSE_TEXT"), Utilities.GetGlobalText("MSGBOX_CLOSE_HEADER"), MessageBoxButtons.YesNo);
+                if (dlrExit == DialogResult.Yes)
+                {
+                    Utilities.CancelCert();
+                    Environment.Exit(0);
+                }
+                else
+                    e.Cancel = true;
+            }
+        }
+
+        /// <summary>
+        /// Comments are only shown when the substitution method is used.
+        /// </summary>
+        private void chkSubsMethod_CheckedChanged(object sender, EventArgs e)
+        {
+            lblComments.Visible = chkSubsMethod.Checked;
+            txtComments.Visible = chkSubsMethod.Checked;
+        }
+
+        /// <summary>
+        /// Each visible allowable-error box must hold a number or the literal "N/A".
+        /// </summary>
+        private bool IsAllowableErrorValidated()
+        {
+            bool validated = true;
+            TextBox[] allow = { txtAllow1, txtAllow2, txtAllow3, txtAllow4, txtAllow5, txtAllow6, txtAllow7, txtAllow8, txtAllow9, txtAllow10, txtAllow11 };
+            for (int i = 0; i < allow.Length; i++)
+            {
+                if (!allow[i].Visible)
+                    continue;
+                if (allow[i].Text.Trim().Length == 0 || (!Utilities.IsNumeric(allow[i].Text) && allow[i].Text != "N/A"))
+                {
+                    validated = false;
+                    break;
+                }
+            }
+
+            if (!validated)
+                MessageBox.Show("Please enter a valid allowable error for every point", "Invalid Allowable Error");
+
+            return validated;
+        }
+
+        /// <summary>
+        /// Fails if any applied weight is above max capacity. Text that isn't a number is skipped.
+        /// </summary>
+        private bool IsWeightsAppliedValid()
+        {
+            double maxCapacity = Calculations.GetMaxCapacity();
+            TextBox[] applied = { txtWtsApp1, txtWtsApp2, txtWtsApp3, txtWtsApp4, txtWtsApp5, txtWtsApp6, txtWtsApp7, txtWtsApp8, txtWtsApp9, txtWtsApp10, txtWtsApp11 };
+            foreach (TextBox txtbox in applied)
+            {
+                if (Utilities.IsNumeric(txtbox.Text) && Convert.ToDouble(txtbox.Text) > maxCapacity)
+                {
+                    MessageBox.Show("A weight applied is larger than the capacity of the device", "Invalid Weight Applied");
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Only the visible rows count. A row is incomplete if its applied or found box is blank.
+        /// </summary>
+        private bool IsDataComplete()
+        {
+            TextBox[] applied = { txtWtsApp1, txtWtsApp2, txtWtsApp3, txtWtsApp4, txtWtsApp5, txtWtsApp6, txtWtsApp7, txtWtsApp8, txtWtsApp9, txtWtsApp10, txtWtsApp11 };
+            NumericUpDown[] found = { txtFound1, txtFound2, txtFound3, txtFound4, txtFound5, txtFound6, txtFound7, txtFound8, txtFound9, txtFound10, txtFound11 };
+            for (int i = 0; i < applied.Length; i++)
+            {
+                if (applied[i].Visible && (applied[i].Text.Trim().Length == 0 || found[i].Text.Trim().Length == 0))
+                    return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// n points are tested up and down again, so 2n - 1 rows are shown: 3 points show rows 1
+        /// to 5, 6 points all 11.
+        /// </summary>
+        private void UpdatePoints()
+        {
+            int rows = 2 * Convert.ToInt32(txtPoints.Text, CultureInfo.CurrentCulture) - 1;
+            Control[][] row = {
+                new Control[] { lbl1, txtWtsApp1, txtFound1, txtErrorUoM1, txtDiv1, txtAllow1, lblWithin1, lblUoM1, lblUoM10, lblUoM19, lbl41, lbl51 },
+                new Control[] { lbl2, txtWtsApp2, txtFound2, txtErrorUoM2, txtDiv2, txtAllow2, lblWithin2, lblUoM2, lblUoM11, lblUoM20, lbl42, lbl52 },
+                new Control[] { lbl3, txtWtsApp3, txtFound3, txtErrorUoM3, txtDiv3, txtAllow3, lblWithin3, lblUoM3, lblUoM12, lblUoM21, lbl43, lbl53 },
+                new Control[] { lbl4, txtWtsApp4, txtFound4, txtErrorUoM4, txtDiv4, txtAllow4, lblWithin4, lblUoM4, lblUoM13, lblUoM22, lbl44, lbl54 },
+                new Control[] { lbl5, txtWtsApp5, txtFound5, txtErrorUoM5, txtDiv5, txtAllow5, lblWithin5, lblUoM5, lblUoM14, lblUoM23, lbl45, lbl55 },
+                new Control[] { lbl6, txtWtsApp6, txtFound6, txtErrorUoM6, txtDiv6, txtAllow6, lblWithin6, lblUoM6, lblUoM15, lblUoM24, lbl46, lbl56 },
+                new Control[] { lbl7, txtWtsApp7, txtFound7, txtErrorUoM7, txtDiv7, txtAllow7, lblWithin7, lblUoM7, lblUoM16, lblUoM25, lbl47, lbl57 },
+                new Control[] { lbl8, txtWtsApp8, txtFound8, txtErrorUoM8, txtDiv8, txtAllow8, lblWithin8, lblUoM8, lblUoM17, lblUoM26, lbl48, lbl58 },
+                new Control[] { lbl9, txtWtsApp9, txtFound9, txtErrorUoM9, txtDiv9, txtAllow9, lblWithin9, lblUoM9, lblUoM18, lblUoM27, lbl49, lbl59 },
+                new Control[] { lbl10, txtWtsApp10, txtFound10, txtErrorUoM10, txtDiv10, txtAllow10, lblWithin10, lblUoM28, lblUoM30, lblUoM32 },
+                new Control[] { lbl11, txtWtsApp11, txtFound11, txtErrorUoM11, txtDiv11, txtAllow11, lblWithin11, lblUoM29, lblUoM31, lblUoM33 } };
+            for (int k = 0; k < row.Length; k++)
+            {
+                foreach (Control c in row[k])
+                    c.Visible = k < rows;
+            }
+        }
+
+        /// <summary>
+        /// Clamps the point count to the range 3 to 6 and shows the rows for it.
+        /// </summary>
+        private void txtPoints_Leave(object sender, EventArgs e)
+        {
+            int num;
+            try
+            {
+                num = Convert.ToInt32(txtPoints.Text, CultureInfo.CurrentCulture);
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("Please enter a valid number of points", "Invalid Number");
+                txtPoints.Focus();
+                txtPoints.SelectAll();
+                return;
+            }
+
+            if (num > 6) num = 6;
+            else if (num < 3) num = 3;
+            txtPoints.Text = num.ToString(CultureInfo.CurrentCulture);
+
+            UpdatePoints();
         }
     }
 }

@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using DatabaseFunctions;
-using Utility;
-using Melvatro;
 
 namespace Core
 {

@@ -6,6 +6,9 @@ using System.Globalization;
 using System.Windows.Forms;
 using DataAccess;
 using DSMInterface;
+using Device = DataAccess.Device;
+using Model = DataAccess.Model;
+using Linearity = DataAccess.Linearity;
 using ValvaRix;
 
 namespace Core

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Globalization;
 
 using DataAccess;
-using DataAccess.ServiceReference;
 
 namespace Core
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DataAccess;
-using BELDAVIKUtilities;
 using ValvaRix;
 
 namespace Core

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DataAccess;
 using System.IO;
-using ARM;
 using ValvaRix;
 
 namespace Core
@@ -19,9 +18,9 @@ namespace Core
         {
             String text = "";
 
-            if (this._stringHash.ContainsKey(key))
+            if (_stringHash.ContainsKey(key))
             {
-                text = (string)this._stringHash[key];
+                text = (string)_stringHash[key];
             }
 
             if (text == "")

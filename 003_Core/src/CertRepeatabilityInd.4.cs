@@ -6,7 +6,7 @@ using System.ComponentModel;
 using System.Globalization;
 using System.Windows.Forms;
 using DataAccess;
-using DSMInterface;
+using ServiceTask = DSMInterface.ServiceTask;
 
 #endregion
 

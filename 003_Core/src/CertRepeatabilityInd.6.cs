@@ -1,9 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ARM;
-using ARM.Profiles;
-using ARM.Events;
 using DataAccess;
 
 namespace Core

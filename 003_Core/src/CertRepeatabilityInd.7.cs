@@ -5,10 +5,8 @@ using System.Diagnostics.CodeAnalysis;
 using System.Windows.Forms;
 using DataAccess;
 using DSMUtilities;
-using Calculations = DataAccess.Calculations;
 using Device = DataAccess.Device;
 using Screen = System.Windows.Forms.Screen;
-using StateMachine = DataAccess.StateMachine;
 using ThreadClass = System.Threading.Thread;
 using Utilities = DataAccess.Utilities;
 

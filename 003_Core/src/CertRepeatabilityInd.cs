@@ -2,9 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using DataAccess;
-using Utilities;
-using ARMAdmin;
-using ARMUtilities;
 
 namespace Core
 {

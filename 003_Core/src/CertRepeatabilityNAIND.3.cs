@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ARM;
 using DataAccess;
 
 namespace Core

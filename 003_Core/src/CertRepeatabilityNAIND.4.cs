@@ -5,7 +5,6 @@ using System.Globalization;
 using System.Drawing;
 using DataAccess;
 using Core.Popups;
-using DSMUtilities;
 
 namespace Core
 {

@@ -8,7 +8,7 @@ using System.Diagnostics;
 using System.Globalization;
 
 using DataAccess;
-using Utils = DataAccess.Utilities;
+using Utilities = DataAccess.Utilities;
 using ValvaRix;
 using DSMInterface;
 
@@ -93,7 +93,7 @@ namespace Core
         public bool IsCMVValid()
         {
             DataAccess.Span span;
-            string model = DataAccess.Utilities._workingModel;
+            DataAccess.Model model = DataAccess.Utilities._workingModel;
             // When no comparable model is set, the span is looked up by device, otherwise by
             // working model. The same choice is repeated wherever a span is read.
             if (string.IsNullOrEmpty(DataAccess.Utilities.cr.DeviceMTComparableModel))
@@ -880,7 +880,7 @@ namespace Core
             try
             {
                 IObdaNexLocalization loc = ObdaNexLocalization.GetTranslationHash();
-                _stringHash = loc.LoadStrings("CertSpan.dat", "ENUCertSpan.dat", Utils.GetObdaNexLocalRootTranslationPath());
+                _stringHash = loc.LoadStrings("CertSpan.dat", "ENUCertSpan.dat", Utilities.GetObdaNexLocalRootTranslationPath());
             }
             catch (FileNotFoundException)
             {
@@ -906,12 +906,12 @@ namespace Core
             lblDeviation.Text = getText("LBL_DEVIATION");
             lblMaxError.Text = getText("LBL_MAXERROR");
             lblPass.Text = getText("LBL_PASS");
-            lblCancel.Text = Utils.GetGlobalText("BTN_CANCEL");
-            lblNext.Text = Utils.GetGlobalText("BTN_NEXT");
-            lblBack.Text = Utils.GetGlobalText("BTN_BACK");
+            lblCancel.Text = Utilities.GetGlobalText("BTN_CANCEL");
+            lblNext.Text = Utilities.GetGlobalText("BTN_NEXT");
+            lblBack.Text = Utilities.GetGlobalText("BTN_BACK");
             chkTestNA.Text = getText("CHK_NOTAPPLICABLE");
             label1.Text = getText("TEXT_NOTVALID");
-            lblSave.Text = Utils.GetGlobalText("BTN_SAVE");
+            lblSave.Text = Utilities.GetGlobalText("BTN_SAVE");
             lblCMV.Text = getText("LBL_USECMV");
             lblCMV2.Text = getText("LBL_CMV");
             lblOffset.Text = getText("LBL_OFFSET");
@@ -927,19 +927,19 @@ namespace Core
         private void FillCustomerData()
         {
             DataAccess.Span span;
-            if (string.IsNullOrEmpty(Utils.cr.DeviceMTComparableModel))
+            if (string.IsNullOrEmpty(Utilities.cr.DeviceMTComparableModel))
             {
-                span = DataAccess.Span.GetSpan(Utils._workingDevice);
+                span = DataAccess.Span.GetSpan(Utilities._workingDevice);
             }
             else
             {
-                span = DataAccess.Span.GetSpan(Utils._workingModel);
+                span = DataAccess.Span.GetSpan(Utilities._workingModel);
             }
             // A missing span gives zero reference and zero tolerance, not an error.
             decimal referenceWeight = span == null ? 0 : span.RefWt;
             decimal tolerance = span == null ? 0 : span.TolWt;
 
-            if (Utils.GetSourceOfSpecs() == "Synerex Alnolor")
+            if (Utilities.GetSourceOfSpecs() == "Synerex Alnolor")
             {
                 // For this source of specs, the values are refilled only when not coming back, so
                 // returning keeps what was shown. Reference and maximum are always read-only.
@@ -949,14 +949,14 @@ namespace Core
                     // the decimal's own text is used.
                     if (lblCMV.Visible)
                     {
-                        txtReferenceWeight.Text = referenceWeight.ToString(Calculations.GetResolutionPrecisionForRange(Utils.GetRange()));
+                        txtReferenceWeight.Text = referenceWeight.ToString(Calculations.GetResolutionPrecisionForRange(Utilities.GetRange()));
                     }
                     else
                     {
                         txtReferenceWeight.Text = referenceWeight.ToString();
                     }
                     numDisplayed.Text = referenceWeight.ToString(Calculations.GetPrecisionD(referenceWeight));
-                    txtMaxDeviation.Text = Utils.ConvertScientific(tolerance);
+                    txtMaxDeviation.Text = Utilities.ConvertScientific(tolerance);
                 }
                 txtMaxDeviation.ReadOnly = true;
                 txtMaxDeviation.TabStop = false;
@@ -967,19 +967,19 @@ namespace Core
             {
                 if (lblCMV.Visible)
                 {
-                    txtReferenceWeight.Text = referenceWeight.ToString(Calculations.GetResolutionPrecisionForRange(Utils.GetRange()));
+                    txtReferenceWeight.Text = referenceWeight.ToString(Calculations.GetResolutionPrecisionForRange(Utilities.GetRange()));
                 }
                 else
                 {
                     txtReferenceWeight.Text = referenceWeight.ToString();
                 }
                 numDisplayed.Text = referenceWeight.ToString(Calculations.GetPrecisionD(referenceWeight));
-                txtMaxDeviation.Text = Utils.ConvertScientific(tolerance);
+                txtMaxDeviation.Text = Utilities.ConvertScientific(tolerance);
             }
 
             // As-found has no pass/fail. The tolerance is shown only as text on the reference
             // label, and the maximum, rounded allowable and result are set to "N/A".
-            if (!Utils.IsAsLeft)
+            if (!Utilities.IsAsLeft)
             {
                 lblAllowableReference.Text = lblAllowableReference.Text + " " + txtMaxDeviation.Text;
                 lblAllowableReference.Visible = true;
@@ -1000,7 +1000,7 @@ namespace Core
         private void CertSpan_Load(object sender, System.EventArgs e)
         {
             // As-found fields are locked only when the lock setting is on. As-left stays editable.
-            if (!Utils.IsAsLeft && Utils.LockKeyAsFoundFields)
+            if (!Utilities.IsAsLeft && Utilities.LockKeyAsFoundFields)
             {
                 LockKeyFields();
             }
@@ -1016,15 +1016,15 @@ namespace Core
             // going Back and returning does not restart the clock.
             _serviceTaskStart = DateTime.Now;
             // Get the certificate template type to determine if we should show the Test Not Applicable checkbox
-            CertificateTemplate ct = CertificateTemplate.getCertificateTemplate(Utils.GetTemplateID());
+            CertificateTemplate ct = CertificateTemplate.getCertificateTemplate(Utilities.GetTemplateID());
             // Customer Specs show the checkbox
-            if (Utils.GetSourceOfSpecs().CompareTo("Customer Specification") == 0 ||
+            if (Utilities.GetSourceOfSpecs().CompareTo("Customer Specification") == 0 ||
                 ct.ReportName == "MW" ||
                 ct.ReportName == "USP")
             {
                 chkTestNA.Visible = true;
             }
-            if (Utils.GetStatus() == "Edit")
+            if (Utilities.GetStatus() == "Edit")
             {
                 lblSave.Visible = true;
             }
@@ -1038,32 +1038,32 @@ namespace Core
             pnlHide.Top = 104;
 
             // uom labels
-            lblUoM1.Text = Utils.GetUoM();
-            lblUoM2.Text = Utils.GetUoM();
-            lblUoM3.Text = Utils.GetUoM();
-            lblUoM4.Text = Utils.GetUoM();
-            lblUoM5.Text = Utils.GetUoM();
-            lblUoM6.Text = Utils.GetUoM();
-            lblUoM7.Text = Utils.GetUoM();
-            lblUoM8.Text = Utils.GetUoM();
-            lblUoM9.Text = Utils.GetUoM();
+            lblUoM1.Text = Utilities.GetUoM();
+            lblUoM2.Text = Utilities.GetUoM();
+            lblUoM3.Text = Utilities.GetUoM();
+            lblUoM4.Text = Utilities.GetUoM();
+            lblUoM5.Text = Utilities.GetUoM();
+            lblUoM6.Text = Utilities.GetUoM();
+            lblUoM7.Text = Utilities.GetUoM();
+            lblUoM8.Text = Utilities.GetUoM();
+            lblUoM9.Text = Utilities.GetUoM();
 
             // Moving from the designer value fires NumericValueChanged, which sets this spinner's
             // range, step and decimals before any data is filled in.
             numEmpty.Value = 0;
 
             DataAccess.Span currentSpan;
-            if (string.IsNullOrEmpty(Utils.cr.DeviceMTComparableModel))
+            if (string.IsNullOrEmpty(Utilities.cr.DeviceMTComparableModel))
             {
-                currentSpan = DataAccess.Span.GetSpan(Utils._workingDevice);
+                currentSpan = DataAccess.Span.GetSpan(Utilities._workingDevice);
             }
             else
             {
-                currentSpan = DataAccess.Span.GetSpan(Utils._workingModel);
+                currentSpan = DataAccess.Span.GetSpan(Utilities._workingModel);
             }
             double x;
             bool isE2;
-            if (!Utils.IsBack())
+            if (!Utilities.IsBack())
             {
                 x = 0.0;
                 txtDeviation.Text = x.ToString(Calculations.GetPrecisionD(x));
@@ -1077,7 +1077,7 @@ namespace Core
                 }
                 // change reference and displayed fields based on source of specs
                 FillCustomerData();
-                if (Utils.IsE2Selected() && isE2 == true)
+                if (Utilities.IsE2Selected() && isE2 == true)
                 {
                     lblCMV.Visible = true;
                     lblCMV2.Visible = true;
@@ -1099,7 +1099,7 @@ namespace Core
                 }
             }
 
-            if (Utils.IsMalfunctioning() || Utils.SkipAsFound())
+            if (Utilities.IsMalfunctioning() || Utilities.SkipAsFound())
             {
                 Malfunction();
             }
@@ -1111,9 +1111,9 @@ namespace Core
                 pnlHide.Visible = true;
             }
 
-            if (Utils.GetStatus() == "Edit" || (Utils.GetStatus() == "Resume" && Utils.IsAsLeft == false))
+            if (Utilities.GetStatus() == "Edit" || (Utilities.GetStatus() == "Resume" && Utilities.IsAsLeft == false))
             {
-                CertificateReport.ReportSpan reportSpan = CertificateReport.GetReportSpan(StateMachine.GetCertificateReportID(), DataAccess.Utilities.GetRange(), (Utils.IsAsLeft == false));
+                CertificateReport.ReportSpan reportSpan = CertificateReport.GetReportSpan(StateMachine.GetCertificateReportID(), DataAccess.Utilities.GetRange(), (Utilities.IsAsLeft == false));
                 // In a stored report, "-1" as reference weight means the test was marked not
                 // applicable, and "N/A" means a malfunction record written by Malfunction().
                 if (reportSpan != null && reportSpan.SpanReferenceWeight == "-1")
@@ -1129,14 +1129,14 @@ namespace Core
                 chkTestNA.Enabled = false;
             }
 
-            if (Utils.GetStatus() == "Resume" || Utils.GetStatus() == "Edit")
+            if (Utilities.GetStatus() == "Resume" || Utilities.GetStatus() == "Edit")
             {
-                if (!Utils.IsBack())
+                if (!Utilities.IsBack())
                 {
                     DataAccess.CertificateReport cr = DataAccess.CertificateReport.getCertificateReport(StateMachine.GetCertificateReportID());
 
                     // populate fields from certreportid
-                    if ((Utils.GetStatus() == "Edit" || (Utils.GetStatus() == "Resume" && Utils.IsAsLeft == false)) && cr.SpanArray.Length > 0)
+                    if ((Utilities.GetStatus() == "Edit" || (Utilities.GetStatus() == "Resume" && Utilities.IsAsLeft == false)) && cr.SpanArray.Length > 0)
                     {
                         try
                         {
@@ -1147,7 +1147,7 @@ namespace Core
                                 // opposite of IsAsLeft), current range and Order -1. Stored values
                                 // carry a unit suffix, so only the text before the first space is
                                 // taken.
-                                if (cr.SpanArray[j].AsFound != Utils.IsAsLeft && cr.SpanArray[j].Range == Utils.GetRange() && cr.SpanArray[j].Order == -1)
+                                if (cr.SpanArray[j].AsFound != Utilities.IsAsLeft && cr.SpanArray[j].Range == Utilities.GetRange() && cr.SpanArray[j].Order == -1)
                                 {
                                     numEmpty.Text = (cr.SpanArray[j].Empty.Split(' '))[0];
                                     txtReferenceWeight.Text = (cr.SpanArray[j].SpanReferenceWeight.Split(' '))[0];
@@ -1166,16 +1166,16 @@ namespace Core
             else
             {
                 // if it's an AS LEFT, prepopulate reference and maxdeviation like AS FOUND
-                if (!Utils.IsBack() && Utils.IsAsLeft && !Utils.IsMalfunctioning() && !Utils.SkipAsFound())
+                if (!Utilities.IsBack() && Utilities.IsAsLeft && !Utilities.IsMalfunctioning() && !Utilities.SkipAsFound())
                 {
                     // As-left prefilling reads slot 0 of the span array, so it relies on the
                     // as-found record being stored first. Calling the Leave handler copies the
                     // reference into the displayed value and refreshes the CMV and deviation.
-                    if ((Utils.cr.SpanArray[0].SpanReferenceWeight.Split(' '))[0] != "-1")
+                    if ((Utilities.cr.SpanArray[0].SpanReferenceWeight.Split(' '))[0] != "-1")
                     {
-                        txtReferenceWeight.Text = (Utils.cr.SpanArray[0].SpanReferenceWeight.Split(' '))[0];
+                        txtReferenceWeight.Text = (Utilities.cr.SpanArray[0].SpanReferenceWeight.Split(' '))[0];
                         txtReferenceWeight_Leave(txtReferenceWeight, new EventArgs());
-                        string maxDev = (Utils.cr.SpanArray[0].SpanMaxAllowableDeviation.Split(' '))[0];
+                        string maxDev = (Utilities.cr.SpanArray[0].SpanMaxAllowableDeviation.Split(' '))[0];
                         // An as-found maximum of "N/A" is not copied, so the as-left value from
                         // the specification stays.
                         if (maxDev != "N/A")
@@ -1187,13 +1187,13 @@ namespace Core
             }
 
             DataAccess.Span span;
-            if (string.IsNullOrEmpty(Utils.cr.DeviceMTComparableModel))
+            if (string.IsNullOrEmpty(Utilities.cr.DeviceMTComparableModel))
             {
-                span = DataAccess.Span.GetSpan(Utils._workingDevice);
+                span = DataAccess.Span.GetSpan(Utilities._workingDevice);
             }
             else
             {
-                span = DataAccess.Span.GetSpan(Utils._workingModel);
+                span = DataAccess.Span.GetSpan(Utilities._workingModel);
             }
             if (span != null && span.RefWt == -1)
             {
@@ -1201,17 +1201,17 @@ namespace Core
             }
 
             // AS LEFT
-            if (Utils.IsAsLeft)
+            if (Utilities.IsAsLeft)
             {
                 if (ct.ReportName == "MW" || ct.ReportName == "USP")
                 {
-                    for (int m = 0; m < Utils.cr.SpanArray.Length; m++)
+                    for (int m = 0; m < Utilities.cr.SpanArray.Length; m++)
                     {
-                        if (Utils.cr.SpanArray[m] == null)
+                        if (Utilities.cr.SpanArray[m] == null)
                         {
                             break;
                         }
-                        if (Utils.cr.SpanArray[m].Range == DataAccess.Utilities.GetRange() && Utils.cr.SpanArray[m].SpanReferenceWeight == "-1")
+                        if (Utilities.cr.SpanArray[m].Range == DataAccess.Utilities.GetRange() && Utilities.cr.SpanArray[m].SpanReferenceWeight == "-1")
                         {
                             pnlHide.Visible = true;
                             chkTestNA.Visible = false;
@@ -1220,14 +1220,14 @@ namespace Core
                     }
                 }
             }
-            if (Utils.GetStatus() == "Recovered")
+            if (Utilities.GetStatus() == "Recovered")
             {
-                if (Utils.IsLastRecoveredScreenHit() == false)
+                if (Utilities.IsLastRecoveredScreenHit() == false)
                 {
                     // In a recovered certificate, every screen before the last one reached is
                     // replayed without showing it. It is closed with OK right after its data is
                     // reapplied.
-                    Utils.PerformRecoveredUpdate(this.Name, Utils.IsAsLeft == false);
+                    Utilities.PerformRecoveredUpdate(this.Name, Utilities.IsAsLeft == false);
                     _cancelled = true;
                     this.DialogResult = DialogResult.OK;
                     this.Hide();
@@ -1240,7 +1240,7 @@ namespace Core
 
             // Resuming an as-found certificate passes through this screen immediately. Its stored
             // values were loaded above for later screens.
-            if (Utils.GetStatus() == "Resume" && !Utils.IsAsLeft)
+            if (Utilities.GetStatus() == "Resume" && !Utilities.IsAsLeft)
             {
                 // _cancelled must be set before Hide so the closing prompt does not appear.
                 _cancelled = true;
@@ -1253,9 +1253,9 @@ namespace Core
         private void DisplayCMV()
         {
             // A non-numeric reference leaves the CMV and displayed values as they are.
-            if (Utils.IsNumeric(txtReferenceWeight.Text) == true)
+            if (Utilities.IsNumeric(txtReferenceWeight.Text) == true)
             {
-                string weightList = Utils.GetWeightListWithUsedWeights(
+                string weightList = Utilities.GetWeightListWithUsedWeights(
                     DataAccess.Utilities.GetE2WeightSetName(),
                     Convert.ToDouble(txtReferenceWeight.Text)
                     );
@@ -1289,9 +1289,9 @@ namespace Core
         public void Malfunction()
         {
             // Only the as-found pass writes a malfunction record. As-left calls do nothing.
-            if (Utils.IsAsLeft == false)
+            if (Utilities.IsAsLeft == false)
             {
-                if (Utils.GetStatus() == "Edit")
+                if (Utilities.GetStatus() == "Edit")
                 {
                     // In Edit mode the form is closed at once, but the record is still added below
                     // if none exists.
@@ -1300,15 +1300,15 @@ namespace Core
                     this.Hide();
                 }
                 int j = 0;
-                for (j = 0; j < Utils.cr.SpanArray.Length; j++)
+                for (j = 0; j < Utilities.cr.SpanArray.Length; j++)
                 {
-                    if (Utils.cr.SpanArray[j] == null)
+                    if (Utilities.cr.SpanArray[j] == null)
                     {
                         break;
                     }
                     // If an as-found record with Order -1 already exists, nothing is added and,
                     // outside Edit mode, the form stays open.
-                    if (Utils.cr.SpanArray[j].AsFound == true && Utils.cr.SpanArray[j].Order == -1)
+                    if (Utilities.cr.SpanArray[j].AsFound == true && Utilities.cr.SpanArray[j].Order == -1)
                     {
                         return;
                     }
@@ -1317,7 +1317,7 @@ namespace Core
                 // Its reference "N/A" is what later loads recognise as a malfunction.
                 CertificateReport.ReportSpan span = new CertificateReport.ReportSpan();
                 span.AsFound = true;
-                span.Range = Utils.GetRange();
+                span.Range = Utilities.GetRange();
                 span.SpanDeviation = "N/A";
                 span.SpanDisplayedValue = "N/A";
                 span.SpanDisplayedValue = "N/A";
@@ -1327,12 +1327,12 @@ namespace Core
                 span.Order = -1;
                 // The record goes into the first empty slot. If the array is full, nothing is
                 // stored but the form still closes.
-                for (int count = 0; count < Utils.cr.SpanArray.Length; count++)
+                for (int count = 0; count < Utilities.cr.SpanArray.Length; count++)
                 {
-                    if (Utils.cr.SpanArray[count] == null)
+                    if (Utilities.cr.SpanArray[count] == null)
                     {
-                        Utils.cr.SpanArray[count] = new CertificateReport.ReportSpan();
-                        Utils.cr.SpanArray[count] = span;
+                        Utilities.cr.SpanArray[count] = new CertificateReport.ReportSpan();
+                        Utilities.cr.SpanArray[count] = span;
                         break;
                     }
                 }
@@ -1346,8 +1346,8 @@ namespace Core
 
         private void LoadHeader()
         {
-            HeaderInfo header = Utils.GetHeaderData();
-            lblCertificate.Text = Utils.GetCertificateType();
+            HeaderInfo header = Utilities.GetHeaderData();
+            lblCertificate.Text = Utilities.GetCertificateType();
             lblTechnician.Text = header._technicianNameHeader;
             lblVersion.Text = header._softwareVersionHeader;
             lblSerial.Text = header._serialNumberHeader;
@@ -1355,7 +1355,7 @@ namespace Core
             lblCapacity.Text = header._capacity1Header;
             lblResolution.Text = header._resolution1Header;
             lblSource.Text = header._sourceOfSpecs;
-            if (Utils.IsAsLeft)
+            if (Utilities.IsAsLeft)
             {
                 // The side label is set directly in English, not from the string table.
                 this.lblAsFound.Text = "As Left";
@@ -1368,13 +1368,13 @@ namespace Core
 
         private void PerformEdits(CertificateReport cr)
         {
-            string status = Utils.IsAsLeft ? "AL " : "AF ";
+            string status = Utilities.IsAsLeft ? "AL " : "AF ";
             CertificateReport.ReportSpan span = new CertificateReport.ReportSpan();
             // The first record for this range and side is used as the baseline. If none matches, a
             // fresh ReportSpan is compared.
             for (int i = 0; i < cr.SpanArray.Length; i++)
             {
-                if (cr.SpanArray[i].Range == Utils.GetRange() && cr.SpanArray[i].AsFound == !Utils.IsAsLeft)
+                if (cr.SpanArray[i].Range == Utilities.GetRange() && cr.SpanArray[i].AsFound == !Utilities.IsAsLeft)
                 {
                     span = cr.SpanArray[i];
                     break;
@@ -1385,50 +1385,50 @@ namespace Core
             if (txtReferenceWeight.Text != (span.SpanReferenceWeight.Split(' '))[0])
             {
                 EditTable.AddEditTable(cr.CertificateReportID, "SP Applied", span.SpanReferenceWeight);
-                Utils.EditRemarks(status + "SP Applied", (span.SpanReferenceWeight.Split(' '))[0], txtReferenceWeight.Text, false);
+                Utilities.EditRemarks(status + "SP Applied", (span.SpanReferenceWeight.Split(' '))[0], txtReferenceWeight.Text, false);
             }
             if (numDisplayed.Text != (span.SpanDisplayedValue.Split(' '))[0])
             {
                 EditTable.AddEditTable(cr.CertificateReportID, "SP Found", span.SpanDisplayedValue);
-                Utils.EditRemarks(status + "SP Found", (span.SpanDisplayedValue.Split(' '))[0], numDisplayed.Text, false);
+                Utilities.EditRemarks(status + "SP Found", (span.SpanDisplayedValue.Split(' '))[0], numDisplayed.Text, false);
             }
             if (txtDeviation.Text != (span.SpanDeviation.Split(' '))[0])
             {
                 EditTable.AddEditTable(cr.CertificateReportID, "SP Deviation", span.SpanDeviation);
-                Utils.EditRemarks(status + "SP Deviation", (span.SpanDeviation.Split(' '))[0], txtDeviation.Text, true);
+                Utilities.EditRemarks(status + "SP Deviation", (span.SpanDeviation.Split(' '))[0], txtDeviation.Text, true);
             }
             if (txtMaxDeviation.Text != (span.SpanMaxAllowableDeviation.Split(' '))[0])
             {
                 EditTable.AddEditTable(cr.CertificateReportID, "SP Allowable", span.SpanMaxAllowableDeviation);
-                Utils.EditRemarks(status + "SP Allowable", (span.SpanMaxAllowableDeviation.Split(' '))[0], txtMaxDeviation.Text, false);
+                Utilities.EditRemarks(status + "SP Allowable", (span.SpanMaxAllowableDeviation.Split(' '))[0], txtMaxDeviation.Text, false);
             }
             if (numEmpty.Text != (span.Empty.Split(' '))[0])
             {
                 EditTable.AddEditTable(cr.CertificateReportID, "SP Empty", span.Empty);
-                Utils.EditRemarks(status + "SP Empty", (span.Empty.Split(' '))[0], numEmpty.Text, false);
+                Utilities.EditRemarks(status + "SP Empty", (span.Empty.Split(' '))[0], numEmpty.Text, false);
             }
             if (lblWithinSpecs.Text == getText("LBL_YES") && !span.SpanWithinSpecs)
             {
                 EditTable.AddEditTable(cr.CertificateReportID, "SP Within Specs", getText("LBL_NO"));
-                Utils.EditRemarks(status + "SP Within Specs", getText("LBL_NO"), getText("LBL_YES"), true);
+                Utilities.EditRemarks(status + "SP Within Specs", getText("LBL_NO"), getText("LBL_YES"), true);
             }
             if (lblWithinSpecs.Text == getText("LBL_NO") && span.SpanWithinSpecs)
             {
                 EditTable.AddEditTable(cr.CertificateReportID, "SP Within Specs", getText("LBL_YES"));
-                Utils.EditRemarks(status + "SP Within Specs", getText("LBL_YES"), getText("LBL_NO"), true);
+                Utilities.EditRemarks(status + "SP Within Specs", getText("LBL_YES"), getText("LBL_NO"), true);
             }
             // The default "None." remark is cleared once edit remarks exist for this certificate.
-            if (Utils.cr.Remarks == "None." && ReportEditRemarks.GetRemarksCount(Utils.cr.CertificateReportID) > 0)
+            if (Utilities.cr.Remarks == "None." && ReportEditRemarks.GetRemarksCount(Utilities.cr.CertificateReportID) > 0)
             {
-                Utils.cr.Remarks = "";
+                Utilities.cr.Remarks = "";
             }
         }
 
         private void lblNext_Click(object sender, System.EventArgs e)
         {
-            Utils.LblFlash(lblNext, Utils.ButtonType.NEXT);
+            Utilities.LblFlash(lblNext, Utilities.ButtonType.NEXT);
 
-            Utils.UpdateScreenPosition(this.Top, this.Left);
+            Utilities.UpdateScreenPosition(this.Top, this.Left);
 
             // With the panel hidden, validation and edit logging run first. With it shown, the
             // not-applicable marker is saved without validation.
@@ -1438,19 +1438,19 @@ namespace Core
                 {
                     CalculateError();
 
-                    if (Utils.GetStatus() == "Edit")
+                    if (Utilities.GetStatus() == "Edit")
                     {
-                        PerformEdits(Utils.cr);
+                        PerformEdits(Utilities.cr);
                     }
-                    UpdateReport(Utils.cr);
+                    UpdateReport(Utilities.cr);
 
                     _back = false;
                     DataAccess.Utilities.SetBack(false);
                     // Clearing the back flag lets FillCustomerData refill read-only specification
                     // values on the next visit.
-                    Utils.cr.timeStamp.AddStep("Span", "Next");
+                    Utilities.cr.timeStamp.AddStep("Span", "Next");
                     // Save temporary data to file
-                    Utils.cr.AddTempData(Utils.GetFormattedScreenName(this.Name));
+                    Utilities.cr.AddTempData(Utilities.GetFormattedScreenName(this.Name));
 
                     _cancelled = true;
                     // OK means advance. Back returns No, and Save & Close returns Yes.
@@ -1463,11 +1463,11 @@ namespace Core
                 }
             } else
             {
-                UpdateReport(Utils.cr);
+                UpdateReport(Utilities.cr);
 
-                Utils.cr.timeStamp.AddStep("Span", "Next");
+                Utilities.cr.timeStamp.AddStep("Span", "Next");
                 // Save temporary data to file
-                Utils.cr.AddTempData(Utils.GetFormattedScreenName(this.Name));
+                Utilities.cr.AddTempData(Utilities.GetFormattedScreenName(this.Name));
 
                 _cancelled = true;
                 this.DialogResult = DialogResult.OK;
@@ -1479,7 +1479,7 @@ namespace Core
         {
             CertificateReport.ReportSpan span = new CertificateReport.ReportSpan();
             span.Range = DataAccess.Utilities.GetRange();
-            if (Utils.IsAsLeft)
+            if (Utilities.IsAsLeft)
             {
                 span.AsFound = false;
             }
@@ -1493,34 +1493,34 @@ namespace Core
             {
                 // Values are stored with a space and the unit appended. "N/A" is stored bare, and
                 // readers split on the first space to get the number back.
-                span.SpanReferenceWeight = txtReferenceWeight.Text + " " + Utils.GetUoM();
+                span.SpanReferenceWeight = txtReferenceWeight.Text + " " + Utilities.GetUoM();
                 if (txtCMV.Visible == true)
                 {
-                    span.CMV = txtCMV.Text + " " + Utils.GetUoM();
+                    span.CMV = txtCMV.Text + " " + Utilities.GetUoM();
                 }
-                span.SpanDisplayedValue = numDisplayed.Text + " " + Utils.GetUoM();
+                span.SpanDisplayedValue = numDisplayed.Text + " " + Utilities.GetUoM();
                 if (txtMaxDeviation.Text != "N/A")
                 {
-                    span.SpanMaxAllowableDeviation = txtMaxDeviation.Text + " " + Utils.GetUoM();
+                    span.SpanMaxAllowableDeviation = txtMaxDeviation.Text + " " + Utilities.GetUoM();
                 }
                 else
                 {
                     span.SpanMaxAllowableDeviation = txtMaxDeviation.Text;
                 }
-                span.SpanDeviation = txtDeviation.Text + " " + Utils.GetUoM();
-                span.Difference = txtDifference.Text + " " + Utils.GetUoM();
+                span.SpanDeviation = txtDeviation.Text + " " + Utilities.GetUoM();
+                span.Difference = txtDifference.Text + " " + Utilities.GetUoM();
                 if (txtOffset.Text != "N/A")
                 {
-                    span.Offset = txtOffset.Text + " " + Utils.GetUoM();
+                    span.Offset = txtOffset.Text + " " + Utilities.GetUoM();
                 }
                 else
                 {
                     span.Offset = txtOffset.Text;
                 }
-                span.Empty = numEmpty.Text + " " + Utils.GetUoM();
+                span.Empty = numEmpty.Text + " " + Utilities.GetUoM();
                 if (txtAllowableRounded.Text != "N/A")
                 {
-                    span.Rounded = txtAllowableRounded.Text + " " + Utils.GetUoM();
+                    span.Rounded = txtAllowableRounded.Text + " " + Utilities.GetUoM();
                 }
                 else
                 {
@@ -1549,7 +1549,7 @@ namespace Core
                 if (_serviceTaskIndex == -1)
                 {
                     ServiceTask st = new ServiceTask();
-                    if (Utils.IsAsLeft == false)
+                    if (Utilities.IsAsLeft == false)
                     {
                         st.TaskName = "Test Step: Sensitivity As Found";
                     }
@@ -1576,7 +1576,7 @@ namespace Core
                 }
             }
 
-            if (Utils.GetStatus() == "")
+            if (Utilities.GetStatus() == "")
             {
                 // if AL_Span is empty use space in SpanArray
                 // else replace data for specific record
@@ -1620,7 +1620,7 @@ namespace Core
         // Checks field for validity
         private bool DataValidated()
         {
-            if (Utils.GetStatus() != "Edit" && !(Utils.GetStatus() == "Resume" && !Utils.IsAsLeft))
+            if (Utilities.GetStatus() != "Edit" && !(Utilities.GetStatus() == "Resume" && !Utilities.IsAsLeft))
             {
                 // A new entry requires the displayed field to have had focus at least once. Edits
                 // and as-found resumes already hold stored values, so they skip this check.
@@ -1664,13 +1664,13 @@ namespace Core
 
         private void lblCancel_Click(object sender, System.EventArgs e)
         {
-            Utils.LblFlash(lblCancel, Utils.ButtonType.CANCEL);
+            Utilities.LblFlash(lblCancel, Utilities.ButtonType.CANCEL);
 
-            Utils.UpdateScreenPosition(this.Top, this.Left);
+            Utilities.UpdateScreenPosition(this.Top, this.Left);
 
             // check to see if they really want to cancel
-            DialogResult res = MessageBox.Show(this, Utils.GetGlobalText("MSGBOX_CANCEL_TEXT"),
-                Utils.GetGlobalText("MSGBOX_CANCEL_HEADER"), System.Windows.Forms.MessageBoxButtons.YesNo);
+            DialogResult res = MessageBox.Show(this, Utilities.GetGlobalText("MSGBOX_CANCEL_TEXT"),
+                Utilities.GetGlobalText("MSGBOX_CANCEL_HEADER"), System.Windows.Forms.MessageBoxButtons.YesNo);
 
             if (res == DialogResult.Yes)
             {
@@ -1896,14 +1896,14 @@ namespace Core
 
         private void lblBack_Click(object sender, System.EventArgs e)
         {
-            Utils.LblFlash(lblBack, Utils.ButtonType.BACK);
-            Utils.cr.timeStamp.AddStep("Span", "Back");
-            Utils.cr.AddTempData("");
+            Utilities.LblFlash(lblBack, Utilities.ButtonType.BACK);
+            Utilities.cr.timeStamp.AddStep("Span", "Back");
+            Utilities.cr.AddTempData("");
             if (pnlHide.Visible == false)
             {
-                if (Utils.GetStatus() == "Edit")
+                if (Utilities.GetStatus() == "Edit")
                 {
-                    PerformEdits(Utils.cr);
+                    PerformEdits(Utilities.cr);
                 }
             }
 
@@ -1911,7 +1911,7 @@ namespace Core
             // leaving with DialogResult.No.
             _cancelled = true;
             _back = true;
-            Utils.SetBack(true);
+            Utilities.SetBack(true);
             this.DialogResult = DialogResult.No;
             this.Hide();
         }
@@ -1922,10 +1922,10 @@ namespace Core
             // certificate and ends the process, and No keeps the form open.
             if (_cancelled == false)
             {
-                DialogResult res = MessageBox.Show(Utils.GetGlobalText("MSGBOX_CLOSE_TEXT"), Utils.GetGlobalText("MSGBOX_CLOSE_HEADER"), System.Windows.Forms.MessageBoxButtons.YesNo);
+                DialogResult res = MessageBox.Show(Utilities.GetGlobalText("MSGBOX_CLOSE_TEXT"), Utilities.GetGlobalText("MSGBOX_CLOSE_HEADER"), System.Windows.Forms.MessageBoxButtons.YesNo);
                 if (res == DialogResult.Yes)
                 {
-                    Utils.CancelCert();
+                    Utilities.CancelCert();
                     System.Environment.Exit(0);
                 }
                 else
@@ -1953,7 +1953,7 @@ namespace Core
 
         private void PerformRegulatedCheck()
         {
-            bool val = Utils.IsRegulated();
+            bool val = Utilities.IsRegulated();
             if (val)
             {
                 Password pss = new Password();
@@ -1966,24 +1966,24 @@ namespace Core
 
         private void lblSave_Click(object sender, System.EventArgs e)
         {
-            Utils.LblFlash(lblSave, Utils.ButtonType.CANCEL);
+            Utilities.LblFlash(lblSave, Utilities.ButtonType.CANCEL);
             PerformRegulatedCheck();
-            Utils.UpdateScreenPosition(this.Top, this.Left);
-            Utils.SetBack(false);
+            Utilities.UpdateScreenPosition(this.Top, this.Left);
+            Utilities.SetBack(false);
 
             if (pnlHide.Visible == false)
             {
                 if (DataValidated())
                 {
                     CalculateError();
-                    if (Utils.GetStatus() == "Edit")
+                    if (Utilities.GetStatus() == "Edit")
                     {
-                        PerformEdits(Utils.cr);
+                        PerformEdits(Utilities.cr);
                     }
-                    UpdateReport(Utils.cr);
+                    UpdateReport(Utilities.cr);
                     // New edit remarks open the pick list modally, and this form is disabled
                     // meanwhile.
-                    if (ReportEditRemarks.GetNewRemarksCount(Utils.cr.CertificateReportID) > 0)
+                    if (ReportEditRemarks.GetNewRemarksCount(Utilities.cr.CertificateReportID) > 0)
                     {
                         PickList dlg = new PickList();
                         this.Enabled = false;
@@ -2001,8 +2001,8 @@ namespace Core
             }
             else
             {
-                UpdateReport(Utils.cr);
-                if (ReportEditRemarks.GetNewRemarksCount(Utils.cr.CertificateReportID) > 0)
+                UpdateReport(Utilities.cr);
+                if (ReportEditRemarks.GetNewRemarksCount(Utilities.cr.CertificateReportID) > 0)
                 {
                     PickList dlg = new PickList();
                     this.Enabled = false;
@@ -2026,7 +2026,7 @@ namespace Core
             {
                 return null;
             }
-            return lblWithinSpecs.Text == Utils.GetGlobalText("TXT_YES");
+            return lblWithinSpecs.Text == Utilities.GetGlobalText("TXT_YES");
         }
         private void txtReferenceWeight_Enter(object sender, EventArgs e)
         {
@@ -2082,8 +2082,8 @@ namespace Core
         /// </summary>
         private void txtMaxDeviation_TextChanged(object sender, EventArgs e)
         {
-            if (Utils.IsNumeric(txtMaxDeviation.Text) &&
-                Utils.IsNumeric(txtReferenceWeight.Text))
+            if (Utilities.IsNumeric(txtMaxDeviation.Text) &&
+                Utilities.IsNumeric(txtReferenceWeight.Text))
             {
                 double allowable = Convert.ToDouble(txtMaxDeviation.Text);
                 double referenceWeight = Convert.ToDouble(txtReferenceWeight.Text);

@@ -388,7 +388,7 @@ namespace Core
                         {
                             // The tolerance weight is taken to be in grams and is converted to the
                             // form's unit before SetAllowables uses it.
-                            tw = DataAccess.Utilities.ConvertUnits(linearity.TolWt, "g", lblUoM1.Text);
+                            tw = Convert.ToDecimal(DataAccess.Utilities.ConvertUnits(Convert.ToDouble(linearity.TolWt), "g", lblUoM1.Text));
                         }
                         catch (FormatException)
                         {
@@ -507,6 +507,169 @@ namespace Core
                         CalculateAllowable();
                     }
                 }
+            }
+        }
+    
+
+        private void LoadHeader()
+        {
+            DataAccess.HeaderInfo hi = DataAccess.Utilities.GetHeaderData();
+            this.lblCertificate.Text = DataAccess.Utilities.GetCertificateType();
+            this.lblTechnician.Text = hi._technicianNameHeader;
+            this.lblVersion.Text = hi._softwareVersionHeader;
+            this.lblSerial.Text = hi._serialNumberHeader;
+            this.lblModelName.Text = hi._modelNameHeader;
+            this.lblCapacity.Text = hi._capacity1Header;
+            this.lblResolution.Text = hi._resolution1Header;
+            this.lblSource.Text = hi._sourceOfSpecs;
+        }
+
+        /// <summary>
+        /// Conventional mass values are used when an E2 weight set was selected for the
+        /// certificate.
+        /// </summary>
+        private bool DetermineCMV()
+        {
+            _CMVWeightSet = DataAccess.Utilities.GetE2WeightSetName();
+            return DataAccess.Utilities.IsE2Selected();
+        }
+
+        /// <summary>
+        /// Shows the CMV column when CMVs are used and fills it for every applied weight.
+        /// </summary>
+        private void SetUpCMV()
+        {
+            lblCMV.Visible = _CMV;
+            Label[] uom = { lblUoM43, lblUoM44, lblUoM45, lblUoM46, lblUoM47, lblUoM48, lblUoM49, lblUoM50, lblUoM51 };
+            for (int i = 0; i < caCMV.Length; i++)
+            {
+                caCMV[i].Visible = _CMV && caApplied[i].Visible;
+                uom[i].Visible = caCMV[i].Visible;
+                if (_CMV && DataAccess.Utilities.IsNumeric(caApplied[i].Text))
+                    SetCMV(caApplied[i]);
+            }
+        }
+
+        /// <summary>
+        /// Shows the first points rows of nine and hides the rest.
+        /// </summary>
+        private void UpdateControls(int points)
+        {
+            Control[][] row = {
+                new Control[] { lbl1, txtWtsApp1, lblUoM1, txtFound1, lblUoM10, txtErrorUoM1, lblUoM19, txtAllow1, lblUoM34, lblWithin1 },
+                new Control[] { lbl2, txtWtsApp2, lblUoM2, txtFound2, lblUoM11, txtErrorUoM2, lblUoM20, txtAllow2, lblUoM35, lblWithin2 },
+                new Control[] { lbl3, txtWtsApp3, lblUoM3, txtFound3, lblUoM12, txtErrorUoM3, lblUoM21, txtAllow3, lblUoM36, lblWithin3 },
+                new Control[] { lbl4, txtWtsApp4, lblUoM4, txtFound4, lblUoM13, txtErrorUoM4, lblUoM22, txtAllow4, lblUoM37, lblWithin4 },
+                new Control[] { lbl5, txtWtsApp5, lblUoM5, txtFound5, lblUoM14, txtErrorUoM5, lblUoM23, txtAllow5, lblUoM38, lblWithin5 },
+                new Control[] { lbl6, txtWtsApp6, lblUoM6, txtFound6, lblUoM15, txtErrorUoM6, lblUoM24, txtAllow6, lblUoM39, lblWithin6 },
+                new Control[] { lbl7, txtWtsApp7, lblUoM7, txtFound7, lblUoM16, txtErrorUoM7, lblUoM25, txtAllow7, lblUoM40, lblWithin7 },
+                new Control[] { lbl8, txtWtsApp8, lblUoM8, txtFound8, lblUoM17, txtErrorUoM8, lblUoM26, txtAllow8, lblUoM41, lblWithin8 },
+                new Control[] { lbl9, txtWtsApp9, lblUoM9, txtFound9, lblUoM18, txtErrorUoM9, lblUoM27, txtAllow9, lblUoM42, lblWithin9 } };
+            Label[] cmvUoM = { lblUoM43, lblUoM44, lblUoM45, lblUoM46, lblUoM47, lblUoM48, lblUoM49, lblUoM50, lblUoM51 };
+            for (int k = 0; k < row.Length; k++)
+            {
+                foreach (Control c in row[k])
+                    c.Visible = k < points;
+                caCMV[k].Visible = _CMV && k < points;
+                cmvUoM[k].Visible = caCMV[k].Visible;
+            }
+        }
+
+        /// <summary>
+        /// The test points of the linearity specification: multiples of its increment up to its
+        /// capacity, with the allowable error of the specification. They cannot be changed.
+        /// </summary>
+        private void SetUpManuSpec()
+        {
+            DataAccess.Linearity ln;
+            if (string.IsNullOrEmpty(DataAccess.Utilities.cr.DeviceMTComparableModel))
+                ln = DataAccess.Linearity.GetLinearity(DataAccess.Utilities._workingDevice);
+            else
+                ln = DataAccess.Linearity.GetLinearity(DataAccess.Utilities._workingModel);
+            if (ln == null)
+                return;
+
+            int points = SetSpecWeights(ln);
+            for (int i = 0; i < caApplied.Length; i++)
+            {
+                caApplied[i].ReadOnly = true;
+                caApplied[i].TabStop = false;
+            }
+            SetAllowables(Convert.ToDecimal(DataAccess.Utilities.ConvertUnits(Convert.ToDouble(ln.TolWt), "g", lblUoM1.Text)));
+            txtPoints.Text = points.ToString();
+            SetUpCMV();
+            UpdateControls(points);
+        }
+
+        /// <summary>
+        /// A customer specification starts from the test points of the linearity specification,
+        /// which the technician may change.
+        /// </summary>
+        private void SetUpCustSpec()
+        {
+            DataAccess.Linearity ln;
+            if (string.IsNullOrEmpty(DataAccess.Utilities.cr.DeviceMTComparableModel))
+                ln = DataAccess.Linearity.GetLinearity(DataAccess.Utilities._workingDevice);
+            else
+                ln = DataAccess.Linearity.GetLinearity(DataAccess.Utilities._workingModel);
+            if (ln != null)
+                SetSpecWeights(ln);
+            SetUpCMV();
+        }
+
+        private int SetSpecWeights(DataAccess.Linearity ln)
+        {
+            int points = 0;
+            decimal weight = 0;
+            for (int i = 0; i < caApplied.Length; i++)
+            {
+                weight += ln.Increment;
+                if (ln.Increment > 0 && weight <= ln.MaxCap)
+                {
+                    caApplied[i].Text = weight.ToString(Calculations.GetPrecisionD(Convert.ToDouble(weight)));
+                    points++;
+                }
+                else
+                    caApplied[i].Text = "";
+            }
+            return points < 3 ? 3 : points;
+        }
+
+        private void SetAllowables(decimal tw)
+        {
+            for (int i = 0; i < caAllowable.Length; i++)
+            {
+                caAllowable[i].Text = DataAccess.Utilities.ConvertScientific(Convert.ToDouble(tw));
+            }
+        }
+
+        /// <summary>
+        /// Fills the screen from the linearity saved on the certificate (edit and resume).
+        /// </summary>
+        private void LoadEditFields()
+        {
+            DataAccess.CertificateReport.ReportLinearity rl = DataAccess.CertificateReport.GetReportLinearity(StateMachine.GetCertificateReportID(), DataAccess.Utilities.GetRange(), !DataAccess.Utilities.IsAsLeft);
+            if (rl == null)
+                return;
+            string[] applied = { rl.LinearityWeightApplied1, rl.LinearityWeightApplied2, rl.LinearityWeightApplied3, rl.LinearityWeightApplied4, rl.LinearityWeightApplied5, rl.LinearityWeightApplied6, rl.LinearityWeightApplied7, rl.LinearityWeightApplied8, rl.LinearityWeightApplied9 };
+            string[] cmv = { rl.LinearityCMV1, rl.LinearityCMV2, rl.LinearityCMV3, rl.LinearityCMV4, rl.LinearityCMV5, rl.LinearityCMV6, rl.LinearityCMV7, rl.LinearityCMV8, rl.LinearityCMV9 };
+            string[] found = { rl.LinearityReading1, rl.LinearityReading2, rl.LinearityReading3, rl.LinearityReading4, rl.LinearityReading5, rl.LinearityReading6, rl.LinearityReading7, rl.LinearityReading8, rl.LinearityReading9 };
+            string[] error = { rl.LinearityErrorUOM1, rl.LinearityErrorUOM2, rl.LinearityErrorUOM3, rl.LinearityErrorUOM4, rl.LinearityErrorUOM5, rl.LinearityErrorUOM6, rl.LinearityErrorUOM7, rl.LinearityErrorUOM8, rl.LinearityErrorUOM9 };
+            string[] allow = { rl.LinearityAllowableErrorDivision1, rl.LinearityAllowableErrorDivision2, rl.LinearityAllowableErrorDivision3, rl.LinearityAllowableErrorDivision4, rl.LinearityAllowableErrorDivision5, rl.LinearityAllowableErrorDivision6, rl.LinearityAllowableErrorDivision7, rl.LinearityAllowableErrorDivision8, rl.LinearityAllowableErrorDivision9 };
+            bool[] within = { rl.LinearityWithinTolerance1, rl.LinearityWithinTolerance2, rl.LinearityWithinTolerance3, rl.LinearityWithinTolerance4, rl.LinearityWithinTolerance5, rl.LinearityWithinTolerance6, rl.LinearityWithinTolerance7, rl.LinearityWithinTolerance8, rl.LinearityWithinTolerance9 };
+
+            int points = rl.LinearityNumberOfPoints;
+            if (points < 3) points = 3;
+            txtPoints.Text = points.ToString();
+            UpdateControls(points);
+            for (int i = 0; i < points && i < caApplied.Length; i++)
+            {
+                caApplied[i].Text = (applied[i] ?? "").Split(' ')[0];
+                caCMV[i].Text = (cmv[i] ?? "").Split(' ')[0];
+                caFound[i].Text = (found[i] ?? "").Split(' ')[0];
+                caError[i].Text = (error[i] ?? "").Split(' ')[0];
+                caAllowable[i].Text = (allow[i] ?? "").Split(' ')[0];
+                caWithin[i].Text = within[i] ? "YES" : "NO";
             }
         }
     }

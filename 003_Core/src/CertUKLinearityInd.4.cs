@@ -593,7 +593,7 @@ namespace Core
         /// </summary>
         private void CalculateAllowable()
         {
-            CertificateReport.ModelClassification mc = DataAccess.Utilities.cr.ModelClass; //3864
+            string mc = DataAccess.Utilities.cr.ModelClass; //3864
             double allow = 0;
 
             for (int i = 0; i < caApplied.Length; i++)
@@ -754,7 +754,7 @@ namespace Core
                         }
                         else if (outValue == 0)
                         {
-                            outValue = outValue + Convert.ToDouble(Calculations.GetResolutionD(0));
+                            outValue = outValue + Convert.ToDouble(Calculations.GetResolutionD(0d));
                         }
                         else
                         {

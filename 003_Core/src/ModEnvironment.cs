@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
 using ARM = DSMInterface.ARM;
-using DSMUtilities.Utilities;
+using static DSMUtilities.Utilities;
 
 namespace Core
 {

@@ -1,6 +1,5 @@
 namespace Core
 {
-    using ARM;
     using Core.Popups;
     using DataAccess;
     using System;

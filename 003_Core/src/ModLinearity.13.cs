@@ -2,9 +2,6 @@ using System.Windows.Forms;
 using System.Collections;
 using DataAccess;
 using ValvaRix;
-using DSMUtilities;
-using Core.Controls;
-using Core.Controls.UIRA;
 
 namespace Core
 {

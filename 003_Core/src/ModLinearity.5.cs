@@ -15,17 +15,14 @@ namespace Core
 
     using DataAccess;
 
-    using DataAccess.CertificateReport;
+    using static DataAccess.CertificateReport;
 
-    using Calculations;
+    using static Calculations;
 
-    using NCalc.Domain;
 
-    using Calculations.Uncertainty;
+    using static Calculations.Uncertainty;
 	
-	using DataView;
 
-    using DSMUtilities;
 
 
 

@@ -6,9 +6,7 @@ using System.Windows.Forms;
 using System.Media;
 using System.Linq;
 
-using ENACUnit = DataAccess.DecLib.ENAC.ENACUnit;
 using DataAccess;
-using ENACCore;
 
 using DSMInterface; 
 

@@ -6,31 +6,18 @@ using System.Drawing;
 using System.Security.Cryptography.X509Certificates;
 
 using Core;
-using Core.MainMenu;
 using DataAccess;
-using DataAccess.Lookup;
 using ValvaRix;
 
-using DSMUtilities;
 #endregion
 
 namespace Core
 {
 	public partial class ModLinearity : System.Windows.Forms.Form
 	{
-		private System.Windows.Forms.NumericUpDown numFound1;
-		private System.Windows.Forms.ComboBox cbPoints;
 
-		private System.Windows.Forms.CheckBox chkSubstitution;
-		private bool _check1stDW;
 		
 		
-		private System.Windows.Forms.TextBox[] caApplied;
-		private System.Windows.Forms.NumericUpDown[] caFound;
-		private System.Windows.Forms.TextBox[] caError;
-		private System.Windows.Forms.TextBox[] caAllowable;
-		private System.Windows.Forms.TextBox[] caPreload;
-		private System.Windows.Forms.TextBox[] caTotalWeight;
 		
 		/// <summary>
 		/// Returns false on the first Found or Applied entry whose value cannot be shown at the

@@ -637,6 +637,234 @@ namespace Core
         }
         #endregion
 
+        #region UI Control Configuration Functions
+
+        private void ConfigureTestWeightValues(int option)
+        {
+            switch (option)
+            {
+                case 1:
+                    // FROM SPECIFICATION: multiples of the linearity increment up to its capacity
+                    if (_workingLinearity == null) break;
+                    decimal weight = 0;
+                    for (int i = 0; i < caApplied.Length; i++)
+                    {
+                        weight += _workingLinearity.Increment;
+                        caApplied[i].Text = (weight <= _workingLinearity.MaxCap && _workingLinearity.Increment > 0) ? weight.ToString(Calculations.GetPrecisionD(weight)) : "";
+                    }
+                    break;
+
+                case 2:
+                    // LAST TIME USED ON THIS DEVICE
+                    caApplied[0].Text = _workingDevice.LastTimeLinearityWeightsApplied1;
+                    caApplied[1].Text = _workingDevice.LastTimeLinearityWeightsApplied2;
+                    caApplied[2].Text = _workingDevice.LastTimeLinearityWeightsApplied3;
+                    caApplied[3].Text = _workingDevice.LastTimeLinearityWeightsApplied4;
+                    caApplied[4].Text = _workingDevice.LastTimeLinearityWeightsApplied5;
+                    caApplied[5].Text = _workingDevice.LastTimeLinearityWeightsApplied6;
+                    caApplied[6].Text = _workingDevice.LastTimeLinearityWeightsApplied7;
+                    caApplied[7].Text = _workingDevice.LastTimeLinearityWeightsApplied8;
+                    caApplied[8].Text = _workingDevice.LastTimeLinearityWeightsApplied9;
+                    caApplied[9].Text = _workingDevice.LastTimeLinearityWeightsApplied10;
+                    caApplied[10].Text = _workingDevice.LastTimeLinearityWeightsApplied11;
+                    caApplied[11].Text = _workingDevice.LastTimeLinearityWeightsApplied12;
+                    break;
+
+                default:
+                    break;
+            }
+            // The weights set here are the baseline that later edits are compared against.
+            for (int i = 0; i < caApplied.Length; i++)
+            {
+                _initialTestWeights[i] = caApplied[i].Text;
+                _workingTestWeights[i] = caApplied[i].Text;
+                if (_initialTestWeightsModificationNames[i] == null)
+                    _initialTestWeightsModificationNames[i] = DataAccess.Utilities.cr.ModificationDetected.AddControl(this.Name + "_" + caApplied[i].Name);
+            }
+        }
+
+        private void ConfigureTestWeightEditable(int option)
+        {
+            bool editable = true;
+            switch (option)
+            {
+                case 2:
+                    // FIXED
+                    editable = false;
+                    break;
+
+                case 3:
+                    // DEFAULT: editable only while As Found (ENAC also after malfunction or skip)
+                    editable = !DataAccess.Utilities.IsAsLeft;
+                    if (DataAccess.Utilities.cr.ReportType == "ENAC" || DataAccess.Utilities.cr.ReportType == "ENACSub")
+                    {
+                        if (DataAccess.Utilities.IsMalfunctioning() || DataAccess.Utilities.SkipAsFound())
+                            editable = true;
+                    }
+                    break;
+            }
+            for (int i = 0; i < caApplied.Length; i++)
+            {
+                caApplied[i].ReadOnly = !editable;
+                caApplied[i].TabStop = editable;
+            }
+        }
+
+        private void ConfigureUseCMV(int option)
+        {
+            switch (option)
+            {
+                case 1:
+                    // CONDITIONAL: only E2 weight sets on a fine device
+                    bool bNotE2 = false;
+                    for (int i = 0; i < DataAccess.Utilities.cr.WeightSetArray.Length; i++)
+                    {
+                        if (DataAccess.Utilities.cr.WeightSetArray[i] != null && DataAccess.Utilities.cr.WeightSetArray[i].ClassOIML != "E2")
+                        {
+                            bNotE2 = true;
+                            break;
+                        }
+                    }
+                    decimal divisions = Convert.ToDecimal(Calculations.GetMaxCapacity()) / Convert.ToDecimal(Calculations.GetFinestResolution());
+                    double dmin = DataAccess.Utilities.ConvertUnits(0.0001, "g", _workingDevice.UnitOfMeasure);
+                    _cmv = !bNotE2 && (Calculations.GetFinestResolution() <= dmin || divisions > new Decimal(1000000));
+                    break;
+
+                case 2:
+                    // ALWAYS
+                    _cmv = true;
+                    break;
+
+                default:
+                    _cmv = false;
+                    break;
+            }
+            chkCMV.Checked = _cmv;
+            UpdateCMV();
+        }
+
+        private void ConfigureNumberOfPoints(int numberOfPoints, int numPointsLAB, int numPointsIND)
+        {
+            int points = numberOfPoints;
+            if (DataAccess.Utilities.GetDeviceType() == "Industrial" && numPointsIND > 0)
+                points = numPointsIND;
+            else if (DataAccess.Utilities.GetDeviceType() != "Industrial" && numPointsLAB > 0)
+                points = numPointsLAB;
+            if (points <= 0) return;
+
+            if (cbPoints.Items.Contains(points.ToString()))
+                cbPoints.SelectedItem = points.ToString();
+            UpdateControls(points);
+        }
+
+        private void ConfigureNumPointsEditable(int option)
+        {
+            switch (option)
+            {
+                case 2:
+                    // FIXED
+                    cbPoints.Enabled = false;
+                    cbPoints.TabStop = false;
+                    break;
+            }
+        }
+
+        private void ConfigureAllowableCalc(int option)
+        {
+            switch (option)
+            {
+                case 1:
+                    // CALCULATED (OIML)
+                    CalculateAllowable();
+                    DisableAllowable();
+                    break;
+
+                case 2:
+                    // FROM SPECIFICATION
+                    if (_workingLinearity == null) break;
+                    for (int i = 0; i < caAllowable.Length; i++)
+                        caAllowable[i].Text = DataAccess.Utilities.ConvertScientific(Convert.ToDouble(_workingLinearity.TolWt));
+                    DisableAllowable();
+                    break;
+
+                case 3:
+                    // ENTERED BY THE TECHNICIAN
+                    EnableAllowable();
+                    break;
+            }
+        }
+
+        private void ConfigureCMVCheckbox(int option)
+        {
+            switch (option)
+            {
+                case 1:
+                    // VISIBLE
+                    chkCMV.Visible = true;
+                    break;
+
+                case 2:
+                    // HIDDEN
+                    chkCMV.Visible = false;
+                    break;
+            }
+        }
+
+        private void ConfigureNOPType(int option)
+        {
+            switch (option)
+            {
+                case 1:
+                    // SELECTABLE NUMBER OF POINTS
+                    lblPoints.Visible = true;
+                    cbPoints.Visible = true;
+                    break;
+
+                case 2:
+                    // FIXED NUMBER OF POINTS
+                    lblPoints.Visible = false;
+                    cbPoints.Visible = false;
+                    break;
+            }
+        }
+
+        private void ConfigureSubstitution(int option)
+        {
+            switch (option)
+            {
+                case 1:
+                    // AVAILABLE
+                    chkSubstitution.Visible = true;
+                    break;
+
+                case 2:
+                    // ALWAYS
+                    chkSubstitution.Visible = true;
+                    chkSubstitution.Checked = true;
+                    chkSubstitution.Enabled = false;
+                    break;
+
+                case 3:
+                    // NOT AVAILABLE
+                    chkSubstitution.Visible = false;
+                    break;
+            }
+        }
+
+        private void ConfigureCheck1stDW(int option)
+        {
+            // 1: the first reading may not exceed 5% of the maximum capacity
+            _check1stDW = (option == 1);
+        }
+
+        private void ConfigureErrorCalculation(int option)
+        {
+            // 2: errors are taken relative to the first (zero) reading
+            _configureErrorCalculation = option;
+        }
+
+        #endregion
+
         #region Public Functions
 
         /// <summary>

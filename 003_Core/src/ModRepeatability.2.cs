@@ -3,10 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using ARM;
-using DSMUtilities.LoggerNamespace;
-using DSMUtilities.CalibrationData;
-using DSMUtilities.ToleranceNamespace;
 using DataAccess;
 using ValvaRix;
 

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DataAccess;
 using DSMInterface;
-using DSMUtilities;
 
 
 namespace Core
@@ -809,7 +808,7 @@ namespace Core
 				// about resolution / sqrt(3).
 				if(dStandardError == 0)
 				{
-					dStandardError = 0.577 * Convert.ToDouble(Calculations.GetResolutionD(0));
+					dStandardError = 0.577 * Convert.ToDouble(Calculations.GetResolutionD(0d));
 				}
 
 				double dResolutionErrors = 0;

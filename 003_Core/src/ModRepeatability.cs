@@ -6,9 +6,7 @@ using System.IO.Pipes;
 using System.Resources;
 
 
-using ARM;
 
-using Core.Properties;
 
 namespace Core
 {
@@ -393,6 +391,206 @@ namespace Core
             ConfigureAllowableComparison(AllowableComparison);
             ConfigureDeviationCalc(DeviationCalc);
             ConfigureControlMode(ControlMode);
+        }
+
+        private void ConfigureTestWeightValues(Int32 option)
+        {
+            switch (option)
+            {
+                case 1:
+                    // FROM SPECIFICATION
+                    if (_workingRepeatability != null && _workingRepeatability.RefWt > 0)
+                    {
+                        txtReference.Text = _workingRepeatability.RefWt.ToString(Calculations.GetPrecisionD(_workingRepeatability.RefWt));
+                    }
+                    break;
+
+                case 2:
+                    // LAST TIME USED ON THIS DEVICE
+                    if (_workingDevice.LastTimeRepeatabilityWeightsApplied != "-1")
+                    {
+                        txtReference.Text = _workingDevice.LastTimeRepeatabilityWeightsApplied;
+                    }
+                    break;
+
+                default:
+                    break;
+            }
+
+            // The reference weight set here is the baseline that later edits are compared against,
+            // and the loaded readings start at it.
+            if (DataAccess.Utilities.IsNumeric(txtReference.Text))
+            {
+                _initialReferenceWeight = Convert.ToDouble(txtReference.Text);
+                for (Int32 i = 0; i < caLoaded.Length; i++)
+                {
+                    caLoaded[i].Value = Convert.ToDecimal(txtReference.Text);
+                }
+            }
+            if (_initialReferenceWeightModificationName == "")
+            {
+                _initialReferenceWeightModificationName = DataAccess.Utilities.cr.ModificationDetected.AddControl(this.Name + "_" + txtReference.Name);
+            }
+        }
+
+        private void ConfigureTestWeightEditable(Int32 option)
+        {
+            switch (option)
+            {
+                case 2:
+                    // FIXED
+                    txtReference.ReadOnly = true;
+                    txtReference.TabStop = false;
+                    break;
+
+                case 3:
+                    // DEFAULT: editable only while As Found (ENAC also after malfunction or skip)
+                    bool editable = !DataAccess.Utilities.IsAsLeft;
+                    if (DataAccess.Utilities.cr.ReportType == "ENAC" || DataAccess.Utilities.cr.ReportType == "ENACSub")
+                    {
+                        if (DataAccess.Utilities.IsMalfunctioning() || DataAccess.Utilities.SkipAsFound())
+                        {
+                            editable = true;
+                        }
+                    }
+                    txtReference.ReadOnly = !editable;
+                    txtReference.TabStop = editable;
+                    break;
+            }
+        }
+
+        private void ConfigureNumberRepeats(Int32 numberRepeats, Int32 numberRepeatsLAB, Int32 numberRepeatsIND)
+        {
+            Int32 points = numberRepeats;
+            if (DataAccess.Utilities.GetDeviceType() == "Industrial" && numberRepeatsIND > 0)
+            {
+                points = numberRepeatsIND;
+            }
+            else if (DataAccess.Utilities.GetDeviceType() != "Industrial" && numberRepeatsLAB > 0)
+            {
+                points = numberRepeatsLAB;
+            }
+            if (points <= 0)
+            {
+                return;
+            }
+            UpdateControls(points);
+            ddlPoints.Text = points.ToString();
+        }
+
+        private void ConfigureNumberRepeatsEditable(Int32 option)
+        {
+            if (option == 2)
+            {
+                // FIXED
+                ddlPoints.Enabled = false;
+                ddlPoints.TabStop = false;
+            }
+        }
+
+        private void ConfigureAllowableError(Int32 option)
+        {
+            switch (option)
+            {
+                case 1:
+                    // FROM SPECIFICATION
+                    if (_workingRepeatability != null)
+                    {
+                        txtAllowableErrorUoM.Text = DataAccess.Utilities.ConvertScientific(Convert.ToDouble(_workingRepeatability.TolWt));
+                    }
+                    txtAllowableErrorUoM.ReadOnly = true;
+                    txtAllowableErrorUoM.TabStop = false;
+                    break;
+
+                case 2:
+                    // CALCULATED
+                    CalculateAllowableError();
+                    txtAllowableErrorUoM.ReadOnly = true;
+                    txtAllowableErrorUoM.TabStop = false;
+                    break;
+
+                case 3:
+                    // ENTERED BY THE TECHNICIAN
+                    txtAllowableErrorUoM.ReadOnly = false;
+                    txtAllowableErrorUoM.TabStop = true;
+                    break;
+            }
+        }
+
+        private void ConfigureSecondRepeatability(Int32 option)
+        {
+            chk2ndRepeatability.Visible = (option == 1);
+        }
+
+        private void ConfigureWithoutLoadColumn(Int32 option)
+        {
+            if (option == 1)
+            {
+                // NO EMPTY (WITHOUT LOAD) READINGS
+                lblEmpty.Visible = false;
+                for (Int32 i = 0; i < caEmpty.Length; i++)
+                {
+                    caEmpty[i].Visible = false;
+                    caU[i * 3].Visible = false;
+                }
+            }
+        }
+
+        private void ConfigureDifferenceColumn(Int32 option)
+        {
+            if (option == 1)
+            {
+                // NO DIFFERENCE COLUMN
+                lblDifference.Visible = false;
+                for (Int32 i = 0; i < caDifference.Length; i++)
+                {
+                    caDifference[i].Visible = false;
+                    caU[i * 3 + 2].Visible = false;
+                }
+            }
+        }
+
+        private void ConfigureDifferenceCalculation(Int32 option)
+        {
+            _configureDifferenceCalc = option;
+        }
+
+        private void ConfigureStandardDeviationCalc(Int32 option)
+        {
+            // 1: standard deviation of the loaded readings, otherwise of the differences
+            _configureStdDevWithload = (option == 1);
+        }
+
+        private void ConfigureStandardDeviationDisplayed(Int32 option)
+        {
+            if (option == 2)
+            {
+                // HIDDEN
+                lblStandDev.Visible = false;
+                txtStdDev.Visible = false;
+                lblUoM1.Visible = false;
+            }
+        }
+
+        private void ConfigureTareCheckbox(Int32 option)
+        {
+            chkTare.Visible = (option == 1);
+        }
+
+        private void ConfigureAllowableComparison(Int32 option)
+        {
+            // 1: the allowable error is compared with the standard deviation, otherwise with the deviation
+            _configureAllowableCompareStdDev = (option == 1);
+        }
+
+        private void ConfigureDeviationCalc(Int32 option)
+        {
+            _configureDeviationCalc = option;
+        }
+
+        private void ConfigureControlMode(Int32 option)
+        {
+            chkControlMode.Visible = (option == 1);
         }
 
         private GroupBox grpMode;

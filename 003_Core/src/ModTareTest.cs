@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
 using DataAccess;
-using DSMUtilities;
 
 namespace Core
 {

@@ -312,7 +312,7 @@ namespace Core
                 DataAccess.Utilities.SetRange(1);
                 for (int i = 0; i < limit; i++)
                 {
-                    CertRepeatabilityInd frm = new CertRepeatabilityInd();
+                    frm = new CertRepeatabilityInd();
                     DialogResult result2;
                     result2 = frm.ShowDialog();
 
@@ -356,7 +356,7 @@ namespace Core
                 DataAccess.Utilities.SetRange(1);
                 for (int i = 0; i < limit; i++)
                 {
-                    CertRepeatabilityInd frm = new CertRepeatabilityInd();
+                    frm = new CertRepeatabilityInd();
                     DialogResult result2;
                     result2 = frm.ShowDialog();
 

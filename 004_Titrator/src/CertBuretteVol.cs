@@ -292,9 +292,9 @@ namespace Titrator
 			if(aMBRes == DialogResult.Yes) {
 				// Cancel only hides the form with DialogResult.Cancel, and only after the user
 				// confirms.
-				this.DialogResult = DialogResult.Cancel;
 				// This is cleared before Hide so that Cert_Closing does not prompt a second time.
 				_closing = false;
+				this.DialogResult = DialogResult.Cancel;
 				this.Hide();
 			} // if
 		} // lblCancel_Click
@@ -600,8 +600,8 @@ namespace Titrator
 
 			DataAccess.Utilities.tr.timeStamp.AddStep("Sensor Input","Next");
 
-			this.DialogResult = DialogResult.OK;
 			this._closing = false;
+			this.DialogResult = DialogResult.OK;
 			this.Hide();
 		} // lblNext_Click
 
@@ -998,8 +998,8 @@ namespace Titrator
 			DataAccess.Utilities.SetBack(true);
 
 			// DialogResult.No marks Back, as distinct from OK for Next and Cancel for Cancel.
-			this.DialogResult = DialogResult.No;
 			this._closing = false;
+			this.DialogResult = DialogResult.No;
 			this.Hide();
 		} // lblBack_Click
 

@@ -403,8 +403,8 @@ namespace Titrator
 			Utilities.UpdateScreenPosition(Top, Left);
 			Utilities.tr.timeStamp.AddStep("VoltSensor", "Next");
 
-			this.DialogResult = DialogResult.OK;
 			this._closing = false;
+			this.DialogResult = DialogResult.OK;
 			this.Hide();
 		}
 
@@ -435,8 +435,8 @@ namespace Titrator
 				MessageBoxButtons.YesNo) == DialogResult.Yes)
 			{
 				// Only a Yes answer leaves the screen. No keeps the form open with its data.
-				this.DialogResult = DialogResult.Cancel;
 				this._closing = false;
+				this.DialogResult = DialogResult.Cancel;
 				this.Hide();
 			}
 		}
@@ -488,8 +488,8 @@ namespace Titrator
 
 			// The back flag and DialogResult.No tell the caller to return to the previous screen.
 			Utilities.SetBack(true);
-			this.DialogResult = DialogResult.No;
 			this._closing = false;
+			this.DialogResult = DialogResult.No;
 			this.Hide();
 		}
 		#region Windows Form Designer generated code

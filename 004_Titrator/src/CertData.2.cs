@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using DataAccess;
 
 namespace Titrator
@@ -275,7 +273,7 @@ namespace Titrator
 			tr.ZipCode = txtZip.Text;
 			tr.DosingUnitArray = _dosingUnits;
 			tr.ReportType = _reportType;
-			tr.ServiceEventReport = new ServiceEvent();
+			tr.ServiceEventReport = new DSMInterface.ServiceEvent();
 			// Report types not listed in GetServiceEventName give an empty event name.
 			tr.ServiceEventReport.EventName = GetServiceEventName(tr.ReportType);
 			tr.ServiceEventReport.File = tr.CertificateReportID;
@@ -637,10 +635,10 @@ namespace Titrator
 			if(dr == DialogResult.Yes)
 			{
 				Utilities.tr.Cancel();
-				this.DialogResult = DialogResult.Cancel;
 				// Clearing _closing before Hide stops Cert_Closing from asking the cancel question
 				// a second time.
 				_closing = false;
+				this.DialogResult = DialogResult.Cancel;
 				this.Hide();
 			}
 		}
@@ -830,11 +828,11 @@ namespace Titrator
 			if(_newCustomerDetected)
 			{
 				_customerObdaNexDataChangeDetected = false;
-				_customerBELDAVIKDataChangeDetected = false;
+				_customerDSMDataChangeDetected = false;
 			}
 			else
 			{
-				_customerBELDAVIKDataChangeDetected = 
+				_customerDSMDataChangeDetected = 
 					(_oldCustomerAddress1 != txtAddress1.Text) ||
 					(_oldCustomerAddress2 != txtAddress2.Text) ||
 					(_oldCustomerCity != txtCity.Text) ||
@@ -856,7 +854,7 @@ namespace Titrator
 			lblDataHasChanged.Visible = 
 				_deviceDataChangeDetected || 
 				_customerObdaNexDataChangeDetected ||
-				_customerBELDAVIKDataChangeDetected;
+				_customerDSMDataChangeDetected;
 		}
 
 		/// <summary>

@@ -648,8 +648,8 @@ namespace Titrator
 			{
 				// Cancel is returned only after the user confirms; unlike closing the window, the
 				// process keeps running.
-				DialogResult = DialogResult.Cancel;
 				_closing = false;
+				DialogResult = DialogResult.Cancel;
 				Hide();
 			}
 		}
@@ -829,11 +829,11 @@ namespace Titrator
 
 			DataAccess.Utilities.tr.timeStamp.AddStep("Sensor Input", "Next");
 
+			_closing = false;
 			DialogResult = DialogResult.OK;
 
 			// The modal close caused by setting DialogResult raises Closing only after this
 			// handler returns, so clearing the flag here still suppresses the exit prompt.
-			_closing = false;
 			Hide();
 
 		}
@@ -1098,9 +1098,9 @@ namespace Titrator
 			DataAccess.Utilities.SetBack(true);
 
 			// No tells the caller to go back, alongside SetBack.
+			_closing = false;
 			DialogResult = DialogResult.No;
 
-			_closing = false;
 
 			Hide();
 

@@ -260,7 +260,7 @@ namespace Titrator {
                 // the item's Default flag.
                 switch((TitratorEquipment.EquipmentTypes) equipList[i]) {
                     // KF Resistor
-                    case TitratorEquipment.EquipmentTypes.KFResistor:
+                    case TitratorEquipment.EquipmentTypes.KF_RESISTOR:
                         TitratorEquipment.KFResistor[] kfResistors = TitratorEquipment.GetAllKFResistor();
                         for(int j = 0; j < kfResistors.Length; j++) {
                             string dateTime = Utilities.GetLocalizedDateTime(kfResistors[j].LastCertDate);
@@ -270,7 +270,7 @@ namespace Titrator {
                         }
                         break;
                     // mV Sensor Resistor
-                    case TitratorEquipment.EquipmentTypes.mVSensorResistor:
+                    case TitratorEquipment.EquipmentTypes.MV_SENSOR_RESISTOR:
                         TitratorEquipment.mVSensorResistor[] mvResistors = TitratorEquipment.GetAllmVSensorResistor();
                         for(int j = 0; j < mvResistors.Length; j++) {
                             string dateTime = Utilities.GetLocalizedDateTime(mvResistors[j].LastCertDate);
@@ -280,7 +280,7 @@ namespace Titrator {
                         }
                         break;
                     // Voltmeter
-                    case TitratorEquipment.EquipmentTypes.Voltmeter:
+                    case TitratorEquipment.EquipmentTypes.DIGITAL_VOLTMETER:
                         TitratorEquipment.Voltmeter[] voltmeter = TitratorEquipment.GetAllVoltmeter();
                         for(int j = 0; j < voltmeter.Length; j++) {
                             string dateTime = Utilities.GetLocalizedDateTime(voltmeter[j].LastCertDate);
@@ -290,7 +290,7 @@ namespace Titrator {
                         }
                         break;
                     // Balance
-                    case TitratorEquipment.EquipmentTypes.Balance:
+                    case TitratorEquipment.EquipmentTypes.BALANCE:
                         TitratorEquipment.Balance[] balance = TitratorEquipment.GetAllBalance();
                         for(int j = 0; j < balance.Length; j++) {
                             string dateTime = Utilities.GetLocalizedDateTime(balance[j].LastCertDate);
@@ -299,7 +299,7 @@ namespace Titrator {
                         }
                         break;
                     // Burette
-                    case TitratorEquipment.EquipmentTypes.Burette:
+                    case TitratorEquipment.EquipmentTypes.REFERENCE_BURETTE:
                         TitratorEquipment.Burette[] burette = TitratorEquipment.GetAllBurettes();
                         for(int j = 0; j < burette.Length; j++) {
                             string dateTime = Utilities.GetLocalizedDateTime(burette[j].LastCertDate);
@@ -313,7 +313,7 @@ namespace Titrator {
                         }
                         break;
                     // Refrence Resistor
-                    case TitratorEquipment.EquipmentTypes.RefResistor:
+                    case TitratorEquipment.EquipmentTypes.REFERENCE_RESISTOR:
                         TitratorEquipment.RefResistor[] resistor = TitratorEquipment.GetAllRefResistor();
                         for(int j = 0; j < resistor.Length; j++) {
                             string dateTime = Utilities.GetLocalizedDateTime(resistor[j].LastCertDate);
@@ -323,7 +323,7 @@ namespace Titrator {
                         }
                         break;
                     // Digital Temperature Measuring System
-                    case TitratorEquipment.EquipmentTypes.DigTempMeas:
+                    case TitratorEquipment.EquipmentTypes.DIG_TEMP_MEASURING:
                         TitratorEquipment.DigTempMeas[] dmeas = TitratorEquipment.GetAllDigTempMeas();
                         for(int j = 0; j < dmeas.Length; j++) {
                             string dateTime = Utilities.GetLocalizedDateTime(dmeas[j].LastCertDate);
@@ -334,7 +334,7 @@ namespace Titrator {
                         }
                         break;
                     // Trim Resistor
-                    case TitratorEquipment.EquipmentTypes.TrimResistor:
+                    case TitratorEquipment.EquipmentTypes.TRIMMING_RESISTOR:
                         TitratorEquipment.TrimResistor[] tr = TitratorEquipment.GetAllTrimResistor();
                         for(int j = 0; j < tr.Length; j++) {
                             string dateTime = Utilities.GetLocalizedDateTime(tr[j].LastCertDate);
@@ -344,7 +344,7 @@ namespace Titrator {
                         }
                         break;
                     // IV Calibrator
-                    case TitratorEquipment.EquipmentTypes.IVCalibrator:
+                    case TitratorEquipment.EquipmentTypes.IV_CALIBRATOR:
                         TitratorEquipment.IVCalibrator[] ivc = TitratorEquipment.GetAllIVCalibrator();
                         for(int j = 0; j < ivc.Length; j++) {
                             string dateTime = Utilities.GetLocalizedDateTime(ivc[j].LastCertDate);
@@ -354,7 +354,7 @@ namespace Titrator {
                         }
                         break;
                     // Micrometer
-                    case TitratorEquipment.EquipmentTypes.Micrometer:
+                    case TitratorEquipment.EquipmentTypes.MICROMETER:
                         TitratorEquipment.Micrometer[] micrometer = TitratorEquipment.GetAllMicrometer();
                         for(int j = 0; j < micrometer.Length; j++) {
                             string dateTime = Utilities.GetLocalizedDateTime(micrometer[j].LastCertDate);
@@ -364,7 +364,7 @@ namespace Titrator {
                         }
                         break;
                     // Electrode Resistance Tester
-                    case TitratorEquipment.EquipmentTypes.Electrode:
+                    case TitratorEquipment.EquipmentTypes.ELECTRODE_TESTER:
                         TitratorEquipment.Electrode[] eletester = TitratorEquipment.GetAllElectrode();
                         for(int j = 0; j < eletester.Length; j++) {
                             string dateTime = Utilities.GetLocalizedDateTime(eletester[j].LastCertDate);
@@ -374,7 +374,7 @@ namespace Titrator {
                         }
                         break;
                     // Tx Console
-                    case TitratorEquipment.EquipmentTypes.Tx:
+                    case TitratorEquipment.EquipmentTypes.TX:
                         TitratorEquipment.Tx[] tx = TitratorEquipment.GetAllTx();
                         for(int j = 0; j < tx.Length; j++) {
                             string dateTime = Utilities.GetLocalizedDateTime(tx[j].LastCertDate);
@@ -384,7 +384,7 @@ namespace Titrator {
                         }
                         break;
                     // Test Unit
-                    case TitratorEquipment.EquipmentTypes.TestUnit:
+                    case TitratorEquipment.EquipmentTypes.TEST_UNIT:
                         TitratorEquipment.TestUnit[] testunit = TitratorEquipment.GetAllTestUnit();
                         for(int j = 0; j < testunit.Length; j++) {
                             // Test unit rows have no certificate number or date, so
@@ -456,83 +456,83 @@ namespace Titrator {
         private ArrayList GetEquipment(string modelName) {
             ArrayList al = new ArrayList();
             if(modelName == "T50" || modelName == "T70" || modelName == "T90") {
-                al.Add(TitratorEquipment.EquipmentTypes.Voltmeter);
-                al.Add(TitratorEquipment.EquipmentTypes.Micrometer);
-                al.Add(TitratorEquipment.EquipmentTypes.RefResistor);
-                al.Add(TitratorEquipment.EquipmentTypes.TestUnit);
-                al.Add(TitratorEquipment.EquipmentTypes.Tx);
-                al.Add(TitratorEquipment.EquipmentTypes.TrimResistor);
-                al.Add(TitratorEquipment.EquipmentTypes.KFResistor);
-                al.Add(TitratorEquipment.EquipmentTypes.mVSensorResistor);
+                al.Add(TitratorEquipment.EquipmentTypes.DIGITAL_VOLTMETER);
+                al.Add(TitratorEquipment.EquipmentTypes.MICROMETER);
+                al.Add(TitratorEquipment.EquipmentTypes.REFERENCE_RESISTOR);
+                al.Add(TitratorEquipment.EquipmentTypes.TEST_UNIT);
+                al.Add(TitratorEquipment.EquipmentTypes.TX);
+                al.Add(TitratorEquipment.EquipmentTypes.TRIMMING_RESISTOR);
+                al.Add(TitratorEquipment.EquipmentTypes.KF_RESISTOR);
+                al.Add(TitratorEquipment.EquipmentTypes.MV_SENSOR_RESISTOR);
             } else if(modelName == "DL67" || modelName == "DL70ES" || modelName == "DL77" || modelName == "DL70") {
-                al.Add(TitratorEquipment.EquipmentTypes.Voltmeter);
-                al.Add(TitratorEquipment.EquipmentTypes.Micrometer);
-                al.Add(TitratorEquipment.EquipmentTypes.RefResistor);
+                al.Add(TitratorEquipment.EquipmentTypes.DIGITAL_VOLTMETER);
+                al.Add(TitratorEquipment.EquipmentTypes.MICROMETER);
+                al.Add(TitratorEquipment.EquipmentTypes.REFERENCE_RESISTOR);
             } else if(modelName == "Burette") {
-                al.Add(TitratorEquipment.EquipmentTypes.Burette);
-                al.Add(TitratorEquipment.EquipmentTypes.Balance);
+                al.Add(TitratorEquipment.EquipmentTypes.REFERENCE_BURETTE);
+                al.Add(TitratorEquipment.EquipmentTypes.BALANCE);
             } else if(modelName == "DL50" || modelName == "DL53" || modelName == "DL55" || modelName == "DL58") {
-                al.Add(TitratorEquipment.EquipmentTypes.Voltmeter);
-                al.Add(TitratorEquipment.EquipmentTypes.Micrometer);
-                al.Add(TitratorEquipment.EquipmentTypes.RefResistor);
+                al.Add(TitratorEquipment.EquipmentTypes.DIGITAL_VOLTMETER);
+                al.Add(TitratorEquipment.EquipmentTypes.MICROMETER);
+                al.Add(TitratorEquipment.EquipmentTypes.REFERENCE_RESISTOR);
             } else if(modelName == "DL31" || modelName == "AQV33") {
-                al.Add(TitratorEquipment.EquipmentTypes.Voltmeter);
-                al.Add(TitratorEquipment.EquipmentTypes.TrimResistor);
-                al.Add(TitratorEquipment.EquipmentTypes.Micrometer);
-                al.Add(TitratorEquipment.EquipmentTypes.KFResistor);
+                al.Add(TitratorEquipment.EquipmentTypes.DIGITAL_VOLTMETER);
+                al.Add(TitratorEquipment.EquipmentTypes.TRIMMING_RESISTOR);
+                al.Add(TitratorEquipment.EquipmentTypes.MICROMETER);
+                al.Add(TitratorEquipment.EquipmentTypes.KF_RESISTOR);
             } else if(modelName == "DL32" || modelName == "AQC34") {
-                al.Add(TitratorEquipment.EquipmentTypes.Voltmeter);
-                al.Add(TitratorEquipment.EquipmentTypes.IVCalibrator);
-                al.Add(TitratorEquipment.EquipmentTypes.KFResistor);
+                al.Add(TitratorEquipment.EquipmentTypes.DIGITAL_VOLTMETER);
+                al.Add(TitratorEquipment.EquipmentTypes.IV_CALIBRATOR);
+                al.Add(TitratorEquipment.EquipmentTypes.KF_RESISTOR);
             } else if(modelName == "DL35" || modelName == "DL21" || modelName == "DL25" || modelName == "DL12") {
-                al.Add(TitratorEquipment.EquipmentTypes.Voltmeter);
-                al.Add(TitratorEquipment.EquipmentTypes.Micrometer);
+                al.Add(TitratorEquipment.EquipmentTypes.DIGITAL_VOLTMETER);
+                al.Add(TitratorEquipment.EquipmentTypes.MICROMETER);
             } else if(modelName == "DL18") {
-                al.Add(TitratorEquipment.EquipmentTypes.Voltmeter);
+                al.Add(TitratorEquipment.EquipmentTypes.DIGITAL_VOLTMETER);
             } else if(modelName == "DL36" || modelName == "DL37") {
-                al.Add(TitratorEquipment.EquipmentTypes.Voltmeter);
-                al.Add(TitratorEquipment.EquipmentTypes.Electrode);
+                al.Add(TitratorEquipment.EquipmentTypes.DIGITAL_VOLTMETER);
+                al.Add(TitratorEquipment.EquipmentTypes.ELECTRODE_TESTER);
             } else if(modelName == "DL38") {
-                al.Add(TitratorEquipment.EquipmentTypes.Voltmeter);
-                al.Add(TitratorEquipment.EquipmentTypes.Micrometer);
-                al.Add(TitratorEquipment.EquipmentTypes.TrimResistor);
-                al.Add(TitratorEquipment.EquipmentTypes.KFResistor);
+                al.Add(TitratorEquipment.EquipmentTypes.DIGITAL_VOLTMETER);
+                al.Add(TitratorEquipment.EquipmentTypes.MICROMETER);
+                al.Add(TitratorEquipment.EquipmentTypes.TRIMMING_RESISTOR);
+                al.Add(TitratorEquipment.EquipmentTypes.KF_RESISTOR);
             } else if(modelName == "DL39") {
-                al.Add(TitratorEquipment.EquipmentTypes.Voltmeter);
-                al.Add(TitratorEquipment.EquipmentTypes.IVCalibrator);
-                al.Add(TitratorEquipment.EquipmentTypes.KFResistor);
+                al.Add(TitratorEquipment.EquipmentTypes.DIGITAL_VOLTMETER);
+                al.Add(TitratorEquipment.EquipmentTypes.IV_CALIBRATOR);
+                al.Add(TitratorEquipment.EquipmentTypes.KF_RESISTOR);
             } else if(modelName == "DL22F&B" || modelName == "DL28" || modelName == "DL15") {
-                al.Add(TitratorEquipment.EquipmentTypes.Voltmeter);
-                al.Add(TitratorEquipment.EquipmentTypes.IVCalibrator);
-                al.Add(TitratorEquipment.EquipmentTypes.Micrometer);
-                al.Add(TitratorEquipment.EquipmentTypes.RefResistor);
-                al.Add(TitratorEquipment.EquipmentTypes.KFResistor);
+                al.Add(TitratorEquipment.EquipmentTypes.DIGITAL_VOLTMETER);
+                al.Add(TitratorEquipment.EquipmentTypes.IV_CALIBRATOR);
+                al.Add(TitratorEquipment.EquipmentTypes.MICROMETER);
+                al.Add(TitratorEquipment.EquipmentTypes.REFERENCE_RESISTOR);
+                al.Add(TitratorEquipment.EquipmentTypes.KF_RESISTOR);
             } else if(modelName == "Stromboli") {
-                al.Add(TitratorEquipment.EquipmentTypes.DigTempMeas);
+                al.Add(TitratorEquipment.EquipmentTypes.DIG_TEMP_MEASURING);
             } else if(modelName == "Burette") {
-                al.Add(TitratorEquipment.EquipmentTypes.Micrometer);
+                al.Add(TitratorEquipment.EquipmentTypes.MICROMETER);
             } else if(modelName == "KF Option") {
-                al.Add(TitratorEquipment.EquipmentTypes.TrimResistor);
-                al.Add(TitratorEquipment.EquipmentTypes.Voltmeter);
-                al.Add(TitratorEquipment.EquipmentTypes.KFResistor);
+                al.Add(TitratorEquipment.EquipmentTypes.TRIMMING_RESISTOR);
+                al.Add(TitratorEquipment.EquipmentTypes.DIGITAL_VOLTMETER);
+                al.Add(TitratorEquipment.EquipmentTypes.KF_RESISTOR);
             } else if(modelName == "Burette Drive") {
-                al.Add(TitratorEquipment.EquipmentTypes.Micrometer);
+                al.Add(TitratorEquipment.EquipmentTypes.MICROMETER);
             } else if(modelName == "C20" || modelName == "C30") {
-                al.Add(TitratorEquipment.EquipmentTypes.Voltmeter);
-                al.Add(TitratorEquipment.EquipmentTypes.TestUnit);
-                al.Add(TitratorEquipment.EquipmentTypes.KFResistor);
+                al.Add(TitratorEquipment.EquipmentTypes.DIGITAL_VOLTMETER);
+                al.Add(TitratorEquipment.EquipmentTypes.TEST_UNIT);
+                al.Add(TitratorEquipment.EquipmentTypes.KF_RESISTOR);
             } else if(modelName == "V20" || modelName == "V30") {
-                al.Add(TitratorEquipment.EquipmentTypes.Voltmeter);
-                al.Add(TitratorEquipment.EquipmentTypes.TestUnit);
-                al.Add(TitratorEquipment.EquipmentTypes.Micrometer);
-                al.Add(TitratorEquipment.EquipmentTypes.KFResistor);
+                al.Add(TitratorEquipment.EquipmentTypes.DIGITAL_VOLTMETER);
+                al.Add(TitratorEquipment.EquipmentTypes.TEST_UNIT);
+                al.Add(TitratorEquipment.EquipmentTypes.MICROMETER);
+                al.Add(TitratorEquipment.EquipmentTypes.KF_RESISTOR);
             } else if(modelName == "G20") {
-                al.Add(TitratorEquipment.EquipmentTypes.TestUnit);
-                al.Add(TitratorEquipment.EquipmentTypes.KFResistor);
-                al.Add(TitratorEquipment.EquipmentTypes.mVSensorResistor);
-                al.Add(TitratorEquipment.EquipmentTypes.Micrometer);
-                al.Add(TitratorEquipment.EquipmentTypes.Voltmeter);
-                al.Add(TitratorEquipment.EquipmentTypes.RefResistor);
+                al.Add(TitratorEquipment.EquipmentTypes.TEST_UNIT);
+                al.Add(TitratorEquipment.EquipmentTypes.KF_RESISTOR);
+                al.Add(TitratorEquipment.EquipmentTypes.MV_SENSOR_RESISTOR);
+                al.Add(TitratorEquipment.EquipmentTypes.MICROMETER);
+                al.Add(TitratorEquipment.EquipmentTypes.DIGITAL_VOLTMETER);
+                al.Add(TitratorEquipment.EquipmentTypes.REFERENCE_RESISTOR);
             }
             return al;
         }
@@ -553,33 +553,33 @@ namespace Titrator {
         /// </summary>
         private string GetEquipmentString(TitratorEquipment.EquipmentTypes equipmentType) {
             switch(equipmentType) {
-                case TitratorEquipment.EquipmentTypes.Voltmeter:
+                case TitratorEquipment.EquipmentTypes.DIGITAL_VOLTMETER:
                     return Utils.getText("TEXT_DIGVOLTMETER");
-                case TitratorEquipment.EquipmentTypes.Balance:
+                case TitratorEquipment.EquipmentTypes.BALANCE:
                     return Utils.getText("TEXT_BALANCE");
-                case TitratorEquipment.EquipmentTypes.CertCase:
+                case TitratorEquipment.EquipmentTypes.CERT_CASE:
                     return Utils.getText("TEXT_CERTCASE");
-                case TitratorEquipment.EquipmentTypes.Burette:
+                case TitratorEquipment.EquipmentTypes.REFERENCE_BURETTE:
                     return Utils.getText("TEXT_BURETTE");
-                case TitratorEquipment.EquipmentTypes.RefResistor:
+                case TitratorEquipment.EquipmentTypes.REFERENCE_RESISTOR:
                     return Utils.getText("TEXT_REFRESISTOR");
-                case TitratorEquipment.EquipmentTypes.DigTempMeas:
+                case TitratorEquipment.EquipmentTypes.DIG_TEMP_MEASURING:
                     return Utils.getText("TEXT_DIGTEMPMEASURING");
-                case TitratorEquipment.EquipmentTypes.TrimResistor:
+                case TitratorEquipment.EquipmentTypes.TRIMMING_RESISTOR:
                     return Utils.getText("TEXT_TRIMRESISTOR");
-                case TitratorEquipment.EquipmentTypes.IVCalibrator:
+                case TitratorEquipment.EquipmentTypes.IV_CALIBRATOR:
                     return Utils.getText("TEXT_IVCALIBRATOR");
-                case TitratorEquipment.EquipmentTypes.Micrometer:
+                case TitratorEquipment.EquipmentTypes.MICROMETER:
                     return Utils.getText("TEXT_MICROMETER");
-                case TitratorEquipment.EquipmentTypes.Electrode:
+                case TitratorEquipment.EquipmentTypes.ELECTRODE_TESTER:
                     return Utils.getText("TEXT_ELECTRODETESTER");
-                case TitratorEquipment.EquipmentTypes.Tx:
+                case TitratorEquipment.EquipmentTypes.TX:
                     return Utils.getText("TEXT_TXCOND");
-                case TitratorEquipment.EquipmentTypes.TestUnit:
+                case TitratorEquipment.EquipmentTypes.TEST_UNIT:
                     return Utils.getText("TEXT_TESTUNIT");
-                case TitratorEquipment.EquipmentTypes.KFResistor:
+                case TitratorEquipment.EquipmentTypes.KF_RESISTOR:
                     return Utils.getText("TEXT_KFRESISTOR");
-                case TitratorEquipment.EquipmentTypes.mVSensorResistor:
+                case TitratorEquipment.EquipmentTypes.MV_SENSOR_RESISTOR:
                     return Utils.getText("TEXT_MVSENSORRESISTOR");
             }
             return "";
@@ -625,8 +625,8 @@ namespace Titrator {
                     // On T50/T70/T90 the Tx console and the mV sensor resistor may be left
                     // unchecked. The count is read again here so that two checked rows still fail.
                     if(ddlModel.Text == "T50" || ddlModel.Text == "T70" || ddlModel.Text == "T90") {
-                        if((TitratorEquipment.EquipmentTypes) eqList[i] == TitratorEquipment.EquipmentTypes.Tx ||
-                           (TitratorEquipment.EquipmentTypes) eqList[i] == TitratorEquipment.EquipmentTypes.mVSensorResistor) {
+                        if((TitratorEquipment.EquipmentTypes) eqList[i] == TitratorEquipment.EquipmentTypes.TX ||
+                           (TitratorEquipment.EquipmentTypes) eqList[i] == TitratorEquipment.EquipmentTypes.MV_SENSOR_RESISTOR) {
                             if(GetNumberSelected((TitratorEquipment.EquipmentTypes) eqList[i]) == 0) {
                                 kfTrimException = true;
                             }
@@ -638,16 +638,16 @@ namespace Titrator {
                     // other is checked. Having both checked is rejected further down.
                     if(ddlModel.Text == "DL32" || ddlModel.Text == "DL39" || ddlModel.Text == "DL15" ||
                        ddlModel.Text == "DL28" || ddlModel.Text == "DL22F&B" || ddlModel.Text == "AQC34") {
-                        if((TitratorEquipment.EquipmentTypes) eqList[i] == TitratorEquipment.EquipmentTypes.KFResistor &&
-                           GetNumberSelected(TitratorEquipment.EquipmentTypes.IVCalibrator) > 0) {
+                        if((TitratorEquipment.EquipmentTypes) eqList[i] == TitratorEquipment.EquipmentTypes.KF_RESISTOR &&
+                           GetNumberSelected(TitratorEquipment.EquipmentTypes.IV_CALIBRATOR) > 0) {
                             kfTrimException = true;
                             continue;
                         }
                     }
                     if(ddlModel.Text == "DL32" || ddlModel.Text == "DL39" || ddlModel.Text == "DL15" ||
                        ddlModel.Text == "DL28" || ddlModel.Text == "DL22F&B" || ddlModel.Text == "AQC34") {
-                        if((TitratorEquipment.EquipmentTypes) eqList[i] == TitratorEquipment.EquipmentTypes.IVCalibrator &&
-                           GetNumberSelected(TitratorEquipment.EquipmentTypes.KFResistor) > 0) {
+                        if((TitratorEquipment.EquipmentTypes) eqList[i] == TitratorEquipment.EquipmentTypes.IV_CALIBRATOR &&
+                           GetNumberSelected(TitratorEquipment.EquipmentTypes.KF_RESISTOR) > 0) {
                             kfTrimException = true;
                             continue;
                         }
@@ -657,8 +657,8 @@ namespace Titrator {
                     if(ddlModel.Text == "T50" || ddlModel.Text == "T70" || ddlModel.Text == "T90" ||
                        ddlModel.Text == "DL31" || ddlModel.Text == "DL38" || ddlModel.Text == "KF Option" ||
                        ddlModel.Text == "AQV33") {
-                        if((TitratorEquipment.EquipmentTypes) eqList[i] == TitratorEquipment.EquipmentTypes.TrimResistor &&
-                           GetNumberSelected(TitratorEquipment.EquipmentTypes.KFResistor) > 0) {
+                        if((TitratorEquipment.EquipmentTypes) eqList[i] == TitratorEquipment.EquipmentTypes.TRIMMING_RESISTOR &&
+                           GetNumberSelected(TitratorEquipment.EquipmentTypes.KF_RESISTOR) > 0) {
                             kfTrimException = true;
                             continue;
                         }
@@ -666,8 +666,8 @@ namespace Titrator {
                     if(ddlModel.Text == "T50" || ddlModel.Text == "T70" || ddlModel.Text == "T90" ||
                        ddlModel.Text == "DL31" || ddlModel.Text == "DL38" || ddlModel.Text == "KF Option" ||
                        ddlModel.Text == "AQV33") {
-                        if((TitratorEquipment.EquipmentTypes) eqList[i] == TitratorEquipment.EquipmentTypes.KFResistor &&
-                           GetNumberSelected(TitratorEquipment.EquipmentTypes.TrimResistor) > 0) {
+                        if((TitratorEquipment.EquipmentTypes) eqList[i] == TitratorEquipment.EquipmentTypes.KF_RESISTOR &&
+                           GetNumberSelected(TitratorEquipment.EquipmentTypes.TRIMMING_RESISTOR) > 0) {
                             kfTrimException = true;
                         }
                     }
@@ -686,16 +686,16 @@ namespace Titrator {
             // several apply, the user sees only the last one set.
             if(ddlModel.Text == "T50" || ddlModel.Text == "T70" || ddlModel.Text == "T90" || ddlModel.Text == "DL31" ||
                ddlModel.Text == "DL38" || ddlModel.Text == "KF Option" || ddlModel.Text == "AQV33") {
-                if(GetNumberSelected(TitratorEquipment.EquipmentTypes.TrimResistor) > 0 &&
-                   GetNumberSelected(TitratorEquipment.EquipmentTypes.KFResistor) > 0) {
+                if(GetNumberSelected(TitratorEquipment.EquipmentTypes.TRIMMING_RESISTOR) > 0 &&
+                   GetNumberSelected(TitratorEquipment.EquipmentTypes.KF_RESISTOR) > 0) {
                     messageStr = Utils.getText("TEXT_KFTRIM");
                     tf = false;
                 }
             }
             if(ddlModel.Text == "DL32" || ddlModel.Text == "DL39" || ddlModel.Text == "DL15" || ddlModel.Text == "DL28" ||
                ddlModel.Text == "DL22F&B" || ddlModel.Text == "AQC34") {
-                if(GetNumberSelected(TitratorEquipment.EquipmentTypes.IVCalibrator) > 0 &&
-                   GetNumberSelected(TitratorEquipment.EquipmentTypes.KFResistor) > 0) {
+                if(GetNumberSelected(TitratorEquipment.EquipmentTypes.IV_CALIBRATOR) > 0 &&
+                   GetNumberSelected(TitratorEquipment.EquipmentTypes.KF_RESISTOR) > 0) {
                     messageStr = Utils.getText("TEXT_KFIV");
                     tf = false;
                 }
@@ -724,55 +724,55 @@ namespace Titrator {
             // equipment when false is returned.
             for(int i = 0; i < eqList.Count; i++) {
                 switch((TitratorEquipment.EquipmentTypes) eqList[i]) {
-                    case TitratorEquipment.EquipmentTypes.Voltmeter:
+                    case TitratorEquipment.EquipmentTypes.DIGITAL_VOLTMETER:
                         tf &= AddEquipVoltmeter(tr);
                         break;
-                    case TitratorEquipment.EquipmentTypes.Balance:
+                    case TitratorEquipment.EquipmentTypes.BALANCE:
                         tf &= AddEquipRefBalance(tr);
                         break;
-                    case TitratorEquipment.EquipmentTypes.Burette:
+                    case TitratorEquipment.EquipmentTypes.REFERENCE_BURETTE:
                         tf &= AddEquipRefBurette(tr);
                         break;
-                    case TitratorEquipment.EquipmentTypes.RefResistor:
+                    case TitratorEquipment.EquipmentTypes.REFERENCE_RESISTOR:
                         tf &= AddEquipRefResistor(tr);
                         break;
-                    case TitratorEquipment.EquipmentTypes.DigTempMeas:
+                    case TitratorEquipment.EquipmentTypes.DIG_TEMP_MEASURING:
                         tf &= AddEquipDigTempMeas(tr);
                         break;
                     // The trim resistor, IV calibrator, Tx, KF resistor and mV sensor resistor are
                     // copied only when checked, because validation lets them stay unchecked.
                     // Without the count check the lookup would run with an empty key.
-                    case TitratorEquipment.EquipmentTypes.TrimResistor:
-                        if(GetNumberSelected(TitratorEquipment.EquipmentTypes.TrimResistor) > 0) {
+                    case TitratorEquipment.EquipmentTypes.TRIMMING_RESISTOR:
+                        if(GetNumberSelected(TitratorEquipment.EquipmentTypes.TRIMMING_RESISTOR) > 0) {
                             tf &= AddEquipTrimResistor(tr);
                         }
                         break;
-                    case TitratorEquipment.EquipmentTypes.IVCalibrator:
-                        if(GetNumberSelected(TitratorEquipment.EquipmentTypes.IVCalibrator) > 0) {
+                    case TitratorEquipment.EquipmentTypes.IV_CALIBRATOR:
+                        if(GetNumberSelected(TitratorEquipment.EquipmentTypes.IV_CALIBRATOR) > 0) {
                             tf &= AddEquipIVCalibrator(tr);
                         }
                         break;
-                    case TitratorEquipment.EquipmentTypes.Micrometer:
+                    case TitratorEquipment.EquipmentTypes.MICROMETER:
                         tf &= AddEquipMicrometer(tr);
                         break;
-                    case TitratorEquipment.EquipmentTypes.Electrode:
+                    case TitratorEquipment.EquipmentTypes.ELECTRODE_TESTER:
                         tf &= AddEquipElectrodeTester(tr);
                         break;
-                    case TitratorEquipment.EquipmentTypes.Tx:
-                        if(GetNumberSelected(TitratorEquipment.EquipmentTypes.Tx) > 0) {
+                    case TitratorEquipment.EquipmentTypes.TX:
+                        if(GetNumberSelected(TitratorEquipment.EquipmentTypes.TX) > 0) {
                             tf &= AddEquipTx(tr);
                         }
                         break;
-                    case TitratorEquipment.EquipmentTypes.TestUnit:
+                    case TitratorEquipment.EquipmentTypes.TEST_UNIT:
                         tf &= AddEquipTestUnit(tr);
                         break;
-                    case TitratorEquipment.EquipmentTypes.KFResistor:
-                        if(GetNumberSelected(TitratorEquipment.EquipmentTypes.KFResistor) > 0) {
+                    case TitratorEquipment.EquipmentTypes.KF_RESISTOR:
+                        if(GetNumberSelected(TitratorEquipment.EquipmentTypes.KF_RESISTOR) > 0) {
                             tf &= AddEquipKFResistor(tr);
                         }
                         break;
-                    case TitratorEquipment.EquipmentTypes.mVSensorResistor:
-                        if(GetNumberSelected(TitratorEquipment.EquipmentTypes.mVSensorResistor) > 0) {
+                    case TitratorEquipment.EquipmentTypes.MV_SENSOR_RESISTOR:
+                        if(GetNumberSelected(TitratorEquipment.EquipmentTypes.MV_SENSOR_RESISTOR) > 0) {
                             tf &= AddEquipMVSensorResistor(tr);
                         }
                         break;
@@ -787,7 +787,7 @@ namespace Titrator {
         /// result counts as not found, and then nothing is copied into the report.
         /// </summary>
         private bool AddEquipVoltmeter(TitratorReport tr) {
-            string name = GetEquipmentString(TitratorEquipment.EquipmentTypes.Voltmeter);
+            string name = GetEquipmentString(TitratorEquipment.EquipmentTypes.DIGITAL_VOLTMETER);
             string certNo = "";
             int i;
             for(i = 0;
@@ -816,7 +816,7 @@ namespace Titrator {
         /// cert case serial means not found.
         /// </summary>
         private bool AddEquipKFResistor(TitratorReport tr) {
-            string name = GetEquipmentString(TitratorEquipment.EquipmentTypes.KFResistor);
+            string name = GetEquipmentString(TitratorEquipment.EquipmentTypes.KF_RESISTOR);
             string serial = "";
             int i;
             for(i = 0; i < dtgEquipment.Rows.Count; i++) {
@@ -845,7 +845,7 @@ namespace Titrator {
         /// means not found, and the report is left unchanged.
         /// </summary>
         private bool AddEquipMVSensorResistor(TitratorReport tr) {
-            string name = GetEquipmentString(TitratorEquipment.EquipmentTypes.mVSensorResistor);
+            string name = GetEquipmentString(TitratorEquipment.EquipmentTypes.MV_SENSOR_RESISTOR);
             string serial = "";
             int i;
             for(i = 0; i < dtgEquipment.Rows.Count; i++) {
@@ -870,7 +870,7 @@ namespace Titrator {
         /// Looked up by certificate number, because this row's serial column is empty.
         /// </summary>
         private bool AddEquipDigTempMeas(TitratorReport tr) {
-            string name = GetEquipmentString(TitratorEquipment.EquipmentTypes.DigTempMeas);
+            string name = GetEquipmentString(TitratorEquipment.EquipmentTypes.DIG_TEMP_MEASURING);
             string certNo = "";
             int i;
             for(i = 0; i < dtgEquipment.Rows.Count; i++) {
@@ -898,7 +898,7 @@ namespace Titrator {
         /// Otherwise nothing is copied and false is returned.
         /// </summary>
         private bool AddEquipElectrodeTester(TitratorReport tr) {
-            string name = GetEquipmentString(TitratorEquipment.EquipmentTypes.Electrode);
+            string name = GetEquipmentString(TitratorEquipment.EquipmentTypes.ELECTRODE_TESTER);
             string certNo = "";
             int i;
             for(i = 0; i < dtgEquipment.Rows.Count; i++) {
@@ -925,7 +925,7 @@ namespace Titrator {
         /// Looked up by certificate number from column 3.
         /// </summary>
         private bool AddEquipMicrometer(TitratorReport tr) {
-            string name = GetEquipmentString(TitratorEquipment.EquipmentTypes.Micrometer);
+            string name = GetEquipmentString(TitratorEquipment.EquipmentTypes.MICROMETER);
             string certNo = "";
             int i;
             for(i = 0; i < dtgEquipment.Rows.Count; i++) {
@@ -951,7 +951,7 @@ namespace Titrator {
         /// Looked up by certificate number from column 3.
         /// </summary>
         private bool AddEquipRefBalance(TitratorReport tr) {
-            string name = GetEquipmentString(TitratorEquipment.EquipmentTypes.Balance);
+            string name = GetEquipmentString(TitratorEquipment.EquipmentTypes.BALANCE);
             string certNo = "";
             int i;
             for(i = 0; i < dtgEquipment.Rows.Count; i++) {
@@ -973,7 +973,7 @@ namespace Titrator {
         }
 
         private bool AddEquipRefBurette(TitratorReport tr) {
-            string name = GetEquipmentString(TitratorEquipment.EquipmentTypes.Burette);
+            string name = GetEquipmentString(TitratorEquipment.EquipmentTypes.REFERENCE_BURETTE);
             string serial = "";
             int i;
             for(i = 0;
@@ -1003,7 +1003,7 @@ namespace Titrator {
         /// together with the identification fields.
         /// </summary>
         private bool AddEquipRefResistor(TitratorReport tr) {
-            string name = GetEquipmentString(TitratorEquipment.EquipmentTypes.RefResistor);
+            string name = GetEquipmentString(TitratorEquipment.EquipmentTypes.REFERENCE_RESISTOR);
             string certNo = "";
             int i;
             for(i = 0;
@@ -1035,7 +1035,7 @@ namespace Titrator {
         /// resistor.
         /// </summary>
         private bool AddEquipIVCalibrator(TitratorReport tr) {
-            string name = GetEquipmentString(TitratorEquipment.EquipmentTypes.IVCalibrator);
+            string name = GetEquipmentString(TitratorEquipment.EquipmentTypes.IV_CALIBRATOR);
             string certNo = "";
             int i;
             for(i = 0;
@@ -1067,7 +1067,7 @@ namespace Titrator {
         /// resistor.
         /// </summary>
         private bool AddEquipTrimResistor(TitratorReport tr) {
-            string name = GetEquipmentString(TitratorEquipment.EquipmentTypes.TrimResistor);
+            string name = GetEquipmentString(TitratorEquipment.EquipmentTypes.TRIMMING_RESISTOR);
             string certNo = "";
             int i;
             for(i = 0;
@@ -1095,7 +1095,7 @@ namespace Titrator {
         /// Test unit rows have no certificate number, so the lookup uses the serial from column 2.
         /// </summary>
         private bool AddEquipTestUnit(TitratorReport tr) {
-            string titrationUnits = GetEquipmentString(TitratorEquipment.EquipmentTypes.TestUnit);
+            string titrationUnits = GetEquipmentString(TitratorEquipment.EquipmentTypes.TEST_UNIT);
             string serial = "";
             int i;
             for(i = 0;
@@ -1122,7 +1122,7 @@ namespace Titrator {
         /// Reached only when a Tx console is checked; on T50/T70/T90 it may be left out.
         /// </summary>
         private bool AddEquipTx(TitratorReport tr) {
-            string name = GetEquipmentString(TitratorEquipment.EquipmentTypes.Tx);
+            string name = GetEquipmentString(TitratorEquipment.EquipmentTypes.TX);
             string serial = "";
             int i;
             for(i = 0;

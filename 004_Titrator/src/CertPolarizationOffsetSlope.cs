@@ -480,8 +480,8 @@ public class CertPolarizationOffsetSlope : Form
 		UpdateReport(DataAccess.Utilities.tr);
 		DataAccess.Utilities.UpdateScreenPosition(base.Top, base.Left);
 		DataAccess.Utilities.tr.timeStamp.AddStep("Polarization Offset Slope", "Next");
-		base.DialogResult = DialogResult.OK;
 		_closing = false;
+		base.DialogResult = DialogResult.OK;
 		Hide();
 	}
 
@@ -623,8 +623,8 @@ public class CertPolarizationOffsetSlope : Form
 		DataAccess.Utilities.UpdateScreenPosition(base.Top, base.Left);
 		if (MessageBox.Show(Utils.getText("MSG_CANCEL_BODY"), Utils.getText("MSG_CANCEL_HEAD"), MessageBoxButtons.YesNo) == DialogResult.Yes)
 		{
-			base.DialogResult = DialogResult.Cancel;
 			_closing = false;
+			base.DialogResult = DialogResult.Cancel;
 			Hide();
 		}
 	}
@@ -855,9 +855,9 @@ public class CertPolarizationOffsetSlope : Form
 	{
 		DataAccess.Utilities.LblFlash(lblBack, DataAccess.Utilities.ButtonType.Back);
 		DataAccess.Utilities.tr.timeStamp.AddStep("PolarizationOffsetSlope", "Back");
-		DataAccess.Utilities.SetBack(bBack: true);
-		base.DialogResult = DialogResult.No;
+		DataAccess.Utilities.SetBack(true);
 		_closing = false;
+		base.DialogResult = DialogResult.No;
 		Hide();
 	}
 

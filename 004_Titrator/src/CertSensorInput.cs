@@ -583,8 +583,8 @@ namespace Titrator
 			// The form is hidden, not disposed, so the same instance with its readings can be
 			// shown again. _closing is cleared in this handler so Cert_Closing lets the form go
 			// without a prompt.
-			DialogResult = DialogResult.OK;
 			_closing = false;
+			DialogResult = DialogResult.OK;
 			Hide();      
 		}
 
@@ -680,8 +680,8 @@ namespace Titrator
 
             if (MessageBox.Show(Utils.getText("MSG_CANCEL_BODY"), Utils.getText("MSG_CANCEL_HEAD"), MessageBoxButtons.YesNo) == DialogResult.Yes)
 			{
-				DialogResult = DialogResult.Cancel;
 				_closing = false;
+				DialogResult = DialogResult.Cancel;
 				Hide();
 			}
 		}
@@ -734,8 +734,8 @@ namespace Titrator
 			Utilities.SetBack( true );
 			// Back writes nothing to the report. DialogResult.No together with SetBack(true) tells
 			// the caller to go back.
-			DialogResult = DialogResult.No;
 			_closing = false;
+			DialogResult = DialogResult.No;
 			Hide();
 		}
 

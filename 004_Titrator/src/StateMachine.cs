@@ -168,6 +168,8 @@ namespace Titrator
 
             AssessmentScreenPosition = -1;
             AssessmentBuretteIndex = -1;
+            AssessmentKFMeasuringInput = true;
+            AssessmentImpedance = true;
 
             for (int index = 0; index < AssessmentBuretteStroke.Length; index++)
             {
@@ -200,6 +202,13 @@ namespace Titrator
             _workflowIndex++;
             while (_workflowIndex <= _workflowForms.Count - 1)
             {
+                // A screen that CreateScreen did not build (for example CertZeroPoint without
+                // sensor 4) is passed over instead of ending the workflow.
+                if (_workflowForms[_workflowIndex] == null)
+                {
+                    _workflowIndex++;
+                    continue;
+                }
                 //skip screen if not required as found
                 if (((Screen)_workflowScreens[_workflowIndex]).Required)
                 {
@@ -251,6 +260,11 @@ namespace Titrator
             _workflowIndex--;
             while (_workflowIndex >= 0)
             {
+                if (_workflowForms[_workflowIndex] == null)
+                {
+                    _workflowIndex--;
+                    continue;
+                }
                 //skip screen if not required as found
                 if (((Screen)_workflowScreens[_workflowIndex]).Required)
                 {
@@ -302,8 +316,7 @@ namespace Titrator
         /// <summary>
         /// Builds the form for one screen definition. Screen names and Condition codes pick the
         /// constructor and the serial number or chip ID to pass. Null is returned for an unknown
-        /// name or an unmatched sub-case, and that slot is then skipped nowhere, so the definitions
-        /// must match a case here.
+        /// name or an unmatched sub-case, and GetNextScreen and GetPreviousScreen pass that slot over.
         /// </summary>
         private static Form CreateScreen(Screen screen)
         {

@@ -157,6 +157,14 @@ namespace DataAccess
         public decimal? D2 = 0;
         public decimal? D3 = 0;
         public decimal? D4 = 0;
+        public decimal Capacity1Old = 0;
+        public decimal? Capacity2Old;
+        public decimal? Capacity3Old;
+        public decimal? Capacity4Old;
+        public decimal D1Old = 0;
+        public decimal? D2Old;
+        public decimal? D3Old;
+        public decimal? D4Old;
         public DateTime CertificateCalibrationDate = DateTime.MinValue;
         public List<Device.LinearityRows> LinearityRowsArray = new List<Device.LinearityRows>();
         public Device.MetalDetection MetalDetector = new Device.MetalDetection();

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Threading;
@@ -694,16 +695,19 @@ namespace DataAccess
 
         #region Dates for SQL
 
-        /// <summary>The prefix of each batch with dates: they are written year-month-day.</summary>
+        /// <summary>The prefix of each batch with dates.</summary>
         public static string GetDateFormat()
         {
-            return "SET DATEFORMAT ymd; ";
+            // The day, month and year order of the technician's culture, in which the code's
+            // DateTime.ToString() values are written.
+            string pattern = CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern.ToLowerInvariant();
+            return "SET DATEFORMAT " + new string(pattern.Where(c => c == 'd' || c == 'm' || c == 'y').Distinct().ToArray()) + "; ";
         }
 
-        /// <summary>A date for a quoted SQL literal, in the form GetDateFormat() sets.</summary>
+        /// <summary>A date for a quoted SQL literal, in the form SQL Server reads under any DATEFORMAT.</summary>
         public static string GetFormattedSQLDateTime(DateTime date)
         {
-            return date.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+            return date.ToString("yyyyMMdd HH:mm:ss", CultureInfo.InvariantCulture);
         }
 
         /// <summary>A date as the technician's culture writes it (for the *Localized columns).</summary>

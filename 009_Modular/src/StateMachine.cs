@@ -373,7 +373,7 @@ namespace Modular
                             if (Utilities.WorkingCertificate.CertificateName == "ENAC" || Utilities.WorkingCertificate.CertificateName == "ENACSub")
                             {
                                 //If first uncertainty already done, we re-calc on edit
-                                if (Calculations.ENACUw != null)
+                                if (Core.Calculations.ENACUw != null)
                                 {
                                     Calculations.UpdateUncertaintyES(Utilities.cr);
                                     Utilities.cr.ENACMinWeighArray = new CertificateReport.ReportENACMinWeigh[2];
@@ -397,7 +397,7 @@ namespace Modular
             if (Utilities.WorkingCertificate.CertificateName == "ENAC" || Utilities.WorkingCertificate.CertificateName == "ENACSub")
             {
                 //If first uncertainty already done, we re-calc on edit
-                if (Calculations.ENACUw != null)
+                if (Core.Calculations.ENACUw != null)
                 {
                     Calculations.UpdateUncertaintyES(Utilities.cr);
                     Utilities.cr.ENACMinWeighArray = new CertificateReport.ReportENACMinWeigh[2];
@@ -411,8 +411,8 @@ namespace Modular
             }
             if (Utilities.WorkingCertificate.CertificateName == "SCC")
             {
-                Calculations.UpdateUncertaintySCC(Utilities.cr);
-                Calculations.UpdateSCCConform(Utilities.cr);
+                Core.Calculations.UpdateUncertaintySCC(Utilities.cr);
+                Core.Calculations.UpdateSCCConform(Utilities.cr);
             }
             //Sweden: Calculate Non-Linearity Uncertainty and update data
             if (Utilities.WorkingCertificate.CertificateName == "MTKalIND")
@@ -463,7 +463,7 @@ namespace Modular
                                 Convert.ToInt16(screen.Variable4), Convert.ToInt16(screen.Variable5), Convert.ToInt16(screen.Variable6), Convert.ToInt16(screen.Variable7),
                                 Convert.ToInt16(screen.Variable8), Convert.ToInt16(screen.Variable9), Convert.ToInt16(screen.Variable10), Convert.ToInt16(screen.Variable11),
                                 Convert.ToInt16(screen.Variable12), Convert.ToInt16(screen.Variable13), Convert.ToInt16(screen.Variable14), Convert.ToInt16(screen.Variable15),
-                                Convert.ToInt16(screen.Variable16), Calculations.GetRangeByOrder(_range), Convert.ToInt16(screen.Variable17));
+                                Convert.ToInt16(screen.Variable16), Core.Calculations.GetRangeByOrder(_range), Convert.ToInt16(screen.Variable17));
                     _range++;
                 }
                 else
@@ -791,9 +791,9 @@ namespace Modular
 
        private static void InitData()
         {
-            Calculations.Uncertainty.Sweden._nominals1 = new List<double>();
-            Calculations.Uncertainty.Sweden._nominals2 = new List<double>();
-            Calculations.Uncertainty.Sweden._nominals3 = new List<double>();
+            Core.Calculations.Uncertainty.Sweden._nominals1 = new List<double>();
+            Core.Calculations.Uncertainty.Sweden._nominals2 = new List<double>();
+            Core.Calculations.Uncertainty.Sweden._nominals3 = new List<double>();
         }
 
         private static Form[] SetupScreensMetalDetection()
@@ -1115,7 +1115,7 @@ namespace Modular
             if (Utilities.WorkingCertificate.CertificateName == "ENAC" || Utilities.WorkingCertificate.CertificateName == "ENACSub")
             {
                 //If first uncertainty already done, we re-calc on edit
-                if (Calculations.ENACUw != null)
+                if (Core.Calculations.ENACUw != null)
                 {
                     Calculations.UpdateUncertaintyES(Utilities.cr);
                     Utilities.cr.ENACMinWeighArray = new CertificateReport.ReportENACMinWeigh[2];
@@ -1134,8 +1134,8 @@ namespace Modular
             }
             if (Utilities.WorkingCertificate.CertificateName == "SCC")
             {
-                Calculations.UpdateUncertaintySCC(Utilities.cr);
-                Calculations.UpdateSCCConform(Utilities.cr);
+                Core.Calculations.UpdateUncertaintySCC(Utilities.cr);
+                Core.Calculations.UpdateSCCConform(Utilities.cr);
             }
             //Sweden: Calculate Non-Linearity Uncertainty and update data
             if (Utilities.WorkingCertificate.CertificateName == "MTKalIND")

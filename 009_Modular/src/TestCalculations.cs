@@ -36,13 +36,13 @@ namespace Modular
 			d = 0.0001;
 			// Expected value is d over the square root of 12, converted to decimal, so 1 gives
 			// about 0.2887; the return must compare equal as a decimal.
-			Assert.AreEqual(Convert.ToDecimal(d/Math.Sqrt(12)), Calculations.CalculateENACMinWeigh_Ud(d));
+			Assert.AreEqual(Convert.ToDecimal(d/Math.Sqrt(12)), Convert.ToDecimal(Calculations.CalculateENACMinWeigh_Ud(d)));
 			d = 1;
-			Assert.AreEqual(Convert.ToDecimal(d/Math.Sqrt(12)), Calculations.CalculateENACMinWeigh_Ud(d));
+			Assert.AreEqual(Convert.ToDecimal(d/Math.Sqrt(12)), Convert.ToDecimal(Calculations.CalculateENACMinWeigh_Ud(d)));
 			d = 2;
-			Assert.AreEqual(Convert.ToDecimal(d/Math.Sqrt(12)), Calculations.CalculateENACMinWeigh_Ud(d));
+			Assert.AreEqual(Convert.ToDecimal(d/Math.Sqrt(12)), Convert.ToDecimal(Calculations.CalculateENACMinWeigh_Ud(d)));
 			d = 0.02;
-			Assert.AreEqual(Convert.ToDecimal(d/Math.Sqrt(12)), Calculations.CalculateENACMinWeigh_Ud(d));
+			Assert.AreEqual(Convert.ToDecimal(d/Math.Sqrt(12)), Convert.ToDecimal(Calculations.CalculateENACMinWeigh_Ud(d)));
 		}
 
 
@@ -76,18 +76,18 @@ namespace Modular
 			double d;
 			d = 0.0001;
 			// With the flag true the third argument is not used in the expected value, which is d
-			// over the square root of 3.
-			Assert.AreEqual(Convert.ToDecimal(d / Math.Sqrt(3)), Calculations.CalculateENACUncertainty_Udrift(d,true,13));
+			// over the square root of 3 times 1.5 (the Item 15 rule for CMV test points).
+			Assert.AreEqual(Convert.ToDecimal(d / Math.Sqrt(3) * 1.5), Convert.ToDecimal(Calculations.CalculateENACUncertainty_Udrift(d,true,13)));
 			d = 1;
-			Assert.AreEqual(Convert.ToDecimal(d / Math.Sqrt(3)), Calculations.CalculateENACUncertainty_Udrift(d, true, 13));
+			Assert.AreEqual(Convert.ToDecimal(d / Math.Sqrt(3) * 1.5), Convert.ToDecimal(Calculations.CalculateENACUncertainty_Udrift(d, true, 13)));
 			d = 2;
-			Assert.AreEqual(Convert.ToDecimal(d / Math.Sqrt(3)), Calculations.CalculateENACUncertainty_Udrift(d, true, 13));
+			Assert.AreEqual(Convert.ToDecimal(d / Math.Sqrt(3) * 1.5), Convert.ToDecimal(Calculations.CalculateENACUncertainty_Udrift(d, true, 13)));
 			d = 0.02;
-			Assert.AreEqual(Convert.ToDecimal(d / Math.Sqrt(3)), Calculations.CalculateENACUncertainty_Udrift(d, true,13));
+			Assert.AreEqual(Convert.ToDecimal(d / Math.Sqrt(3) * 1.5), Convert.ToDecimal(Calculations.CalculateENACUncertainty_Udrift(d, true,13)));
 
 			// With the flag false the expected value comes from the third argument alone, 1.1 over
 			// twice the square root of 3, and d is not used.
-			Assert.AreEqual(Convert.ToDecimal(1.1/(2 * Math.Sqrt(3))), Calculations.CalculateENACUncertainty_Udrift(d, false, 1.1));
+			Assert.AreEqual(Convert.ToDecimal(1.1/(2 * Math.Sqrt(3))), Convert.ToDecimal(Calculations.CalculateENACUncertainty_Udrift(d, false, 1.1)));
 			
 		}
 		
@@ -98,11 +98,11 @@ namespace Modular
             double d;
 
             d = 100;
-			// Exact double comparison, so each unit step must scale the result by exactly 1000
-			// without changing the float rounding seen here.
+			// 8.88 mg per kg of the nominal, given back in the nominal's own unit, so 100 of any
+			// unit gives 0.000888 of that unit.
 			Assert.AreEqual(0.0008880000000000001, Calculations.CalculateENACUncertainty_Umb(d,"mg"));
-			Assert.AreEqual(0.8880000000000001, Calculations.CalculateENACUncertainty_Umb(d, "g"));
-			Assert.AreEqual(888.0000000000001, Calculations.CalculateENACUncertainty_Umb(d, "kg"));
+			Assert.AreEqual(0.0008880000000000001, Calculations.CalculateENACUncertainty_Umb(d, "g"), 1e-18);
+			Assert.AreEqual(0.0008880000000000001, Calculations.CalculateENACUncertainty_Umb(d, "kg"), 1e-18);
 		}
 
 		[Test]
@@ -119,17 +119,17 @@ namespace Modular
 
 			dUSW = 0.000002;
 			 dr = 2;
-			// Expected value is twice the root sum of squares of both inputs, so 0.0003 and 0.001
-			// give about 0.002088.
-			Assert.AreEqual(2 * Math.Sqrt(Math.Pow(dUSW, 2) + Math.Pow(dr, 2)), Calculations.CalculateENACMinWeigh_Uzero(dUSW, dr));
+			// Expected value is twice the root sum of squares of the zero and load rounding (the
+			// first input, twice) and the second input, so 0.0003 and 0.001 give about 0.002173.
+			Assert.AreEqual(2 * Math.Sqrt(Math.Pow(dUSW, 2) + Math.Pow(dUSW, 2) + Math.Pow(dr, 2)), Calculations.CalculateENACMinWeigh_Uzero(dUSW, dr));
 
 			dUSW = 0.00001;
 			dr = 1;
-			Assert.AreEqual(2 * Math.Sqrt(Math.Pow(dUSW, 2) + Math.Pow(dr, 2)), Calculations.CalculateENACMinWeigh_Uzero(dUSW, dr));
+			Assert.AreEqual(2 * Math.Sqrt(Math.Pow(dUSW, 2) + Math.Pow(dUSW, 2) + Math.Pow(dr, 2)), Calculations.CalculateENACMinWeigh_Uzero(dUSW, dr));
 
 			dUSW = 0.0003;
 			dr = 0.001;
-			Assert.AreEqual(2 * Math.Sqrt(Math.Pow(dUSW, 2) + Math.Pow(dr, 2)), Calculations.CalculateENACMinWeigh_Uzero(dUSW, dr));
+			Assert.AreEqual(2 * Math.Sqrt(Math.Pow(dUSW, 2) + Math.Pow(dUSW, 2) + Math.Pow(dr, 2)), Calculations.CalculateENACMinWeigh_Uzero(dUSW, dr));
 		}
 
 		[Test]

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DataAccess;
 using System.Globalization;
 using System.Reflection;
-using DSMUtilities;
 
 namespace Core.MetalDetection
 {

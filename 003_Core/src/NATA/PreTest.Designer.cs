@@ -1,4 +1,4 @@
-using Calculations;
+using Uncertainty = Core.Calculations.Uncertainty;
 
 namespace Core.NATA
 {

@@ -6,7 +6,7 @@ using System.Drawing.Imaging;
 using System.Media;
 using System.Timers;
 using System.Windows.Forms;
-using Calculations;
+using Uncertainty = Core.Calculations.Uncertainty;
 using DataAccess;
 using Utilities = DataAccess.Utilities;
 

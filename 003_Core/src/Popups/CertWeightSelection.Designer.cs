@@ -35,7 +35,6 @@ namespace Core.Popups
             this.dtgWeightSets.AllowUserToOrderColumns = true;
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.Gainsboro;
             this.dtgWeightSets.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
-            this.dtgWeightSets.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle2.BackColor = System.Drawing.Color.Silver;
             dataGridViewCellStyle2.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -48,6 +47,7 @@ namespace Core.Popups
             this.clmNumber,
             this.clmClass,
             this.clmNominal});
+            this.dtgWeightSets.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dtgWeightSets.Location = new System.Drawing.Point(12, 12);
             this.dtgWeightSets.Name = "dtgWeightSets";
             dataGridViewCellStyle3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));

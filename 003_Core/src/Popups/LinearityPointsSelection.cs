@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using ValvaRix;
-using Calculations.Uncertainty;
+using static Core.Calculations.Uncertainty;
 
 namespace Core.Popups
 {

@@ -6,7 +6,8 @@ using System.Windows.Forms;
 using System.Collections;
 using DataAccess;
 using DSMInterface;
-using ARM;
+using Device = DataAccess.Device;
+using Customer = DSMInterface.Customer;
 using ValvaRix;
 
 namespace Core.Popups

@@ -9,8 +9,6 @@ using System.Reflection;
 using System.Globalization;
 
 using DataAccess;
-using DSMUtilities;
-using ARM;
 
 namespace Core.Thermal
 {
