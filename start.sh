@@ -6,4 +6,6 @@ dotnet build ObdaNex.sln -nologo -v q || exit 1
 export MONO_IOMAP=all
 source stubs/start-standins.sh || exit 1
 trap 'kill $STANDIN_PIDS 2>/dev/null' EXIT
+# The certificate label files, where the program looks for them (C:\ObdaNex\ under Mono: bin/Debug/C:/ObdaNex/).
+mkdir -p "bin/Debug/C:/ObdaNex" && cp bin/Debug/Labels/* "bin/Debug/C:/ObdaNex/"
 if [ -n "${DISPLAY:-}" ]; then mono bin/Debug/ObdaNexApp.exe "$@"; else xvfb-run -a mono bin/Debug/ObdaNexApp.exe "$@"; fi

@@ -5821,5 +5821,26 @@ namespace Core
         /// The rounding used when evaluating a USP result.
         /// </summary>
         public enum USPRounding { Round_1 = 0, Round_10 = 1 };
+
+        /// <summary>
+        /// The accuracy class (OIML R76) that the scale interval of the fine range, in grams, gives.
+        /// </summary>
+        public static string CalculateClass(double dInGrams)
+        {
+            if (dInGrams < 0.001) return "I";
+            if (dInGrams < 0.1) return "II";
+            return "III";
+        }
+
+        /// <summary>
+        /// The verification scale interval e of a range with scale interval d (in UoM): in classes I
+        /// and II a d below 0.1 g is an auxiliary interval and e = 10 d; otherwise e = d.
+        /// </summary>
+        public static double CalculateEValue(double maxCapacity, double d, string modelClass, bool dual, bool isFineRange, bool isGraduated, string UoM)
+        {
+            if ((modelClass == "I" || modelClass == "II") && ConvertToGrams(d, UoM) < 0.1)
+                return d * 10;
+            return d;
+        }
     }
 }

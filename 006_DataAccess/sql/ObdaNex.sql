@@ -468,7 +468,7 @@ CREATE TABLE [MetBillDevice] (
     [Hours] nvarchar(255),
     [Cost] nvarchar(255),
     [Order] int,
-    [Updated] bit,
+    [Updated] nvarchar(255),
     [Condition] nvarchar(255)
 );
 

@@ -213,6 +213,21 @@ sealed class Session
 						cn = store.Open(db, () => dateFormat);
 						tx = cn.BeginTransaction();
 					}
+					if (st.Kind == "bulk")
+					{
+						// Each row of the file (fields in table column order) becomes one INSERT.
+						string[] bulk = st.Text.Split('\n');
+						int count = 0;
+						foreach (string row in File.ReadAllText(bulk[0]).Split(bulk[2]).Where(r => r.Trim() != ""))
+						{
+							string[] fields = row.Split(bulk[1]);
+							using var insert = new SqliteCommand($"INSERT INTO \"{st.Arg}\" VALUES ({string.Join(", ", fields.Select((_, k) => "@p" + k))})", cn, tx);
+							for (int k = 0; k < fields.Length; k++) insert.Parameters.AddWithValue("@p" + k, fields[k]);
+							count += insert.ExecuteNonQuery();
+						}
+						w.Done(done, 0x11, 0, count);
+						continue;
+					}
 					using var cmd = new SqliteCommand(st.Text, cn, tx);
 					foreach (var (name, value) in args ?? new())
 						cmd.Parameters.AddWithValue(name, value switch

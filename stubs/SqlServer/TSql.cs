@@ -1,5 +1,5 @@
 // Stands for SQL Server's T-SQL dialect: turns the T-SQL forms the program sends (TOP n, N'..', [names],
-// ISNULL, string +, TRUNCATE TABLE, DELETE without FROM, INSERT without INTO, USE, SET, IDENTITY, case-insensitive text columns, qualified names in an
+// ISNULL, string +, TRUNCATE TABLE, BULK INSERT, DELETE without FROM, INSERT without INTO, USE, SET, IDENTITY, case-insensitive text columns, qualified names in an
 // INSERT column list, which SQL Server ignores) into SQLite statements.
 using System.Text;
 
@@ -44,6 +44,13 @@ static class TSql
 			else break;
 		}
 		if (i >= t.Count) return;
+		if (Is(t, i, "BULK") && Is(t, i + 1, "INSERT") && i + 4 < t.Count)
+		{
+			// BULK INSERT table FROM 'file' WITH (FIELDTERMINATOR = 'f', ROWTERMINATOR = 'r', ...): the session loads the file.
+			string Option(string name, string none) { int k = t.FindIndex(i, x => x.K == K.Word && x.S.Equals(name, StringComparison.OrdinalIgnoreCase)); return k > 0 && k + 2 < t.Count ? t[k + 2].S : none; }
+			res.Add(new Stmt("bulk", t[i + 2].S, string.Join("\n", t[i + 4].S, Option("FIELDTERMINATOR", "\t"), Option("ROWTERMINATOR", "\n"))));
+			return;
+		}
 		var dates = new List<string>();
 		res.Add(new Stmt("sql", null, Translate(t.GetRange(i, t.Count - i), dates)));
 		if (dates.Count == 0) return;

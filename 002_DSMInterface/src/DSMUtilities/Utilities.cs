@@ -211,6 +211,7 @@ namespace DSMUtilities {
 		public static UserInformation GetUserInformation( string technicianID ) {
 			XmlDocument drm = ReadDRM( technicianID );
 			return new UserInformation {
+				TechnicianID = technicianID ?? "",
 				DefaultServiceProvider = GetApplicationAttributeFromDRM( technicianID, ServiceTools.ObdaNex, "DefaultServiceProvider" ),
 				ServiceProviders = GetServiceProvidersForUser( technicianID, ServiceTools.ObdaNex ) ?? new List<ServiceProvider>( ),
 				IsDistributor = drm != null && drm.DocumentElement.GetAttribute( "IsDistributor" ) == "true"

@@ -528,7 +528,7 @@ namespace MC2
                             mes += getText("HEADER_CAPACITY") + ", ";
                             break;
                         }
-                    case Model.ModelDataType.d:
+                    case Model.ModelDataType.DValue:
                         {
                             mes += "d, ";
                             break;

@@ -3,18 +3,7 @@ using System.Collections;
 using System.Windows.Forms;
 using DataAccess;
 using System.Globalization;
-using Core.MySqlServices;
-using ARMWebGUI;
-using DataAccess.BusinessClassHelpers;
-using DataAccess.BusinessClasses;
-using DataAccess.BusinessLayers;
-using DataAccess.DataSets;
-using DataAccess.DataSets.DataSetReportsTableAdapters;
-using DataAccess.Exceptions;
-using DataAccess.Methods;
-using InformationSystemFramework;
-using Modular23.NonAlignLogic;
-using Reports;
+using Calculations = Core.Calculations;
 
 namespace MC2
 {

@@ -7,7 +7,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using DSMUtilities;
-using DSMUtilities.Utilities;
+using static DSMUtilities.Utilities;
 
 
 /*

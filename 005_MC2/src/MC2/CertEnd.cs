@@ -7,9 +7,10 @@ using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
-using DSMUtilities.Utilities;
+using static DSMUtilities.Utilities;
 using ValvaRix;
 using DataAccess;
+using PickList = Core.PickList;
 
 namespace MC2
 {
@@ -1530,7 +1531,7 @@ namespace MC2
         {
             if (DataAccess.Utilities.IsCore(DataAccess.Utilities.cr.ReportType))
             {
-                Core.Utils.UpdateCertificateName();
+                Modular.Utils.UpdateCertificateName();
             }
             else
             {

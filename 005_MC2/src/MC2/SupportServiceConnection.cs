@@ -48,6 +48,7 @@ namespace MC2
                 }
                 else
                 {
+                    errorMessage = "";
                     techConfig = DataAccess.Config.getConfig(technicianID);
 
                     localConfig.LastLoginDate = DateTime.Now;

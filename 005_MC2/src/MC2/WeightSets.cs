@@ -429,7 +429,6 @@ namespace MC2
             // 
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.Gainsboro;
             this.dtgCMV.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
-            this.dtgCMV.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dtgCMV.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.AllCells;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle2.BackColor = System.Drawing.Color.Silver;
@@ -447,6 +446,7 @@ namespace MC2
             this.colUncertainty,
             this.colTolerance,
             this.colOrder});
+            this.dtgCMV.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dtgCMV.Location = new System.Drawing.Point(227, 102);
             this.dtgCMV.Name = "dtgCMV";
             dataGridViewCellStyle3.BackColor = System.Drawing.Color.LightGray;
@@ -1775,18 +1775,18 @@ namespace MC2
 				double tolerance = DataAccess.Uncertainty.GetTolerance(nominal,cboClass.Text);
 				if (cboClass.Text == "Inspector Class 1")
 				{
-					uncertainty = DataAccess.Uncertainty.NATA.GetUncertainty(MC2.DataAccess.Uncertainty.NATA.InspectorClass.class1,nominal);
-					tolerance = DataAccess.Uncertainty.NATA.GetTolerance(MC2.DataAccess.Uncertainty.NATA.InspectorClass.class1,nominal);
+					uncertainty = DataAccess.Uncertainty.NATA.GetUncertainty(DataAccess.Uncertainty.NATA.InspectorClass.class1,nominal);
+					tolerance = DataAccess.Uncertainty.NATA.GetTolerance(DataAccess.Uncertainty.NATA.InspectorClass.class1,nominal);
 				}
 				else if (cboClass.Text == "Inspector Class 2")
 				{
-					uncertainty = DataAccess.Uncertainty.NATA.GetUncertainty(MC2.DataAccess.Uncertainty.NATA.InspectorClass.class2,nominal);
-					tolerance = DataAccess.Uncertainty.NATA.GetTolerance(MC2.DataAccess.Uncertainty.NATA.InspectorClass.class2,nominal);
+					uncertainty = DataAccess.Uncertainty.NATA.GetUncertainty(DataAccess.Uncertainty.NATA.InspectorClass.class2,nominal);
+					tolerance = DataAccess.Uncertainty.NATA.GetTolerance(DataAccess.Uncertainty.NATA.InspectorClass.class2,nominal);
 				}
 				else if (cboClass.Text == "Inspector Class 3")
 				{
-					uncertainty = DataAccess.Uncertainty.NATA.GetUncertainty(MC2.DataAccess.Uncertainty.NATA.InspectorClass.class3,nominal);
-					tolerance = DataAccess.Uncertainty.NATA.GetTolerance(MC2.DataAccess.Uncertainty.NATA.InspectorClass.class3,nominal);
+					uncertainty = DataAccess.Uncertainty.NATA.GetUncertainty(DataAccess.Uncertainty.NATA.InspectorClass.class3,nominal);
+					tolerance = DataAccess.Uncertainty.NATA.GetTolerance(DataAccess.Uncertainty.NATA.InspectorClass.class3,nominal);
 				}
 				dtgCMV[3,e.RowIndex].Value = DataAccess.Utilities.ConvertScientific(uncertainty);
 				dtgCMV[4,e.RowIndex].Value = DataAccess.Utilities.ConvertScientific(tolerance);

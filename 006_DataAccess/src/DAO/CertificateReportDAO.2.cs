@@ -1045,10 +1045,10 @@ namespace DataAccess.DAO
                         // returned row is read.
                         strSQL = "SELECT * FROM ReportAdjustments WHERE CertificateReportID = '" + escapedReportID + "' ORDER BY [Order]";
                         dsX = MC2DAO.GetMC2DAO().RunCommand(strSQL);
-                        if (dsX.Tables.Count > 0)
+                        if (dsX.Tables.Count > 0 && dsX.Tables[0].Rows.Count > 0)
                         {
                             // A new Adjustments object is created for every report that has an
-                            // adjustments table.
+                            // adjustments row.
                             rs[q].Adjustments = new CertificateReport.ReportAdjustments();
                             DataTable dtX = dsX.Tables[0];
                             DataRow drX = dtX.Rows[0];
@@ -1197,7 +1197,7 @@ namespace DataAccess.DAO
                         // row only.
                         strSQL = "SELECT * FROM ReportHysteresisNATA WHERE CertificateReportID = '" + escapedReportID + "'";
                         DataSet dsHNATA = MC2DAO.GetMC2DAO().RunCommand(strSQL);
-                        if (dsHNATA.Tables.Count > 0)
+                        if (dsHNATA.Tables.Count > 0 && dsHNATA.Tables[0].Rows.Count > 0)
                         {
                             // The type name ReportHystersisNATA differs in spelling from the
                             // ReportHysteresisNATA field it is assigned to.

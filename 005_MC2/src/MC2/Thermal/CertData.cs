@@ -12,7 +12,7 @@ using Core;
 using Core.Popups;
 using ValvaRix;
 using Modular;
-using DSMUtilities.Utilities;
+using static DSMUtilities.Utilities;
 namespace MC2.Thermal
 {
     public class CertData : System.Windows.Forms.Form
@@ -55,8 +55,8 @@ namespace MC2.Thermal
         /// </summary>
         private static Hashtable _stringHash = new Hashtable(); //hash of the localization strings
         private System.ComponentModel.IContainer components;
-        private static StateMachine _stateMachineModular;
-        public static StateMachine stateMachineModular
+        private static Modular.StateMachine _stateMachineModular;
+        public static Modular.StateMachine stateMachineModular
         {
             get { return _stateMachineModular; }
             set { _stateMachineModular = value; }
@@ -162,7 +162,7 @@ namespace MC2.Thermal
 
             InitializeComponent();
             LoadStrings();
-            stateMachineModular = new StateMachine();
+            stateMachineModular = new Modular.StateMachine();
             PopulateModelList();
             LoadModelDropDownList();
             this.chkIncludeUncertainty.Visible = false;
@@ -204,9 +204,9 @@ namespace MC2.Thermal
             this.grpReferenceMaterial.Visible = false;
             lblVersion.Text = Form1._version;
 
-            stateMachineModular = new StateMachine();
+            stateMachineModular = new Modular.StateMachine();
             _certificateReportID = certificateReportID;
-            StateMachine.SetCertificateReportID(certificateReportID);
+            Modular.StateMachine.SetCertificateReportID(certificateReportID);
             CertificateReport cr = new CertificateReport();
             cr = CertificateReport.getCertificateReport(certificateReportID);
             Utilities.cr = cr;
@@ -2502,11 +2502,11 @@ namespace MC2.Thermal
             bool _include = chkIncludeUncertainty.Checked;
             Utilities._stateMachineConditionHash.Remove(70);
             Utilities._stateMachineConditionHash.Add(70, _include);
-            StateMachine.SetConditionResult(70, _include);
+            Modular.StateMachine.SetConditionResult(70, _include);
 
             //THIS STARTS THE STATE MACHINE
             Utilities._stateMachinePerformAsFound = true;
-            result = StateMachine.Launch(true);
+            result = Modular.StateMachine.Launch(true);
 
             // An empty result means the state machine returned without finishing, so this screen
             // is shown again.

@@ -23,9 +23,9 @@ namespace ObdaNex.SupportService {
         }
         
         private void OnStoreFileOperationCompleted(object arg) {
-            if ((this.cl != null)) {
+            if ((this.StoreFileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cl(this, new StoreFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.StoreFileCompleted(this, new StoreFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -71,9 +71,9 @@ namespace ObdaNex.SupportService {
         }
         
         private void OnAddAuditLogEntryOperationCompleted(object arg) {
-            if ((this.cm != null)) {
+            if ((this.AddAuditLogEntryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cm(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddAuditLogEntryCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -115,9 +115,9 @@ namespace ObdaNex.SupportService {
         }
         
         private void OnGetNumberOfDownloadsAvailableOperationCompleted(object arg) {
-            if ((this.cn != null)) {
+            if ((this.GetNumberOfDownloadsAvailableCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cn(this, new GetNumberOfDownloadsAvailableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetNumberOfDownloadsAvailableCompleted(this, new GetNumberOfDownloadsAvailableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -160,9 +160,9 @@ namespace ObdaNex.SupportService {
         }
         
         private void OnGetFilesAvailableForDownloadOperationCompleted(object arg) {
-            if ((this.co != null)) {
+            if ((this.GetFilesAvailableForDownloadCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.co(this, new GetFilesAvailableForDownloadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetFilesAvailableForDownloadCompleted(this, new GetFilesAvailableForDownloadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -7,10 +7,6 @@ namespace ObdaNex.SupportService {
     using System.Xml.Serialization;
 
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="SupportServiceSoap", Namespace="https://localhost/MetCal2Service/")]
     public partial class SupportService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private void OnGetDirectoryContentsOperationCompleted(object arg) {

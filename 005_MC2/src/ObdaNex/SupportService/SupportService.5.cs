@@ -8,10 +8,6 @@ namespace ObdaNex.SupportService {
 
 
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="SupportServiceSoap", Namespace="https://localhost/MetCal2Service/")]
     public partial class SupportService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
 

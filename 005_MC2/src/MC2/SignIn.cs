@@ -1,0 +1,97 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace MC2
+{
+    /// <summary>
+    /// The sign-in dialog: technician ID and password, checked by Form1.SignIn.
+    /// </summary>
+    public class SignIn : Form
+    {
+        private Label lblTechnicianID;
+        private TextBox txtTechnicianID;
+        private Label lblPassword;
+        private TextBox txtPassword;
+        private Label lblMessage;
+        private Button btnOK;
+        private Button btnCancel;
+
+        public SignIn()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.lblTechnicianID = new Label();
+            this.txtTechnicianID = new TextBox();
+            this.lblPassword = new Label();
+            this.txtPassword = new TextBox();
+            this.lblMessage = new Label();
+            this.btnOK = new Button();
+            this.btnCancel = new Button();
+            this.SuspendLayout();
+            this.lblTechnicianID.Location = new Point(12, 15);
+            this.lblTechnicianID.Size = new Size(100, 20);
+            this.lblTechnicianID.Text = "Technician ID";
+            this.txtTechnicianID.Location = new Point(120, 12);
+            this.txtTechnicianID.Name = "txtTechnicianID";
+            this.txtTechnicianID.Size = new Size(180, 20);
+            this.lblPassword.Location = new Point(12, 45);
+            this.lblPassword.Size = new Size(100, 20);
+            this.lblPassword.Text = "Password";
+            this.txtPassword.Location = new Point(120, 42);
+            this.txtPassword.Name = "txtPassword";
+            this.txtPassword.Size = new Size(180, 20);
+            this.txtPassword.UseSystemPasswordChar = true;
+            this.lblMessage.ForeColor = Color.Red;
+            this.lblMessage.Location = new Point(12, 72);
+            this.lblMessage.Name = "lblMessage";
+            this.lblMessage.Size = new Size(290, 32);
+            this.btnOK.Location = new Point(144, 110);
+            this.btnOK.Name = "btnOK";
+            this.btnOK.Size = new Size(75, 25);
+            this.btnOK.Text = "Sign in";
+            this.btnOK.Click += new EventHandler(this.btnOK_Click);
+            this.btnCancel.DialogResult = DialogResult.Cancel;
+            this.btnCancel.Location = new Point(225, 110);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new Size(75, 25);
+            this.btnCancel.Text = "Cancel";
+            this.AcceptButton = this.btnOK;
+            this.CancelButton = this.btnCancel;
+            this.ClientSize = new Size(314, 147);
+            this.Controls.Add(this.lblTechnicianID);
+            this.Controls.Add(this.txtTechnicianID);
+            this.Controls.Add(this.lblPassword);
+            this.Controls.Add(this.txtPassword);
+            this.Controls.Add(this.lblMessage);
+            this.Controls.Add(this.btnOK);
+            this.Controls.Add(this.btnCancel);
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "SignIn";
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.Text = "ObdaNex - Sign in";
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            Cursor = Cursors.WaitCursor;
+            string reason = Form1.SignIn(txtTechnicianID.Text.Trim(), txtPassword.Text);
+            Cursor = Cursors.Default;
+            if (reason != "")
+            {
+                lblMessage.Text = reason;
+                txtPassword.Text = "";
+                txtPassword.Focus();
+                return;
+            }
+            DialogResult = DialogResult.OK;
+        }
+    }
+}

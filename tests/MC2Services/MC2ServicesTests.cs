@@ -1,0 +1,202 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CrystalDecisions.CrystalReports.Engine;
+using CrystalDecisions.Windows.Forms;
+using DataAccess;
+using ISFS.Client.DSM.Facade;
+using ISFS.Service.Proxy;
+using MC2;
+using NUnit.Framework;
+
+namespace ObdaNex.Tests
+{
+	/// <summary>
+	/// Sign-in and sync with the SupportService, uploads to DataX, and the certificate preview,
+	/// print, PDF and metrology bill, against the stand-ins .ci/run starts (SQL Server and the web
+	/// services with their sample data: technician TECH01).
+	/// </summary>
+	[TestFixture, Apartment(System.Threading.ApartmentState.STA)]
+	public class MC2ServicesTests
+	{
+		private const string Tech = "TECH01", Password = "Calib-2026";
+
+		[OneTimeSetUp]
+		public void Start()
+		{
+			Directory.SetCurrentDirectory(TestContext.CurrentContext.TestDirectory);
+			Proxy.Current = DsmFacade.CreateProxy("ISFSData.xml");
+			// The label files, where the program looks for them (C:\ObdaNex\; a plain file name here).
+			Directory.CreateDirectory(Path.Combine(Directory.GetCurrentDirectory(), "C:", "ObdaNex"));
+			foreach (string file in Directory.GetFiles("Labels"))
+				File.Copy(file, @"C:\ObdaNex\" + Path.GetFileName(file), true);
+			// A first start on this machine: the technician is set up with the DSM server (rights, service providers).
+			Assert.IsTrue(DSMInterface.ARM.SetupSynerexUser(Tech, "jsmith", Password, "CORP"), DSMInterface.ARM.GetErrorDetails());
+			Assert.AreEqual("", Form1.SignIn(Tech, Password));
+		}
+
+		private static List<string> WithDialogs(Action action)
+		{
+			List<string> seen = new List<string>();
+			Timer timer = new Timer { Interval = 300 };
+			timer.Tick += (s, e) =>
+			{
+				foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+				{
+					seen.Add(f.Text);
+					f.DialogResult = DialogResult.OK;
+				}
+			};
+			timer.Start();
+			try { action(); }
+			finally { timer.Stop(); timer.Dispose(); }
+			return seen;
+		}
+
+		private static void Click(Form form, string handler)
+		{
+			form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
+		}
+
+		private static T Field<T>(object form, string name)
+		{
+			return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+		}
+
+		private static string StoreReport(string serial)
+		{
+			CertificateReport cr = new CertificateReport { ReportType = "Thermal", Language = "ENU", Status = "", DeviceSerialNumber = serial,
+				DeviceModel = "DSC 3", ModelName = "DSC 3", CustomerLocationNumber = "100300", CustomerName = "Acme Pharma",
+				CustomerAddress1 = "3 Harbour Street", CustomerCity = "Bristol", CalibrationDate = DateTime.Today, NextCalibrationDate = DateTime.Today.AddYears(1) };
+			Utilities.cr = cr;
+			cr.setCertificateReportID();
+			Assert.IsTrue(cr.add());
+			return cr.CertificateReportID;
+		}
+
+		private static ObdaNex.SupportService.SupportService StandIn(out string session)
+		{
+			ObdaNex.SupportService.SupportService service = new ObdaNex.SupportService.SupportService();
+			service.Url = Utilities.GetWebServer(Tech) + "/ObdaNexService/SupportService.asmx";
+			session = service.Login(Tech, Form1.getConfigValue("SupportServicePW"));
+			return service;
+		}
+
+		[Test]
+		public void SignInIsCheckedByTheSupportService()
+		{
+			StringAssert.Contains("wrong", Form1.SignIn(Tech, "not-the-password"));
+			Assert.AreEqual("", Form1.SignIn(Tech, Password));
+			Assert.AreEqual("Jane", Technician.getTechnician(Tech).FirstName);
+		}
+
+		[Test]
+		public void SyncFromTheMainWindowDownloadsDevicesAndWeightSets()
+		{
+			Config config = Config.getConfig(Tech);
+			config.LastDeviceSequenceNumber = config.LastWeightSetSequenceNumber = config.LastCustomerSequenceNumber = 0;
+			config.update();
+			List<string> seen = WithDialogs(() => Click(Form1.getForm("Main"), "btnSync_Click"));
+			CollectionAssert.Contains(seen, "Sync");
+			Assert.AreEqual("Packing hall 2", Device.GetDeviceBySerialNumberAndCustomer("B123456", "100200", "", "", false).DeptRoom);
+			Assert.IsTrue(WeightSet.getActiveWeightSets().Any(w => w.WeightSetNumber == "WS-E2-01"));
+		}
+
+		[Test]
+		public void NewDeviceAndCustomerAreUploaded()
+		{
+			string serial = "UP" + Guid.NewGuid().ToString("N").Substring(0, 6);
+			Device device = new Device { SerialNumber = serial, ModelName = "BBA 236", Manufacturer = "Synerex Alnolor", CustomerLocationNumber = "100200", Capacity1 = 60, D1 = 0.01m };
+			Assert.IsTrue(SupportServiceConnection.SendDevice(SupportServiceConnection.TranslateServerDevice(device)));
+			Customer customer = Customer.getCustomerByLocation("100200");
+			customer.Contact = "Contact " + serial;
+			Assert.IsTrue(SupportServiceConnection.SendCustomer(SupportServiceConnection.TranslateServerCustomer(customer)));
+
+			string session;
+			ObdaNex.SupportService.SupportService service = StandIn(out session);
+			Assert.IsTrue(service.GetDeviceData(session, 0).Any(d => d.SerialNumber == serial && d.Capacity1 == 60));
+			Assert.IsTrue(service.GetCustomerData(session, 0).Any(c => c.LocationNumber == "100200" && c.Contact == customer.Contact));
+		}
+
+		[Test]
+		public void CertificatesAndAuditLogAreUploadedToDataX()
+		{
+			string id = StoreReport("DX" + Guid.NewGuid().ToString("N").Substring(0, 6));
+			Assert.IsTrue(CertificateReport.sendCertificates());
+			StringAssert.StartsWith("Duplicate Record:", DataXConnection.SendCertificate(new DataAccess.MitaRa.Certificate { CertificateReportID = id }));
+
+			string titrator = "TCR" + Guid.NewGuid().ToString("N").Substring(0, 6);
+			Assert.AreEqual("Certificate Loaded OK", DataXConnection.SendCertificateTitrator(new DataAccess.MitaRa.Titrator { CertificateReportID = titrator, SerialNumber = "T70-0815" }));
+			StringAssert.StartsWith("Duplicate Record:", DataXConnection.SendCertificateTitrator(new DataAccess.MitaRa.Titrator { CertificateReportID = titrator }));
+			Assert.AreEqual("Audit Log Loaded OK", DataXConnection.SendAuditLogRecord(new DataAccess.MitaRa.AuditLogRecord { TechnicianID = Tech, MessageNumber = 24, Message = "Print Error", MessageDateTime = DateTime.Now }));
+		}
+
+		[Test]
+		public void SavedCertificateIsPreviewed()
+		{
+			string serial = "PV" + Guid.NewGuid().ToString("N").Substring(0, 6);
+			CertPreview preview = new CertPreview(StoreReport(serial), false, true);
+			string page = Field<CrystalReportViewer>(preview, "crystalReportViewer1").PageText;
+			StringAssert.Contains("Thermal Analysis Calibration Certificate", page);
+			StringAssert.Contains("DeviceSerialNumber: " + serial, page);
+		}
+
+		[Test]
+		public void PrintingACertificateCountsIt()
+		{
+			string id = StoreReport("PR" + Guid.NewGuid().ToString("N").Substring(0, 6));
+			int printed = Directory.Exists(Printer.Folder) ? Directory.GetFiles(Printer.Folder).Length : 0;
+			Assert.IsTrue(new CertPreview().CertPrint(id));
+			Assert.AreEqual(1, CertificateReport.getCertificateReport(id).TimesPrinted);
+			Assert.AreEqual(printed + 1, Directory.GetFiles(Printer.Folder).Length);
+		}
+
+		[Test]
+		public void CertificateIsExportedAsRestrictedPdf()
+		{
+			string serial = "EX" + Guid.NewGuid().ToString("N").Substring(0, 6);
+			string id = StoreReport(serial);
+			new CertPreview(id, "Acme/Pharma", serial, false);
+			string pdf = System.Text.Encoding.ASCII.GetString(File.ReadAllBytes(Utilities.GetObdaNexCertDir() + @"\" + id + "_" + serial + "_AcmePharma.PDF"));
+			StringAssert.StartsWith("%PDF", pdf);
+			StringAssert.Contains("/Encrypt", pdf);
+		}
+
+		[Test]
+		public void MetrologyBillIsMadeForACertificateAndPrinted()
+		{
+			string serial = "MB" + Guid.NewGuid().ToString("N").Substring(0, 6);
+			string id = StoreReport(serial);
+			MetBillStates.ResetScreens(new[] { id });
+			MetBillStates.DisplayNextScreen();
+
+			Form screen1 = Application.OpenForms.OfType<MetBillScreen1>().Last();
+			Assert.AreEqual("100300", Field<TextBox>(screen1, "txtLocationID").Text);
+			Click(screen1, "lblNext_Click");
+			Click(Application.OpenForms.OfType<MetBillScreen2>().Last(), "lblNext_Click");
+			MetBillScreen3 parts = Application.OpenForms.OfType<MetBillScreen3>().Last();
+			Field<TextBox[]>(parts, "caPartNumber")[0].Text = "P-100";
+			Field<TextBox[]>(parts, "caQuantity")[0].Text = "2";
+			Field<TextBox[]>(parts, "caPrice")[0].Text = "15";
+			Field<TextBox[]>(parts, "caDiscount")[0].Text = "10";
+			Click(parts, "lblNext_Click");
+			MetBillScreen4 end = Application.OpenForms.OfType<MetBillScreen4>().Last();
+			Field<TextBox[]>(end, "caServiceQuantity")[0].Text = "1";
+			Field<TextBox[]>(end, "caServicePrice")[0].Text = "100";
+			Click(end, "lblNext_Click");
+
+			CertPreview bill = Application.OpenForms.OfType<CertPreview>().Last();
+			string page = Field<CrystalReportViewer>(bill, "crystalReportViewer1").PageText;
+			StringAssert.Contains("SerialNumber: " + serial, page);
+			StringAssert.Contains("ExtendedPrice: " + 27.ToString("0.00"), page);
+			StringAssert.Contains("Total: " + 127.ToString("0.00"), page);
+
+			int printed = Directory.Exists(Printer.Folder) ? Directory.GetFiles(Printer.Folder).Length : 0;
+			Field<CrystalReportViewer>(bill, "crystalReportViewer1").Controls.OfType<ToolStrip>().Single().Items[0].PerformClick();
+			Assert.AreEqual(printed + 1, Directory.GetFiles(Printer.Folder).Length);
+		}
+	}
+}
