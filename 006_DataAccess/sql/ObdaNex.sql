@@ -185,15 +185,15 @@ CREATE TABLE [Config] (
 );
 
 CREATE TABLE [ConventionalMassLookup] (
+    [ConventionalMassID] int IDENTITY(1,1),
     [WeightSetNumber] nvarchar(255),
     [Nominal] nvarchar(255),
     [WeightValue] float,
     [Serial] nvarchar(255),
     [Uncertainty] float,
     [Tolerance] float,
-    [CMV] nvarchar(255),
     [Order] int,
-    [ConventionalMassID] int IDENTITY(1,1)
+    [CMV] nvarchar(255)
 );
 
 CREATE TABLE [Customer] (
@@ -2277,14 +2277,14 @@ CREATE TABLE [WeightSet] (
     [CalibrationDueDate] datetime,
     [ActiveWeightSet] bit,
     [DefaultSelected] bit,
-    [CertificateNumber] nvarchar(255),
-    [ClassOIML] nvarchar(255),
-    [Description] nvarchar(4000),
-    [Description2] nvarchar(4000),
-    [Description3] nvarchar(4000),
     [DataSource] nvarchar(255),
     [NativeID] nvarchar(255) DEFAULT N'',
-    [LocalizedCalibrationDate] nvarchar(255)
+    [CertificateNumber] nvarchar(255),
+    [ClassOIML] nvarchar(255),
+    [LocalizedCalibrationDate] nvarchar(255),
+    [Description] nvarchar(4000),
+    [Description2] nvarchar(4000),
+    [Description3] nvarchar(4000)
 );
 
 CREATE TABLE [TempCertificateReport] (
