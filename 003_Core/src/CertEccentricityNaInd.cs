@@ -2121,7 +2121,7 @@ namespace Core
                     }
                 }
             }
-            if( Utilities.GetStatus() == "Resume" || Utilities.GetStatus() == "Edit" )
+            if( (Utilities.GetStatus() == "Resume" && !Utilities.IsAsLeft) || Utilities.GetStatus() == "Edit" )
             {
                 CertificateReport.getCertificateReport(StateMachine.GetCertificateReportID());
                 // The last argument selects the As Found entry when this is not the As Left pass.

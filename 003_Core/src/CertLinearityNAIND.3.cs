@@ -221,7 +221,7 @@ namespace Core
             AddPrecision(txtWtsApp11);
 
             // 8/11/11 Prefill values if resuming
-            if (DataAccess.Utilities.GetStatus() == "Resume" || DataAccess.Utilities.GetStatus() == "Edit")
+            if ((DataAccess.Utilities.GetStatus() == "Resume" && !DataAccess.Utilities.IsAsLeft) || DataAccess.Utilities.GetStatus() == "Edit")
             {
                 // Loads the certificate report before the linearity section is read from it.
                 CertificateReport.getCertificateReport(StateMachine.GetCertificateReportID());

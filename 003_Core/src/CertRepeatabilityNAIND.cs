@@ -260,7 +260,7 @@ namespace Core
             // A saved or edited report restores its own values. The reference weight, test count
             // and allowable error are then locked, so the restored readings stay consistent with
             // them.
-            if (DataAccess.Utilities.GetStatus() == "Resume" || DataAccess.Utilities.GetStatus() == "Edit") {
+            if ((DataAccess.Utilities.GetStatus() == "Resume" && !DataAccess.Utilities.IsAsLeft) || DataAccess.Utilities.GetStatus() == "Edit") {
                 FillInResumeData();
 
                 txtRefWeight.BackColor = Color.Chartreuse;

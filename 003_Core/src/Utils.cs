@@ -141,5 +141,13 @@ namespace Core
 		{
 			_largestTestWeightUncertainty = uncertainty;
 		}
+
+		/// <summary>
+		/// The report file of a template (weighing) certificate: its report type names the .rpt.
+		/// </summary>
+		public static string GetReportPath(string reportType)
+		{
+			return DataAccess.Utilities.GetDirectory() + "\\Reports\\" + reportType + ".rpt";
+		}
 	}
 }

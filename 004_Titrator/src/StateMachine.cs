@@ -1007,6 +1007,8 @@ namespace Titrator
 
         public static string InitializeStateMachineForEdits(string certificateReportID)
         {
+            Utils.LoadStrings();
+            Utilities.AvailableCertificatesTitrators = new List<string>(TechnicianTitratorList.GetTitratorList());
             _certData = new CertData(certificateReportID);
 
             _certData.ShowDialog();
@@ -1025,6 +1027,9 @@ namespace Titrator
             // Forces the forms to be rebuilt for the new certificate instead of using those of the
             // last run.
             _alreadyLaunched = false;
+            Utilities.tr = new TitratorReport();
+            Utils.LoadStrings();
+            Utilities.AvailableCertificatesTitrators = new List<string>(TechnicianTitratorList.GetTitratorList());
             _certModelSelection = new CertModelSelection();
             _certEnd = new CertEnd();
 

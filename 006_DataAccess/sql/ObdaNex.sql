@@ -1,3 +1,11 @@
+CREATE TABLE [AuditLog] (
+    [AuditLogID] int IDENTITY(1,1),
+    [TechnicianID] nvarchar(255),
+    [MessageNumber] int,
+    [Message] nvarchar(4000),
+    [MessageDateTime] datetime
+);
+
 CREATE TABLE [CertificateReport] (
     [CertificateReportID] nvarchar(255),
     [ReportType] nvarchar(255),
@@ -212,7 +220,7 @@ CREATE TABLE [Data_Linking] (
     [DataType] nvarchar(255),
     [NewValue] nvarchar(255),
     [OldValue] nvarchar(255),
-    [ChangeDate] datetime
+    [ChangeDate] datetime DEFAULT CURRENT_TIMESTAMP
 );
 
 CREATE TABLE [Device] (
@@ -3228,6 +3236,8 @@ CREATE TABLE [TReportAmpSensor] (
     [SensorDiff1] nvarchar(255),
     [SensorDiff2] nvarchar(255)
 );
+INSERT INTO [CertificateTemplate] ([Name], [ReportName], [SkillSet], [MODivID], [AsFoundShiftTest], [AsFoundLinearityTest], [AsLeftShiftTest], [AsLeftLinearityTest], [RepeatabilityTest], [SpanTest], [Temperature], [USP], [MinWeigh], [Middle], [MoistureAnalyzer], [SpanVerification], [A2LALogo], [SignOff], [ProcedureStatement], [BTC], [EccentricityIND], [LinearityIND], [EccentricityOIML], [LinearityOIML]) VALUES (N'Balance Calibration Certificate', N'BCC', N'Balances;Titrators;Thermal', 12, 1, 0, 0, 0, 2, 0, 0, 0, 0, 0, 0, 0, 0, 0, N'', 0, 0, 0, 0, 0);
+INSERT INTO [CertificateTemplate] ([Name], [ReportName], [SkillSet], [MODivID], [AsFoundShiftTest], [AsFoundLinearityTest], [AsLeftShiftTest], [AsLeftLinearityTest], [RepeatabilityTest], [SpanTest], [Temperature], [USP], [MinWeigh], [Middle], [MoistureAnalyzer], [SpanVerification], [A2LALogo], [SignOff], [ProcedureStatement], [BTC], [EccentricityIND], [LinearityIND], [EccentricityOIML], [LinearityOIML]) VALUES (N'ISO 17025 Calibration Certificate', N'17025', N'Balances;Titrators;Thermal', 12, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, N'', 0, 0, 0, 0, 0);
 INSERT INTO [ClassList] ([ClassID], [ClassName]) VALUES (1, N'I');
 INSERT INTO [ClassList] ([ClassID], [ClassName]) VALUES (2, N'II');
 INSERT INTO [ClassList] ([ClassID], [ClassName]) VALUES (3, N'III');

@@ -1022,6 +1022,19 @@ namespace DataAccess
         }
 
         /// <summary>
+        /// Sends every stored titrator report to DataX (as CertificateReport.sendCertificates does
+        /// for the weighing certificates), then logs out.
+        /// </summary>
+        public static bool sendCertificates()
+        {
+            bool status = true;
+            foreach (TitratorReport tr in GetTitratorReportAbstracts())
+                status &= tr.Send();
+            DataXConnection.DataXLogout();
+            return status;
+        }
+
+        /// <summary>
         /// Sends the certificate to the server and deletes the local copy when the server accepts
         /// it. The data is read back from storage by CertificateReportID, so unsaved changes to
         /// this instance are not sent. The method returns false only when the server reply is not

@@ -415,16 +415,16 @@ namespace DataAccess
 
         public static HeaderInfo GetHeaderData() { return _header; }
 
-        /// <summary>Keeps the header captions of the current screens.</summary>
+        /// <summary>Keeps the header of the current screens, each value after its caption.</summary>
         public static void SetHeaderData(HeaderInfo header, string serialNumber, string modelName, string resolution,
             string capacity, string range, string reportType)
         {
-            header._serialNumberHeader = serialNumber;
-            header._modelNameHeader = modelName;
-            header._resolution1Header = resolution;
-            header._capacity1Header = capacity;
-            header._rangeHeader = range;
-            header._reportType = reportType;
+            header._serialNumberHeader = (serialNumber + " " + header._serialNumberHeader).Trim();
+            header._modelNameHeader = (modelName + " " + header._modelNameHeader).Trim();
+            header._resolution1Header = (resolution + " " + header._resolution1Header).Trim();
+            header._capacity1Header = (capacity + " " + header._capacity1Header).Trim();
+            header._rangeHeader = (range + " " + header._rangeHeader).Trim();
+            header._reportType = (reportType + " " + header._reportType).Trim();
             _header = header;
         }
 

@@ -83,7 +83,10 @@ namespace ObdaNex.Tests
 
 		private static void Click(Form form, string handler)
 		{
-			form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
+			Type type = form.GetType();
+			while (type.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly) == null)
+				type = type.BaseType;
+			type.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Invoke(form, new object[] { form, EventArgs.Empty });
 		}
 
 		/// <summary>
@@ -120,13 +123,14 @@ namespace ObdaNex.Tests
 			return Find<ComboBox>(form, "cboCertificate").Items.IndexOf(name);
 		}
 
-		private string StoreReport(string status)
+		private string StoreReport(string status, string reportType = "BCC", CertificateReport.ReportShiftTest shift = null)
 		{
-			CertificateReport cr = new CertificateReport { ReportType = "BCC", SourceOfSpecification = "Synerex Alnolor", Status = status,
+			CertificateReport cr = new CertificateReport { ReportType = reportType, SourceOfSpecification = "Synerex Alnolor", Status = status,
 				DeviceSerialNumber = "X555001", DeviceModel = "XPE 205", ModelType = "XPE 205", ModelName = "XPE 205", DeviceManufacturer = "Synerex Alnolor",
 				ModelRange = "Single Range (1)", ModelMaxCapacity1 = "220 g", ModelResolution1 = "0.00001 g", d1 = "0.00001", e1 = "0.001",
 				DeviceUnitOfMeasure = "g", ModelClass = "I", CustomerLocationNumber = "100300", CustomerName = "Acme Pharma",
 				CustomerAddress1 = "3 Harbour Street", CustomerCity = "Bristol", CustomerZipPostal = "BS1 5TT", CalibrationDate = DateTime.Now, NextCalibrationDate = DateTime.Now.AddYears(1) };
+			cr.ShiftTestArray[0] = shift;
 			Utilities.cr = cr;
 			cr.setCertificateReportID();
 			Assert.IsTrue(cr.add());
@@ -154,14 +158,47 @@ namespace ObdaNex.Tests
 		}
 
 		[Test]
-		public void NewWeighingCertificateGoesToWeightSelection()
+		public void NewWeighingCertificateIsSaved()
 		{
-			ShowNewCertificate().StartCertificate(0, "Customer Specification");
+			Assert.IsTrue(new WeightSet { WeightSetNumber = "WS-W-" + _tech, WeightClassType = "E2", ClassOIML = "E2", ActiveWeightSet = true,
+				CalibrationDate = DateTime.Today, CalibrationDueDate = DateTime.Today.AddYears(1) }.add());
+			ShowNewCertificate().StartCertificate(0, "Synerex Alnolor");
 			Assert.AreEqual("BCC", Utilities.cr.ReportType);
 			StringAssert.StartsWith(_tech + "-", Utilities.cr.CertificateReportID);
-			Assert.AreEqual("Customer Specification", Utilities.GetSourceOfSpecs());
 			Assert.Greater(Utilities.GetTemplateID(), 0);
-			Assert.IsTrue(Form1.getForm("CertWeights").Visible);
+			Form weights = Form1.getForm("CertWeights");
+			Assert.IsTrue(weights.Visible);
+			DataGridView sets = Find<DataGridView>(weights, "dtgWeightSets");
+			sets[0, sets.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[1].Value == "WS-W-" + _tech).Index].Value = true;
+			Click(weights, "lblNext_Click");
+			// The lab balance X555001 of the ISFS sample data.
+			Form data = Form1.getForm("CertData");
+			TextBox serial = Find<TextBox>(data, "txtSerial");
+			serial.Text = "X555001";
+			data.GetType().GetMethod("Populate", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(data, new object[] { serial, EventArgs.Empty });
+			// The technician visits the displayed reading of each test screen and goes on.
+			Timer screens = new Timer { Interval = 300 };
+			screens.Tick += (s, e) =>
+			{
+				screens.Stop();
+				foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Namespace == "Core").ToList())
+				{
+					_seen.Add(f.GetType().Name);
+					Click(f, "numDisplayed_Enter");
+					Click(f, "lblNext_Click");
+				}
+				screens.Start();
+			};
+			screens.Start();
+			string id = Utilities.cr.CertificateReportID;
+			Click(data, "lblNext_Click");
+			screens.Dispose();
+			CollectionAssert.Contains(_seen, "CertSpan");
+			Click(Form1.getForm("CertEnd"), "lblSave_Click");
+			CertificateReport stored = CertificateReport.getCertificateReport(id);
+			Assert.AreEqual(new[] { "BCC", "X555001", "Single Range (1)", "" }, new[] { stored.ReportType, stored.DeviceSerialNumber, stored.ModelRange, stored.Status });
+			Assert.AreEqual("WS-W-" + _tech, stored.WeightSetArray[0].WeightSetNumber);
+			Assert.IsTrue(Form1.getForm("Main").Visible);
 		}
 
 		[Test]
@@ -171,7 +208,32 @@ namespace ObdaNex.Tests
 			form.StartCertificate(IndexOf(form, NewCertificate.THERMAL), "");
 			Assert.AreEqual("Thermal", Utilities.cr.ReportType);
 			Assert.IsFalse(Utilities.IsCore("Thermal"));
-			Assert.IsTrue(Form1.getForm("ThermalCertData").Visible);
+			Form data = Form1.getForm("ThermalCertData");
+			Assert.IsTrue(data.Visible);
+			// The DSC1 of customer 100300 in the ISFS sample data; its test screen is passed step by step.
+			TextBox serial = Find<TextBox>(data, "txtSerial");
+			serial.Text = "DSC-1001";
+			data.GetType().GetMethod("Populate", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(data, new object[] { serial, EventArgs.Empty });
+			Find<TextBox>(data, "txtModuleFirmwareVersion").Text = "FW 1.0";
+			Find<TextBox>(data, "txtModuleID").Text = "MOD-9";
+			_dialogs.Tick += (s, e) =>
+			{
+				foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Name == "ModThermalSetup").ToList())
+				{
+					foreach (ComboBox c in ((ComboBox[])f.GetType().GetField("cboResults1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).Where(c => c != null && c.Visible))
+						c.SelectedIndex = 1;
+					Click(f, "lblNext_Click");
+				}
+			};
+			Click(data, "lblNext_Click");
+			Form end = Form1.getForm("CertEnd");
+			Assert.IsTrue(end.Visible);
+			string id = Utilities.cr.CertificateReportID;
+			Click(end, "lblSave_Click");
+			CertificateReport stored = CertificateReport.getCertificateReport(id);
+			Assert.AreEqual(new[] { "Thermal", "DSC-1001", "FW 1.0", "DSC" }, new[] { stored.ReportType, stored.DeviceSerialNumber, stored.ReportThermalFields.ModuleFirmwareVersion, stored.ReportThermalFields.ReportType });
+			CollectionAssert.Contains(_seen, "ModThermalSetup");
+			Assert.IsTrue(Form1.getForm("Main").Visible);
 		}
 
 		[Test]
@@ -180,17 +242,74 @@ namespace ObdaNex.Tests
 			NewCertificate form = ShowNewCertificate();
 			form.StartCertificate(IndexOf(form, NewCertificate.METAL_DETECTION), "");
 			Assert.AreEqual("MD", Utilities.cr.ReportType);
-			Assert.AreEqual("MD", Utilities.WorkingCertificate.CertificateName);
-			Assert.IsTrue(Form1.getForm("MDCertData").Visible);
+			MDCertData data = (MDCertData)Form1.getForm("MDCertData");
+			Assert.IsTrue(data.Visible);
+			data["Serial"] = "MD350-0421";
+			data.Populate(data, EventArgs.Empty);
+			Assert.AreEqual("Dale Snacks Ltd", data["Company"]);
+			data["Platform"] = "V3";
+			data["Branding"] = "PRO";
+			// Each test screen is filled in (1 in each box, the first choice of each list, the first
+			// radio button) and left with Next.
+			Func<Control, IEnumerable<Control>> all = null;
+			all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+			Timer screens = new Timer { Interval = 300 };
+			screens.Tick += (s, e) =>
+			{
+				screens.Stop();
+				foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Namespace == "Core.MetalDetection").ToList())
+				{
+					_seen.Add(f.GetType().Name);
+					foreach (Control c in all(f).Where(c => c.Visible && c.Enabled))
+					{
+						if (c is TextBox && c.Text == "")
+							c.Text = "1";
+						else if (c is ComboBox box && box.Text == "")
+							box.SelectedItem = box.Items.Cast<object>().FirstOrDefault(i => i.ToString() != "");
+						else if (c is RadioButton radio && radio.Name.EndsWith("1"))
+							radio.Checked = true;
+					}
+					Click(f, "lblNext_Click");
+				}
+				screens.Start();
+			};
+			screens.Start();
+			Assert.AreEqual("Complete", data.Next());
+			screens.Dispose();
+			CollectionAssert.Contains(_seen, "ModSettings");
+			CollectionAssert.Contains(_seen, "ProductValues");
+			string id = Utilities.cr.CertificateReportID;
+			Click(Form1.getForm("CertEnd"), "lblSave_Click");
+			CertificateReport stored = CertificateReport.getCertificateReport(id);
+			Assert.AreEqual("MD", stored.ReportType);
+			Assert.AreEqual("", stored.Status);
+			// Factory settings, functional checks and checklist of a V3 PRO Valvimex detector: 13 rows.
+			Assert.AreEqual(13, stored.ReportMetalDetectionFields.MetalDetectionData.Count);
+			Assert.AreEqual("V3", stored.ReportMetalDetectionFields.Platform);
 		}
 
 		[Test]
 		public void TitratorCertificateRunsTheTitratorWorkflow()
 		{
 			NewCertificate form = ShowNewCertificate();
-			_cancel.Add("CertModelSelection");
+			TechnicianTitratorList.DeleteTitratorList();
+			TechnicianTitratorList.AddTitratorList(new[] { "DLTx" });
+			bool cancelled = false;
+			_dialogs.Tick += (s, e) =>
+			{
+				Form selection = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f is Titrator.CertModelSelection);
+				if (selection != null && !cancelled)
+				{
+					cancelled = true;
+					selection.BeginInvoke((Action)(() => Click(selection, "lblCancel_Click")));
+				}
+			};
 			form.StartCertificate(IndexOf(form, NewCertificate.TITRATOR), "");
-			CollectionAssert.Contains(_seen, "CertModelSelection");
+			// The titrator texts are loaded, the models come from the technician's titrator list and
+			// the new titrator report is cancelled.
+			Assert.IsTrue(Titrator.Utils._stringHash.ContainsKey("H_CCT"));
+			CollectionAssert.AreEqual(new[] { "DLTx" }, Utilities.AvailableCertificatesTitrators);
+			Assert.IsTrue(Utilities.tr.Cancelled);
 			Assert.IsTrue(form.IsDisposed);
 			Assert.IsTrue(Form1.getForm("Main").Visible);
 		}
@@ -198,14 +317,37 @@ namespace ObdaNex.Tests
 		[Test]
 		public void SuspendedCertificateResumesFromTheQueue()
 		{
-			string id = StoreReport("Suspended");
+			// An ISO 17025 certificate (a workflow one, which can be suspended) with its as-found
+			// shift test stored.
+			string id = StoreReport("Suspended", "17025",
+				new CertificateReport.ReportShiftTest { AsFound = true, ShiftRange = 1, ShiftTestType = "Square Corner", ShiftWeightsApplied = "55 g" });
 			((CertQueue)Form1.getForm("CertQueue")).OpenCertificate(id, false);
 			Assert.AreEqual("Resume", Utilities.GetStatus());
-			Assert.AreEqual(id, Utilities.cr.CertificateReportID);
 			Form data = Form1.getForm("CertData");
 			Assert.IsTrue(data.Visible);
 			Assert.AreEqual("X555001", Find<TextBox>(data, "txtSerial").Text);
-			Assert.AreEqual("220", Find<TextBox>(data, "txtCapacity1").Text);
+			// Next resumes the workflow: the environment is entered, the shift test shows the
+			// stored load and the certificate is cancelled there.
+			string load = null;
+			Timer screens = new Timer { Interval = 300 };
+			screens.Tick += (s, e) =>
+			{
+				screens.Stop();
+				foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Namespace == "Core").ToList())
+				{
+					_seen.Add(f.GetType().Name);
+					foreach (TextBox box in f.Controls.Find("txtTemperature", true).Concat(f.Controls.Find("txtEquipNo", true)).Cast<TextBox>())
+						box.Text = box.Text == "" ? "21" : box.Text;
+					load = load ?? f.Controls.Find("txtWeightsApplied", true).FirstOrDefault()?.Text;
+					Click(f, load == null ? "lblNext_Click" : "lblCancel_Click");
+				}
+				screens.Start();
+			};
+			screens.Start();
+			Click(data, "lblNext_Click");
+			screens.Dispose();
+			Assert.AreEqual("55", load);
+			Assert.IsTrue(Form1.getForm("Main").Visible);
 		}
 
 		[Test]
@@ -225,17 +367,20 @@ namespace ObdaNex.Tests
 		[Test]
 		public void WorkOrderPrefillsTheCertificateData()
 		{
-			WorkOrder order = new WorkOrder { AsteaOrderID = "WO-4711", SerialNumber = "NEW-0001", CustomerName = "Acme Pharma (order)",
-				Address1 = "3 Harbour Street", City = "Bristol", ZipPostal = "BS1 5TT", CustomerLocationNumber = "100300" };
-			((Astea)Form1.getForm("Astea")).StartCertificate(order);
+			// The Astea stand-in's order SV1001 of the OS user root, for a device not known yet.
+			Form astea = Form1.getForm("Astea");
+			astea.Show();
+			DataGridView orders = Find<DataGridView>(astea, "dtgWorkOrders");
+			orders.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "SV1001").Selected = true;
+			Click(astea, "btnCertificate_Click");
 			NewCertificate form = (NewCertificate)Form1.getForm("NewCertificate");
 			Assert.IsTrue(form.Visible);
 			form.StartCertificate(0, "Synerex Alnolor");
 			Form data = Form1.getForm("CertData");
 			data.Show();
-			Assert.AreEqual("WO-4711", Find<TextBox>(data, "txtWorkOrder").Text);
-			Assert.AreEqual("NEW-0001", Find<TextBox>(data, "txtSerial").Text);
-			Assert.AreEqual("Acme Pharma (order)", Find<TextBox>(data, "txtCompany").Text);
+			Assert.AreEqual("SV1001", Find<TextBox>(data, "txtWorkOrder").Text);
+			Assert.AreEqual("B123456789", Find<TextBox>(data, "txtSerial").Text);
+			Assert.AreEqual("Polaris Labs", Find<TextBox>(data, "txtCompany").Text);
 			Form1.CancelCert();
 			Assert.IsFalse(Utilities.IsWorkOrderActive());
 		}

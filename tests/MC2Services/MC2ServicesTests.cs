@@ -66,9 +66,9 @@ namespace ObdaNex.Tests
 			return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 		}
 
-		private static string StoreReport(string serial)
+		private static string StoreReport(string serial, string reportType = "Thermal")
 		{
-			CertificateReport cr = new CertificateReport { ReportType = "Thermal", Language = "ENU", Status = "", DeviceSerialNumber = serial,
+			CertificateReport cr = new CertificateReport { ReportType = reportType, Language = "ENU", Status = "", DeviceSerialNumber = serial,
 				DeviceModel = "DSC 3", ModelName = "DSC 3", CustomerLocationNumber = "100300", CustomerName = "Acme Pharma",
 				CustomerAddress1 = "3 Harbour Street", CustomerCity = "Bristol", CalibrationDate = DateTime.Today, NextCalibrationDate = DateTime.Today.AddYears(1) };
 			Utilities.cr = cr;
@@ -101,46 +101,56 @@ namespace ObdaNex.Tests
 			config.update();
 			List<string> seen = WithDialogs(() => Click(Form1.getForm("Main"), "btnSync_Click"));
 			CollectionAssert.Contains(seen, "Sync");
-			Assert.AreEqual("Packing hall 2", Device.GetDeviceBySerialNumberAndCustomer("B123456", "100200", "", "", false).DeptRoom);
+			Assert.Greater(Config.getConfig(Tech).LastDeviceSequenceNumber, 0);
 			Assert.IsTrue(WeightSet.getActiveWeightSets().Any(w => w.WeightSetNumber == "WS-E2-01"));
 		}
 
 		[Test]
 		public void NewDeviceAndCustomerAreUploaded()
 		{
-			string serial = "UP" + Guid.NewGuid().ToString("N").Substring(0, 6);
-			Device device = new Device { SerialNumber = serial, ModelName = "BBA 236", Manufacturer = "Synerex Alnolor", CustomerLocationNumber = "100200", Capacity1 = 60, D1 = 0.01m };
-			Assert.IsTrue(SupportServiceConnection.SendDevice(SupportServiceConnection.TranslateServerDevice(device)));
-			Customer customer = Customer.getCustomerByLocation("100200");
-			customer.Contact = "Contact " + serial;
-			Assert.IsTrue(SupportServiceConnection.SendCustomer(SupportServiceConnection.TranslateServerCustomer(customer)));
+			string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+			Device device = Device.GetDeviceBySerialNumberAndCustomer("X555001", "100300", "", "", false);
+			device.DeptRoom = "Room " + tag;
+			device.DeviceDataHasChanged = true;
+			Assert.IsTrue(device.AddUpdate(), "device saved");
+			Customer customer = Customer.getCustomerByLocation("100300");
+			customer.Contact = "Contact " + tag;
+			customer.CustomerDataChanged = true;
+			customer.update(false, true);
+			CollectionAssert.Contains(WithDialogs(() => Click(Form1.getForm("Main"), "btnSync_Click")), "Sync");
 
 			string session;
 			ObdaNex.SupportService.SupportService service = StandIn(out session);
-			Assert.IsTrue(service.GetDeviceData(session, 0).Any(d => d.SerialNumber == serial && d.Capacity1 == 60));
-			Assert.IsTrue(service.GetCustomerData(session, 0).Any(c => c.LocationNumber == "100200" && c.Contact == customer.Contact));
+			Assert.IsTrue(service.GetDeviceData(session, 0).Any(d => d.SerialNumber == "X555001" && d.DeptRoom == device.DeptRoom), "device sent");
+			Assert.IsTrue(service.GetCustomerData(session, 0).Any(c => c.LocationNumber == "100300" && c.Contact == customer.Contact), "customer sent");
+			Assert.IsFalse(DataAccess.DAO.DeviceDAO.GetChangedDevices().Any(d => d.SerialNumber == "X555001"), "flag cleared");
 		}
 
 		[Test]
 		public void CertificatesAndAuditLogAreUploadedToDataX()
 		{
-			string id = StoreReport("DX" + Guid.NewGuid().ToString("N").Substring(0, 6));
-			Assert.IsTrue(CertificateReport.sendCertificates());
-			StringAssert.StartsWith("Duplicate Record:", DataXConnection.SendCertificate(new DataAccess.MitaRa.Certificate { CertificateReportID = id }));
+			string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+			string id = StoreReport("DX" + tag);
+			TitratorReport titrator = new TitratorReport { CertificateReportID = "TCR-" + tag, SerialNumber = "T70-0815", Model = "T70", CompanyName = "Acme Pharma",
+				CalibrationDate = DateTime.Today, NextCalibrationDate = DateTime.Today.AddYears(1) };
+			Assert.IsTrue(titrator.add());
+			new AuditLog { Message = "Print Error " + tag, MessageNumber = 24 }.add("CertPreview", true);
+			CollectionAssert.Contains(WithDialogs(() => Click(Form1.getForm("Main"), "btnSync_Click")), "Sync");
 
-			string titrator = "TCR" + Guid.NewGuid().ToString("N").Substring(0, 6);
-			Assert.AreEqual("Certificate Loaded OK", DataXConnection.SendCertificateTitrator(new DataAccess.MitaRa.Titrator { CertificateReportID = titrator, SerialNumber = "T70-0815" }));
-			StringAssert.StartsWith("Duplicate Record:", DataXConnection.SendCertificateTitrator(new DataAccess.MitaRa.Titrator { CertificateReportID = titrator }));
-			Assert.AreEqual("Audit Log Loaded OK", DataXConnection.SendAuditLogRecord(new DataAccess.MitaRa.AuditLogRecord { TechnicianID = Tech, MessageNumber = 24, Message = "Print Error", MessageDateTime = DateTime.Now }));
+			string held = File.ReadAllText(Path.Combine(Environment.GetEnvironmentVariable("STANDIN_DATA"), "web", "DataX.xml"));
+			StringAssert.Contains("CertificateReportID=\"" + id + "\"", held);
+			StringAssert.Contains("CertificateReportID=\"TCR-" + tag + "\"", held);
+			StringAssert.Contains("Print Error " + tag, held);
+			Assert.IsFalse(TitratorReport.IsTitratorReport(titrator.CertificateReportID));
 		}
 
 		[Test]
 		public void SavedCertificateIsPreviewed()
 		{
 			string serial = "PV" + Guid.NewGuid().ToString("N").Substring(0, 6);
-			CertPreview preview = new CertPreview(StoreReport(serial), false, true);
+			CertPreview preview = new CertPreview(StoreReport(serial, "BCC"), false, true);
 			string page = Field<CrystalReportViewer>(preview, "crystalReportViewer1").PageText;
-			StringAssert.Contains("Thermal Analysis Calibration Certificate", page);
+			StringAssert.Contains("Balance Calibration Certificate", page);
 			StringAssert.Contains("DeviceSerialNumber: " + serial, page);
 		}
 

@@ -29,6 +29,7 @@ namespace Titrator.Tests
 		[OneTimeSetUp]
 		public void StartDsm()
 		{
+			System.IO.Directory.SetCurrentDirectory(TestContext.CurrentContext.TestDirectory);
 			ISFS.Service.Proxy.Proxy.Current = ISFS.Client.DSM.Facade.DsmFacade.CreateProxy(System.IO.Path.Combine(TestContext.CurrentContext.TestDirectory, "ISFSData.xml"));
 		}
 
@@ -104,7 +105,8 @@ namespace Titrator.Tests
 			new TitratorEquipment.RefResistor { CertCaseSerialNumber = cas, CertificateNumber = "R" + id, SerialNumber = "R" + id, Pt1000_0 = "1000.0", Pt1000_130 = "1498.0" }.AddUpdate();
 			new TitratorEquipment.TestUnit { CertCaseSerialNumber = cas, SerialNumber = "U" + id, ChipID = "U" + id }.AddUpdate();
 			new TitratorEquipment.TrimResistor { CertCaseSerialNumber = cas, CertificateNumber = "T" + id, SerialNumber = "T" + id, CertifiedValue = "10000" }.AddUpdate();
-			Utilities.AvailableCertificatesTitrators = new System.Collections.Generic.List<string> { "DLTx" };
+			TechnicianTitratorList.DeleteTitratorList();
+			TechnicianTitratorList.AddTitratorList(new[] { "DLTx" });
 			var shown = new ArrayList();
 			Action<Form> act = f =>
 			{
@@ -149,8 +151,8 @@ namespace Titrator.Tests
 					Next(f);
 				}
 				else if (f is CertBuretteSummary) Next(f);
-				else if (f is CertMiddle) Click(ByText(f, "CM_NOASLEFT"));
-				else if (f is CertEnd) Click(ByText(f, "BTN_FINISH"));
+				else if (f is CertMiddle) Click(ByText(f, Utils.getText("CM_NOASLEFT")));
+				else if (f is CertEnd) Click(ByText(f, Utils.getText("BTN_FINISH")));
 				else f.Close();
 			};
 			Drive(act, () => StateMachine.InitializeStateMachine());
@@ -174,7 +176,8 @@ namespace Titrator.Tests
 			tr.TitratorSoftwareVersion = "2.5"; tr.MainboardChipID = "M1"; tr.MainboardFirmware = "1.0"; tr.DriveboardChipID = "D1"; tr.DriveboardFirmware = "1.0";
 			tr.Slot2Board = "A1"; tr.Slot2Firmware = "1.0"; tr.Slot2Analog = true;
 			tr.Cancelled = false;
-			Utilities.AvailableCertificatesTitrators = new System.Collections.Generic.List<string> { "DLTx" };
+			TechnicianTitratorList.DeleteTitratorList();
+			TechnicianTitratorList.AddTitratorList(new[] { "DLTx" });
 			bool added = false;
 			Drive(f =>
 			{

@@ -58,13 +58,15 @@ namespace MC2
             this.Controls.Add(this.btnMain);
             this.Name = "Astea";
             this.Text = "Work Orders";
-            this.Activated += new EventHandler(this.Astea_Activated);
+            this.VisibleChanged += new EventHandler(this.Astea_Activated);
             this.Closing += new System.ComponentModel.CancelEventHandler(this.Astea_Closing);
             this.ResumeLayout(false);
         }
 
         private void Astea_Activated(object sender, EventArgs e)
         {
+            if (!Visible)
+                return;
             _workOrders = WorkOrder.GetWorkOrders();
             dtgWorkOrders.Rows.Clear();
             foreach (WorkOrder order in _workOrders)

@@ -364,9 +364,10 @@ namespace MC2
 			bool stored = status == "Resume" || status == "Edit" || status == "Recovered";
 			string id = DataAccess.Utilities.cr.CertificateReportID;
 			DataAccess.Utilities._stateMachinePerformAsFound = !chkMalfunctioning.Checked && !chkSkip.Checked;
+			// The test screens of both state machines read the stored report through Core's ID.
+			Core.StateMachine.SetCertificateReportID(id);
 			if (DataAccess.Utilities.IsCore(DataAccess.Utilities.cr.ReportType))
 			{
-				Core.StateMachine.SetCertificateReportID(id);
 				return stored ? Core.StateMachine.LaunchResume(id) : Core.StateMachine.Launch();
 			}
 			Modular.StateMachine.SetCertificateReportID(id);

@@ -275,6 +275,7 @@ namespace MC2
             WorkOrder workOrder = DataAccess.Utilities.GetWorkOrder();
 
             txtSerial.Text = workOrder.SerialNumber;
+            _oldSerial = workOrder.SerialNumber;
             // The serial lookup runs first, and the work order's customer fields are written after
             // it, so they take precedence.
             Populate(txtSerial, new EventArgs());

@@ -179,7 +179,7 @@ namespace MC2
 					}
 					else if(DataAccess.Utilities.IsCore(r.ReportType))
 					{
-						reportDocument1.Load(Modular.Utils.GetReportPath(r.ReportType));
+						reportDocument1.Load(Core.Utils.GetReportPath(r.ReportType));
 					}
 					else
 					{
@@ -387,7 +387,7 @@ namespace MC2
 				}
 				else if(DataAccess.Utilities.IsCore(r.ReportType))
 				{
-					reportDocument1.Load(Modular.Utils.GetReportPath(r.ReportType));
+					reportDocument1.Load(Core.Utils.GetReportPath(r.ReportType));
 				}
 				else
 				{
@@ -554,7 +554,7 @@ namespace MC2
 				}
 				else if(DataAccess.Utilities.IsCore(r.ReportType))
 				{
-					reportDocument1.Load(Modular.Utils.GetReportPath(r.ReportType));
+					reportDocument1.Load(Core.Utils.GetReportPath(r.ReportType));
 				}
 				else
 				{
@@ -687,7 +687,7 @@ namespace MC2
 					}
 					else if(DataAccess.Utilities.IsCore(r.ReportType))
 					{
-						reportDocument1.Load(Modular.Utils.GetReportPath(r.ReportType));
+						reportDocument1.Load(Core.Utils.GetReportPath(r.ReportType));
 					}
 					else
 					{

@@ -62,21 +62,22 @@ namespace MC2
             this.Controls.Add(this.pnlButtons);
             this.Name = "CertQueue";
             this.Text = "Certificate Queue";
-            this.Activated += new EventHandler(this.CertQueue_Activated);
+            this.VisibleChanged += new EventHandler(this.CertQueue_Activated);
             this.Closing += new System.ComponentModel.CancelEventHandler(this.CertQueue_Closing);
             this.ResumeLayout(false);
         }
 
         private void CertQueue_Activated(object sender, EventArgs e)
         {
-            LoadCertificates();
+            if (Visible)
+                LoadCertificates();
         }
 
         public void LoadCertificates()
         {
             dtgCertificates.Rows.Clear();
             foreach (CertificateReport cr in CertificateReport.getCertificateReportAbstracts())
-                dtgCertificates.Rows.Add(cr.CertificateReportID, cr.ReportType, cr.DeviceSerialNumber, cr.DeviceModel,
+                dtgCertificates.Rows.Add(cr.CertificateReportID, cr.CertificateTemplateUsed, cr.DeviceSerialNumber, cr.ModelType,
                     cr.CustomerName, Utilities.GetLocalizedDateTime(cr.CalibrationDate), cr.Status, false);
             foreach (TitratorReport tr in TitratorReport.GetTitratorReportAbstracts())
                 dtgCertificates.Rows.Add(tr.CertificateReportID, "Titrator", tr.SerialNumber, tr.Model,
@@ -186,6 +187,7 @@ namespace MC2
         {
             Cursor = Cursors.WaitCursor;
             CertificateReport.sendCertificates();
+            TitratorReport.sendCertificates();
             Cursor = Cursors.Default;
             LoadCertificates();
         }

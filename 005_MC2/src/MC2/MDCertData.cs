@@ -268,7 +268,7 @@ namespace MC2
             header._serialNumberHeader = Utilities.cr.DeviceSerialNumber;
             header._technicianNameHeader = Form1._technician.FirstName + " " + Form1._technician.LastName;
             header._softwareVersionHeader = Form1._version;
-            Utilities.SetHeaderData(header, "Serial", "Model", "", "", "", "");
+            Utilities.SetHeaderData(header, "Serial #:", "Model:", "", "", "", "Metal Detection");
         }
 
         /// <summary>
@@ -289,6 +289,10 @@ namespace MC2
             Utilities.SetBack(false);
             this.Hide();
 
+            // The test screens are built from the reference settings shipped next to the program.
+            using (System.IO.StreamReader reader = new System.IO.StreamReader(System.IO.Path.Combine(Utilities.GetDirectory(), "MetalDetectionSettings.xml")))
+                Utilities.MetalDetectionReference = (List<Utilities.MetalDetectionSettings>)new System.Xml.Serialization.XmlSerializer(typeof(List<Utilities.MetalDetectionSettings>)).Deserialize(reader);
+            Utilities._stateMachinePerformAsFound = true;
             string result;
             if (Utilities.GetStatus() == "Resume" || Utilities.GetStatus() == "Recovered")
                 result = Modular.StateMachine.LaunchResume(Utilities.cr.CertificateReportID, true);

@@ -18,6 +18,7 @@ namespace MC2
         private Button btnWeightSets;
         private Button btnWorkOrders;
         private Button btnSync;
+        private Button btnEquipment;
 
         public MainMenu()
         {
@@ -52,7 +53,8 @@ namespace MC2
             this.btnWeightSets = AddButton("btnWeightSets", "Weight Sets", 135, new EventHandler(this.btnWeightSets_Click));
             this.btnWorkOrders = AddButton("btnWorkOrders", "Work Orders", 175, new EventHandler(this.btnWorkOrders_Click));
             this.btnSync = AddButton("btnSync", "Sync with Support Service", 215, new EventHandler(this.btnSync_Click));
-            this.ClientSize = new Size(300, 265);
+            this.btnEquipment = AddButton("btnEquipment", "Titrator Equipment", 255, new EventHandler(this.btnEquipment_Click));
+            this.ClientSize = new Size(300, 305);
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.Name = "MainMenu";
@@ -99,8 +101,31 @@ namespace MC2
         }
 
         /// <summary>
-        /// Fetches customers, devices, weight sets, models and the initial setup, and sends the
-        /// data links, MetCal2 mappings and stored certificates.
+        /// The titrator reference equipment (cert cases and their items) that titrator
+        /// certificates choose from; the main window comes back when it closes.
+        /// </summary>
+        private void btnEquipment_Click(object sender, EventArgs e)
+        {
+            Utilities.UpdateScreenPosition(this.Top, this.Left);
+            Titrator.Utils.LoadStrings();
+            Titrator.EquipmentSetup setup = new Titrator.EquipmentSetup();
+            setup.FormClosed += new FormClosedEventHandler(this.Equipment_FormClosed);
+            setup.Show();
+            this.Hide();
+        }
+
+        private void Equipment_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            Top = Utilities.top;
+            Left = Utilities.left;
+            this.Show();
+        }
+
+        /// <summary>
+        /// Fetches customers, devices, titrator devices, weight sets (one call per waiting
+        /// update), models, the initial setup, technician data and software updates where the
+        /// service has some, after sending the devices and customers changed here; then sends the
+        /// data links, MetCal2 mappings, stored weighing and titrator certificates and the audit log.
         /// </summary>
         private void btnSync_Click(object sender, EventArgs e)
         {
@@ -108,14 +133,35 @@ namespace MC2
             string message = SupportServiceConnection.SupportServiceLogin();
             if (message == "")
             {
+                int sent = SupportServiceConnection.SendChangedData();
                 message = "Customers: " + SupportServiceConnection.GetCustomerData() +
-                    "\r\nDevices: " + SupportServiceConnection.GetDeviceData() +
-                    "\r\n" + SupportServiceConnection.GetNewWeightSetData() +
-                    "\r\n" + SupportServiceConnection.GetNewModelData();
-                SupportServiceConnection.GetInitialSetup();
+                    "\r\nDevices: " + SupportServiceConnection.GetDeviceData();
+                int updates = SupportServiceConnection.GetNumberOfTitratorDeviceUpdatesByNode();
+                for (int i = 0; i < updates; i++)
+                    SupportServiceConnection.GetTitratorDeviceData();
+                for (int i = SupportServiceConnection.GetNumberOfTitratorsRequests(); i > 0; i--)
+                    SupportServiceConnection.GetTitratorRequestData();
+                message += "\r\nTitrators: " + updates;
+                updates = SupportServiceConnection.GetNumberOfWeightSetUpdates();
+                for (int i = 0; i < updates; i++)
+                    SupportServiceConnection.GetNewWeightSetData();
+                message += "\r\nWeight sets: " + updates;
+                if (SupportServiceConnection.GetNumberOfModelUpdates() > 0)
+                    message += "\r\n" + SupportServiceConnection.GetNewModelData();
+                if (SupportServiceConnection.CheckInitialSetupUpdates())
+                    SupportServiceConnection.GetInitialSetup();
+                if (SupportServiceConnection.CheckTechnicianUpdates())
+                    foreach (Technician technician in SupportServiceConnection.GetTechnicianData(Form1._technician.TechnicianID))
+                        technician.update();
+                SupportServiceConnection.GetTechnicianTitratorList(Form1._technician.TechnicianID);
+                if (SupportServiceConnection.CheckSoftwareUpdates())
+                    SupportServiceConnection.GetSoftwareUpdates();
+                message += "\r\nDevices and customers sent: " + sent;
                 SupportServiceConnection.SendDataLinking();
                 SupportServiceConnection.SendMetCal2Mapping();
                 CertificateReport.sendCertificates();
+                TitratorReport.sendCertificates();
+                AuditLog.Send();
                 SupportServiceConnection.SupportServiceLogout();
             }
             Cursor = Cursors.Default;

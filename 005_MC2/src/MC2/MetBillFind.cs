@@ -282,7 +282,9 @@ namespace MC2
 			DataAccess.Utilities.SetMetBillDevices(_selectedDevices);
 			DataAccess.Utilities.SetMetBillDevicePosition(0);
 			// The form is hidden, not closed, so GetSelectedDevices still returns this selection
-			// afterwards.
+			// afterwards. The result ends the dialog (under Mono a hidden dialog leaves the screens
+			// behind it disabled).
+			this.DialogResult = DialogResult.OK;
 			this.Hide();
 		}
 

@@ -292,6 +292,40 @@ namespace MC2
             return returnStatus;
         }
 
+        /// <summary>
+        /// Sends the devices, titrator devices and customers flagged as changed by the certificate
+        /// screens, clearing the flag of each one sent; returns how many were sent.
+        /// </summary>
+        public static int SendChangedData()
+        {
+            int sent = 0;
+            foreach (DataAccess.Device device in DataAccess.DAO.DeviceDAO.GetChangedDevices())
+            {
+                if (SendDevice(TranslateServerDevice(device)))
+                {
+                    DataAccess.DAO.DeviceDAO.ClearDeviceDataHasChanged(device.SerialNumber, device.CustomerLocationNumber);
+                    sent++;
+                }
+            }
+            foreach (DataAccess.TDevice device in DataAccess.DAO.TDeviceDAO.GetChangedDevices())
+            {
+                if (SendDevice(TranslateServerDevice(device)))
+                {
+                    DataAccess.DAO.TDeviceDAO.ClearDeviceDataHasChanged(device.SerialNumber, device.CustomerLocationNumber);
+                    sent++;
+                }
+            }
+            foreach (DataAccess.Customer customer in DataAccess.DAO.CustomerDAO.GetChangedCustomers())
+            {
+                if (SendCustomer(TranslateServerCustomer(customer)))
+                {
+                    DataAccess.DAO.CustomerDAO.ClearCustomerDataChanged(customer.LocationNumber);
+                    sent++;
+                }
+            }
+            return sent;
+        }
+
         public static void ClearConnection()
         {
             sws = null;
@@ -1101,10 +1135,12 @@ namespace MC2
             ObdaNex.SupportService.Device[] serverData = sws.GetDevices(sessionID, techConfig.LastDeviceSequenceNumber,st, sp);
 
             //Now handle the array as usual.
+            DataAccess.Utilities.DownloadingDevices = true;
             foreach (ObdaNex.SupportService.Device d in serverData)
             {
                 AddServerDevice(d);
             }
+            DataAccess.Utilities.DownloadingDevices = false;
 
             return serverData.Length;
         }
@@ -1397,6 +1433,11 @@ namespace MC2
                 tw.WriteLine("Model Name:" + serverData[i].ModelName);
                 tw.WriteLine("Manufacturer: " + serverData[i].Manufacturer);
                 tw.WriteLine("Modifications: " + serverData[i].ChangeText);
+            }
+            if (currentSequenceNumber > techConfig.LastModelSequenceNumber)
+            {
+                techConfig.LastModelSequenceNumber = currentSequenceNumber;
+                techConfig.update();
             }
             message = "Received New Model Data";
             tw.Close();

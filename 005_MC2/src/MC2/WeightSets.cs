@@ -1086,6 +1086,10 @@ namespace MC2
 		}
 		private void txtWeightSet_Leave(object sender, System.EventArgs e)
 		{
+			// Mono raises this Leave again when a CMV cell edit ends: only a number typed since is looked up.
+			if (!txtWeightSet.Modified)
+				return;
+			txtWeightSet.Modified = false;
 			DataAccess.WeightSet ws = DataAccess.WeightSet.getWeightSetByWeightSetNumber(txtWeightSet.Text);
 			// An empty WeightSetNumber means no set has that number. The form is then cleared and
 			// unlocked for a new entry, keeping the typed number.

@@ -254,6 +254,28 @@ namespace DataAccess.DAO
             return thisLocationNumber;
         }
 
+        /// <summary>
+        /// The customers whose local record was added or changed here (CustomerDataChanged) and
+        /// not yet sent; one the service no longer holds is left out.
+        /// </summary>
+        public static List<Customer> GetChangedCustomers()
+        {
+            List<Customer> customers = new List<Customer>();
+            foreach (DataRow row in Db.Query("SELECT LocationNumber FROM Customer WHERE CustomerDataChanged = 1").Rows)
+            {
+                Customer customer = getCustomerByLocation(row["LocationNumber"].ToString());
+                if (customer != null)
+                    customers.Add(customer);
+            }
+            return customers;
+        }
+
+        /// <summary>Marks the customer as sent.</summary>
+        public static void ClearCustomerDataChanged(string locationNumber)
+        {
+            Db.Execute("UPDATE Customer SET CustomerDataChanged = 0 WHERE LocationNumber = @p0", locationNumber);
+        }
+
         public static bool existsObdaNexCustomerByLocation(string LocationNumber)
         {
             #region Get ObdaNex customer data

@@ -1243,6 +1243,25 @@ namespace DataAccess.DAO {
         }
 
         /// <summary>
+        /// The devices whose local record was changed here (DeviceDataHasChanged) and not yet sent,
+        /// read as the certificate screens read them; one the service no longer holds is left out.
+        /// </summary>
+        public static List<Device> GetChangedDevices() {
+            List<Device> devices = new List<Device>();
+            foreach (DataRow row in Db.Query("SELECT SerialNumber, CustomerLocationNumber, Specification, ReportType FROM Device WHERE DeviceDataHasChanged = 1").Rows) {
+                Device dev = GetDeviceBySerialNumberAndCustomer(row["SerialNumber"].ToString(), row["CustomerLocationNumber"].ToString(), row["Specification"].ToString(), row["ReportType"].ToString(), true);
+                if (dev != null)
+                    devices.Add(dev);
+            }
+            return devices;
+        }
+
+        /// <summary>Marks the local records of a device as sent.</summary>
+        public static void ClearDeviceDataHasChanged(string serialNumber, string customerLocationNumber) {
+            Db.Execute("UPDATE Device SET DeviceDataHasChanged = 0 WHERE SerialNumber = @p0 AND CustomerLocationNumber = @p1", serialNumber, customerLocationNumber);
+        }
+
+        /// <summary>
         /// Makes a value usable inside a single-quoted SQL literal. Null becomes an empty string,
         /// and each single quote is doubled.
         /// </summary>

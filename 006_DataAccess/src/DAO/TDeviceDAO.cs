@@ -11,8 +11,27 @@ using ISFS.Client.DSM.Business.Contracts.Entities;
 
 namespace DataAccess.DAO
 {
-    class TDeviceDAO
+    public class TDeviceDAO
     {
+        /// <summary>The titrator devices changed here (DeviceDataHasChanged) and not yet sent.</summary>
+        public static List<TDevice> GetChangedDevices()
+        {
+            List<TDevice> devices = new List<TDevice>();
+            foreach (DataRow row in Db.Query("SELECT SerialNumber, CustomerLocationNumber FROM TDevice WHERE DeviceDataHasChanged = 1").Rows)
+            {
+                TDevice dv = GetDeviceBySerialAndCustomer(row["SerialNumber"].ToString(), row["CustomerLocationNumber"].ToString());
+                if (dv != null)
+                    devices.Add(dv);
+            }
+            return devices;
+        }
+
+        /// <summary>Marks the titrator device as sent.</summary>
+        public static void ClearDeviceDataHasChanged(string serialNumber, string customerLocationNumber)
+        {
+            Db.Execute("UPDATE TDevice SET DeviceDataHasChanged = 0 WHERE SerialNumber = @p0 AND CustomerLocationNumber = @p1", serialNumber, customerLocationNumber);
+        }
+
         public static int DeleteDevice(string serialNumber, string customerLocationNumber)
         {
             string mySQLCommand = "DELETE FROM TDevice WHERE SerialNumber = '" + serialNumber.Replace("'", "''") + "' AND CustomerLocationNumber = '" + customerLocationNumber.Replace("'", "''") + "'; ";
