@@ -59,8 +59,10 @@ namespace DataAccess
                 ArrayList items = new ArrayList();
                 foreach (object item in (IEnumerable)source)
                 {
+                    // An untyped (object[]) list takes the DataX type of the item's name.
                     if (item != null)
-                        items.Add(CopyByName(item, target.GetElementType()));
+                        items.Add(CopyByName(item, target.GetElementType() != typeof(object) ? target.GetElementType()
+                            : typeof(MitaRa.Certificate).Assembly.GetType("DataAccess.MitaRa." + item.GetType().Name) ?? typeof(object)));
                 }
                 Array array = Array.CreateInstance(target.GetElementType(), items.Count);
                 items.CopyTo(array);

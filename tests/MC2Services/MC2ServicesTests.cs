@@ -71,6 +71,7 @@ namespace ObdaNex.Tests
 			CertificateReport cr = new CertificateReport { ReportType = reportType, Language = "ENU", Status = "", DeviceSerialNumber = serial,
 				DeviceModel = "DSC 3", ModelName = "DSC 3", CustomerLocationNumber = "100300", CustomerName = "Acme Pharma",
 				CustomerAddress1 = "3 Harbour Street", CustomerCity = "Bristol", CalibrationDate = DateTime.Today, NextCalibrationDate = DateTime.Today.AddYears(1) };
+			cr.ReportThermalFields.ThermalData.Add(new CertificateReport.ReportThermalData { Order = 1, HeaderID = 1, StepID = 1, Result = "Pass" });
 			Utilities.cr = cr;
 			cr.setCertificateReportID();
 			Assert.IsTrue(cr.add());

@@ -15,6 +15,10 @@ namespace DataAccess.MitaRa {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="DataXServiceSoap", Namespace="https://localhost/DataXService/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ReportThermalData))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ReportThermalUncertaintyData))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ReportMetalDetectionData))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ReportMetalDetectionMetalType))]
     public partial class DataXService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
