@@ -102,7 +102,7 @@ namespace ObdaNex.Tests
 			config.update();
 			List<string> seen = WithDialogs(() => Click(Form1.getForm("Main"), "btnSync_Click"));
 			CollectionAssert.Contains(seen, "Sync");
-			Assert.Greater(Config.getConfig(Tech).LastDeviceSequenceNumber, 0);
+			Assert.AreEqual("Packing hall 2", Device.GetDeviceBySerialNumberAndCustomer("B123456", "100200", "", "Standard", true).DeptRoom);
 			Assert.IsTrue(WeightSet.getActiveWeightSets().Any(w => w.WeightSetNumber == "WS-E2-01"));
 		}
 
