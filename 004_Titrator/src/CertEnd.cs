@@ -90,6 +90,8 @@ namespace Titrator
 			tr.PassedAcceptance = StateMachine.GetOverallAssessment();
 			tr.AsLeftPerformed = Utilities._stateMachinePerformAsLeft;
 			tr.SoftwareVersion = Utilities.GetSoftwareVersion();
+			Technician tech = Technician.getTechnician(Utilities.GetTechnicianID());
+			tr.TechnicianName = tech.FirstName + " " + tech.LastName;
 			tr.Cancelled = false;
 			tr.Status = "Complete";
 			tr.timeStamp.AddStep("CertEnd", "Finish");
