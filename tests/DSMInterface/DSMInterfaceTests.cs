@@ -119,6 +119,8 @@ namespace ObdaNex.Tests
 		{
 			CollectionAssert.AreEquivalent(new[] { "100200", "100300" }, ARM.GetCustomersByPartialName("acme").Select(x => x.CustomerID));
 			CollectionAssert.AreEquivalent(new[] { "100200", "100400" }, ARM.GetCustomersAssociatedWithDevice("B123456").Select(x => x.CustomerID));
+			// A second set-up (another sign-in) adds no territory twice.
+			Assert.IsTrue(ARM.SetupSynerexUser("TECH01", "jsmith", "Calib-2026", "CORP"), ARM.GetErrorDetails());
 			Customer customer = ARM.GetCustomerByID("100200");
 			Assert.AreEqual("Leeds", customer.City);
 			Assert.AreEqual("SP100", customer.ServiceTerritories.Single().ServiceProviderID);

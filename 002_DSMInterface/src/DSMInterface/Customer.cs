@@ -78,6 +78,9 @@ namespace DSMInterface
 
         internal static void AddToTerritoryTable(ServiceTerritoryData territory)
         {
+            // A territory row stands once in the table.
+            if (ReadTerritoryTable().Any(x => x.ServiceProviderID == territory.ServiceProviderID && x.ServiceTerritory == territory.ServiceTerritory))
+                return;
             var table = new XmlDocument();
             if (File.Exists(TerritoryTablePath))
                 table.Load(TerritoryTablePath);
