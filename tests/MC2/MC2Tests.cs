@@ -83,10 +83,31 @@ namespace ObdaNex.Tests
 
 		private static void Click(Form form, string handler)
 		{
-			Type type = form.GetType();
-			while (type.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly) == null)
-				type = type.BaseType;
-			type.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Invoke(form, new object[] { form, EventArgs.Empty });
+			MethodInfo method = null;
+			for (Type type = form.GetType(); method == null; type = type.BaseType)
+				method = type.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+			method.Invoke(form, new object[] { form, EventArgs.Empty });
+		}
+
+		/// <summary>
+		/// Works each test screen of the namespace that opens (modal) with the step, as the
+		/// technician does, noting its name; dispose the timer to stop.
+		/// </summary>
+		private Timer WorkScreens(string screenNamespace, Action<Form> step)
+		{
+			Timer screens = new Timer { Interval = 300 };
+			screens.Tick += (s, e) =>
+			{
+				screens.Stop();
+				foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Namespace == screenNamespace).ToList())
+				{
+					_seen.Add(f.GetType().Name);
+					step(f);
+				}
+				screens.Start();
+			};
+			screens.Start();
+			return screens;
 		}
 
 		/// <summary>
@@ -177,19 +198,11 @@ namespace ObdaNex.Tests
 			serial.Text = "X555001";
 			data.GetType().GetMethod("Populate", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(data, new object[] { serial, EventArgs.Empty });
 			// The technician visits the displayed reading of each test screen and goes on.
-			Timer screens = new Timer { Interval = 300 };
-			screens.Tick += (s, e) =>
+			Timer screens = WorkScreens("Core", f =>
 			{
-				screens.Stop();
-				foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Namespace == "Core").ToList())
-				{
-					_seen.Add(f.GetType().Name);
-					Click(f, "numDisplayed_Enter");
-					Click(f, "lblNext_Click");
-				}
-				screens.Start();
-			};
-			screens.Start();
+				Click(f, "numDisplayed_Enter");
+				Click(f, "lblNext_Click");
+			});
 			string id = Utilities.cr.CertificateReportID;
 			Click(data, "lblNext_Click");
 			screens.Dispose();
@@ -253,27 +266,19 @@ namespace ObdaNex.Tests
 			// radio button) and left with Next.
 			Func<Control, IEnumerable<Control>> all = null;
 			all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
-			Timer screens = new Timer { Interval = 300 };
-			screens.Tick += (s, e) =>
+			Timer screens = WorkScreens("Core.MetalDetection", f =>
 			{
-				screens.Stop();
-				foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Namespace == "Core.MetalDetection").ToList())
+				foreach (Control c in all(f).Where(c => c.Visible && c.Enabled))
 				{
-					_seen.Add(f.GetType().Name);
-					foreach (Control c in all(f).Where(c => c.Visible && c.Enabled))
-					{
-						if (c is TextBox && c.Text == "")
-							c.Text = "1";
-						else if (c is ComboBox box && box.Text == "")
-							box.SelectedItem = box.Items.Cast<object>().FirstOrDefault(i => i.ToString() != "");
-						else if (c is RadioButton radio && radio.Name.EndsWith("1"))
-							radio.Checked = true;
-					}
-					Click(f, "lblNext_Click");
+					if (c is TextBox && c.Text == "")
+						c.Text = "1";
+					else if (c is ComboBox box && box.Text == "")
+						box.SelectedItem = box.Items.Cast<object>().FirstOrDefault(i => i.ToString() != "");
+					else if (c is RadioButton radio && radio.Name.EndsWith("1"))
+						radio.Checked = true;
 				}
-				screens.Start();
-			};
-			screens.Start();
+				Click(f, "lblNext_Click");
+			});
 			Assert.AreEqual("Complete", data.Next());
 			screens.Dispose();
 			CollectionAssert.Contains(_seen, "ModSettings");
@@ -329,21 +334,13 @@ namespace ObdaNex.Tests
 			// Next resumes the workflow: the environment is entered, the shift test shows the
 			// stored load and the certificate is cancelled there.
 			string load = null;
-			Timer screens = new Timer { Interval = 300 };
-			screens.Tick += (s, e) =>
+			Timer screens = WorkScreens("Core", f =>
 			{
-				screens.Stop();
-				foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Namespace == "Core").ToList())
-				{
-					_seen.Add(f.GetType().Name);
-					foreach (TextBox box in f.Controls.Find("txtTemperature", true).Concat(f.Controls.Find("txtEquipNo", true)).Cast<TextBox>())
-						box.Text = box.Text == "" ? "21" : box.Text;
-					load = load ?? f.Controls.Find("txtWeightsApplied", true).FirstOrDefault()?.Text;
-					Click(f, load == null ? "lblNext_Click" : "lblCancel_Click");
-				}
-				screens.Start();
-			};
-			screens.Start();
+				foreach (TextBox box in f.Controls.Find("txtTemperature", true).Concat(f.Controls.Find("txtEquipNo", true)).Cast<TextBox>())
+					box.Text = box.Text == "" ? "21" : box.Text;
+				load = load ?? f.Controls.Find("txtWeightsApplied", true).FirstOrDefault()?.Text;
+				Click(f, load == null ? "lblNext_Click" : "lblCancel_Click");
+			});
 			Click(data, "lblNext_Click");
 			screens.Dispose();
 			Assert.AreEqual("55", load);
