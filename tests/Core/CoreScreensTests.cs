@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Core;
 using DataAccess;
 using ISFS.Client.DSM.Facade;
 using ISFS.Service.Proxy;
 using NUnit.Framework;
+using static ObdaNex.Tests.Screens;
 
 namespace Core.Tests
 {
@@ -21,8 +21,6 @@ namespace Core.Tests
 	[TestFixture, Apartment(System.Threading.ApartmentState.STA)]
 	public class CoreScreensTests
 	{
-		private readonly List<Form> _shown = new List<Form>();
-
 		[OneTimeSetUp]
 		public void TextFilesBesideTests()
 		{
@@ -43,65 +41,9 @@ namespace Core.Tests
 		}
 
 		[TearDown]
-		public void CloseScreens()
+		public void DisposeScreens()
 		{
-			foreach (Form f in _shown)
-			{
-				SetField(f, "_cancelled", true);
-				f.Dispose();
-			}
-			_shown.Clear();
-		}
-
-		private T Open<T>(T form) where T : Form
-		{
-			_shown.Add(form);
-			WithDialogs(() => { form.Show(); Application.DoEvents(); });
-			return form;
-		}
-
-		private static T Find<T>(Form form, string name) where T : Control
-		{
-			return (T)form.Controls.Find(name, true).Single();
-		}
-
-		private static void Type(Form form, string name, string text)
-		{
-			Find<Control>(form, name).Text = text;
-		}
-
-		private static void SetField(object target, string name, object value)
-		{
-			FieldInfo f = target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
-			if (f != null)
-				f.SetValue(target, value);
-		}
-
-		private static void Click(Form form, string handler)
-		{
-			MethodInfo m = form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(object), typeof(EventArgs) }, null);
-			WithDialogs(() => m.Invoke(form, new object[] { form, EventArgs.Empty }));
-		}
-
-		/// <summary>Runs the action while a timer answers every modal message box with Yes/OK.</summary>
-		private static void WithDialogs(Action action)
-		{
-			Timer timer = new Timer { Interval = 200 };
-			timer.Tick += (s, e) =>
-			{
-				foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-				{
-					TestContext.Progress.WriteLine("dialog: " + f.Text + " / " + f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f));
-					// A close prompt answered Yes would end the test run (Environment.Exit).
-					if (f.Text.ToLower().Contains("close"))
-						f.DialogResult = DialogResult.No;
-					else
-						f.DialogResult = f.Controls.Cast<Control>().Any(c => c.Text == "&Yes" || c.Text == "Yes") ? DialogResult.Yes : DialogResult.OK;
-				}
-			};
-			timer.Start();
-			try { action(); }
-			finally { timer.Stop(); timer.Dispose(); }
+			CloseScreens();
 		}
 
 		[Test]
@@ -269,11 +211,6 @@ namespace Core.Tests
 		public void RegulatedSignatureRefusesAWrongPassword()
 		{
 			Assert.IsFalse(Password.IsPasswordValid("not-the-password-" + Guid.NewGuid().ToString("N")));
-		}
-
-		private static void Invoke(Form form, string method, params object[] args)
-		{
-			form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, args.Select(a => a.GetType()).ToArray(), null).Invoke(form, args);
 		}
 
 		[Test]

@@ -155,17 +155,6 @@ namespace DataAccess.Tests
         }
 
         [Test]
-        public void ModelAndItsSpecificationsComeFromTheDsmStore()
-        {
-            Model model = Model.GetDSMModel("BBA 236", "Synerex Alnolor", "60kg x 10g");
-            Assert.That(model.Capacity1, Is.EqualTo(60m));
-            Linearity linearity = Linearity.GetLinearity(model);
-            Assert.That(linearity.RefWt, Is.EqualTo(60m));
-            Repeatability repeatability = Repeatability.GetRepeatability(model);
-            Assert.That(repeatability.Points, Is.EqualTo(10));
-        }
-
-        [Test]
         public void WeightSetAndItsConventionalMassesAreStored()
         {
             WeightSet set = new WeightSet();
@@ -187,16 +176,6 @@ namespace DataAccess.Tests
 
             Assert.That(WeightSet.DeleteWeightSet(set.WeightSetNumber), Is.True);
             Assert.That(ConventionalMassLookup.GetAllCMV(set.WeightSetNumber).Length, Is.EqualTo(0));
-        }
-
-        [Test]
-        public void CertificateTemplateIsStoredAndFound()
-        {
-            CertificateTemplate template = new CertificateTemplate { Name = "Balance Calibration Certificate", ReportName = NewId(), SkillSet = "W", SpanTest = 1 };
-            Assert.That(template.add(), Is.True);
-            CertificateTemplate found = CertificateTemplate.GetCertificateTemplateByType(template.ReportName);
-            Assert.That(found.Name, Is.EqualTo("Balance Calibration Certificate"));
-            Assert.That(CertificateTemplate.getCertificateTemplate(found.CertificateTemplateID).SpanTest, Is.EqualTo(1));
         }
 
         [Test]

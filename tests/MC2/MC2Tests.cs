@@ -9,6 +9,7 @@ using ISFS.Client.DSM.Facade;
 using ISFS.Service.Proxy;
 using MC2;
 using NUnit.Framework;
+using static ObdaNex.Tests.Screens;
 
 namespace ObdaNex.Tests
 {
@@ -74,19 +75,6 @@ namespace ObdaNex.Tests
 			new Technician { TechnicianID = id, FirstName = "Test", LastName = "Tech", SkillSet = "MC2", MODivID = 7, AllowThermal = true, AllowMD = true }.add();
 			new Config { TechnicianID = id, Password = Utilities.Encrypt(Password), PastDueUsesLeft = usesLeft }.add();
 			return id;
-		}
-
-		private static T Find<T>(Form form, string name) where T : Control
-		{
-			return (T)form.Controls.Find(name, true).Single();
-		}
-
-		private static void Click(Form form, string handler)
-		{
-			MethodInfo method = null;
-			for (Type type = form.GetType(); method == null; type = type.BaseType)
-				method = type.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
-			method.Invoke(form, new object[] { form, EventArgs.Empty });
 		}
 
 		/// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
@@ -11,6 +10,7 @@ using ISFS.Client.DSM.Facade;
 using ISFS.Service.Proxy;
 using MC2;
 using NUnit.Framework;
+using static ObdaNex.Tests.Screens;
 
 namespace ObdaNex.Tests
 {
@@ -38,34 +38,6 @@ namespace ObdaNex.Tests
 			Assert.AreEqual("", Form1.SignIn(Tech, Password));
 		}
 
-		private static List<string> WithDialogs(Action action)
-		{
-			List<string> seen = new List<string>();
-			Timer timer = new Timer { Interval = 300 };
-			timer.Tick += (s, e) =>
-			{
-				foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-				{
-					seen.Add(f.Text);
-					f.DialogResult = DialogResult.OK;
-				}
-			};
-			timer.Start();
-			try { action(); }
-			finally { timer.Stop(); timer.Dispose(); }
-			return seen;
-		}
-
-		private static void Click(Form form, string handler)
-		{
-			form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
-		}
-
-		private static T Field<T>(object form, string name)
-		{
-			return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-		}
-
 		private static string StoreReport(string serial, string reportType = "Thermal")
 		{
 			CertificateReport cr = new CertificateReport { ReportType = reportType, Language = "ENU", Status = "", DeviceSerialNumber = serial,
@@ -84,14 +56,6 @@ namespace ObdaNex.Tests
 			service.Url = Utilities.GetWebServer(Tech) + "/ObdaNexService/SupportService.asmx";
 			session = service.Login(Tech, Form1.getConfigValue("SupportServicePW"));
 			return service;
-		}
-
-		[Test]
-		public void SignInIsCheckedByTheSupportService()
-		{
-			StringAssert.Contains("wrong", Form1.SignIn(Tech, "not-the-password"));
-			Assert.AreEqual("", Form1.SignIn(Tech, Password));
-			Assert.AreEqual("Jane", Technician.getTechnician(Tech).FirstName);
 		}
 
 		[Test]

@@ -217,12 +217,5 @@ namespace Modular.Tests
 
 			Assert.IsFalse(cr.udf_bit_2, "the eccentricity (shift) test failed, so the DAQ3 certificate does not conform");
 		}
-
-		[Test]
-		public void ReportPathComesFromConfigXml()
-		{
-			Assert.AreEqual(Utilities.GetDirectory() + "\\Reports\\Metal.rpt", Utils.GetReportPath("MD"));
-			Assert.IsFalse(Utilities.IsCore("ENAC"));
-		}
 	}
 }

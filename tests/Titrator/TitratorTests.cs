@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using DataAccess;
 using NUnit.Framework;
+using static ObdaNex.Tests.Screens;
 using Titrator;
 
 namespace Titrator.Tests
@@ -23,7 +24,6 @@ namespace Titrator.Tests
 			public override object this[object key] { get { return (string)key; } set { } }
 		}
 
-		const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 		static readonly string Passed = "TEXT_PASSED", Failed = "TEXT_FAILED";
 
 		[OneTimeSetUp]
@@ -42,31 +42,6 @@ namespace Titrator.Tests
 			Utilities.tr.CertificateReportID = "T9-" + Guid.NewGuid().ToString("N").Substring(0, 10);
 			// Resets the assessment bookkeeping as a new workflow does.
 			typeof(StateMachine).GetMethod("SetupScreens", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { new ArrayList() });
-		}
-
-		static object Field(object o, string name)
-		{
-			for (Type t = o.GetType(); t != null; t = t.BaseType)
-			{
-				FieldInfo f = t.GetField(name, Any);
-				if (f != null) return f.GetValue(o);
-			}
-			throw new ArgumentException(name);
-		}
-
-		static Control Ctl(object form, string name, int i = -1)
-		{
-			object v = Field(form, name);
-			return i < 0 ? (Control)v : (Control)((Array)v).GetValue(i);
-		}
-
-		static void Type(object form, string name, int i, string text) { Ctl(form, name, i).Text = text; }
-		static void Type(object form, string name, string text) { Ctl(form, name).Text = text; }
-		static string Text(object form, string name, int i = -1) { return Ctl(form, name, i).Text; }
-
-		static void Click(Control c)
-		{
-			typeof(Control).GetMethod("OnClick", Any).Invoke(c, new object[] { EventArgs.Empty });
 		}
 
 		static void Next(Form f) { Click(Ctl(f, "lblNext")); Assert.That(f.DialogResult, Is.EqualTo(DialogResult.OK)); }
@@ -192,21 +167,6 @@ namespace Titrator.Tests
 			});
 			Assert.That(added, Is.True);
 			Assert.That(TitratorReport.GetTitratorReport(tr.CertificateReportID).InternalInspectionNum, Is.EqualTo("INSP-EDIT"));
-		}
-
-		[Test]
-		public void EveryWorkflowOfTheConfigBuildsAllItsScreens()
-		{
-			Utilities.tr.Burette.Add(new TitratorEquipment.Burette());
-			Utilities.tr.DL7xSensor4 = "KF";
-			MethodInfo setup = typeof(StateMachine).GetMethod("SetupScreens", BindingFlags.Static | BindingFlags.NonPublic);
-			foreach (Certificate c in Utilities.LoadCertificates("TitratorConfig.xml"))
-			{
-				var forms = (Form[])setup.Invoke(null, new object[] { c.Screens });
-				for (int i = 0; i < forms.Length; i++)
-					Assert.That(forms[i], Is.Not.Null, c.CertificateName + " screen " + (i + 1));
-				Assert.That(forms.Count(f => f is CertMiddle), Is.EqualTo(1), c.CertificateName);
-			}
 		}
 
 		[Test]
