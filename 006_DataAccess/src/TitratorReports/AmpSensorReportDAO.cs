@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Data;
 using System.Reflection;
 using DataAccess.DAO;
@@ -6,8 +7,8 @@ namespace DataAccess.TitratorReports
 {
     /// <summary>
     /// The large-amplifier sensor rows of a titrator report (TitratorReport.AmpSensorArray,
-    /// table TReportAmpSensor). The add/update statements are returned as text for the report's
-    /// batch, like the other TReport* statements.
+    /// table TReportAmpSensor). The report's batch is plain text, so the rows are written here
+    /// with their values as parameters, and the text added to the batch is empty.
     /// </summary>
     public class AmpSensorReportDAO
     {
@@ -26,24 +27,24 @@ namespace DataAccess.TitratorReports
 
         public static string GetAddReportSQL(TitratorReport tr)
         {
-            string sql = "";
-            string id = tr.CertificateReportID.Replace("'", "''");
+            string sql = "INSERT INTO TReportAmpSensor (CertificateReportID, AsLeft, [Order], " + string.Join(", ", Columns) + ") VALUES (@p0, @p1, @p2";
+            for (int i = 0; i < Columns.Length; i++)
+                sql += ", @p" + (i + 3);
             foreach (TitratorReport.ReportAmpSensor row in tr.AmpSensorArray)
             {
-                sql += "INSERT INTO TReportAmpSensor (CertificateReportID, AsLeft, [Order], " + string.Join(", ", Columns) + ") VALUES ('"
-                    + id + "', " + (row.AsLeft ? "1" : "0") + ", " + row.Order;
+                List<object> values = new List<object> { tr.CertificateReportID, row.AsLeft, row.Order };
                 foreach (string c in Columns)
-                    sql += ", N'" + ((string)Field(c).GetValue(row) ?? "").Replace("'", "''") + "'";
-                sql += "); ";
+                    values.Add((string)Field(c).GetValue(row) ?? "");
+                Db.Execute(sql + ")", values.ToArray());
             }
-            return sql;
+            return "";
         }
 
         /// <summary>Replaces the stored rows of the report with the report's current rows.</summary>
         public static string GetUpdateReportSQL(TitratorReport tr)
         {
-            return "DELETE FROM TReportAmpSensor WHERE CertificateReportID = '" + tr.CertificateReportID.Replace("'", "''") + "'; "
-                + GetAddReportSQL(tr);
+            Db.Execute("DELETE FROM TReportAmpSensor WHERE CertificateReportID = @p0", tr.CertificateReportID);
+            return GetAddReportSQL(tr);
         }
 
         public static void GetReport(TitratorReport report, string certificateReportID)
