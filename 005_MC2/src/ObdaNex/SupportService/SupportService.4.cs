@@ -494,9 +494,9 @@ namespace ObdaNex.SupportService {
         }
         
         private void OnGetSoftwareFileUpdatesOperationCompleted(object arg) {
-            if ((this.GetSoftwareFileUpdatesCompleted != null)) {
+            if ((this.s != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSoftwareFileUpdatesCompleted(this, new GetSoftwareFileUpdatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.s(this, new GetSoftwareFileUpdatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -530,9 +530,9 @@ namespace ObdaNex.SupportService {
         }
         
         private void OnGetCountrySettingsDataOperationCompleted(object arg) {
-            if ((this.GetCountrySettingsDataCompleted != null)) {
+            if ((this.t != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCountrySettingsDataCompleted(this, new GetCountrySettingsDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.t(this, new GetCountrySettingsDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -6,6 +6,61 @@ namespace ObdaNex.SupportService {
     
     public partial class SupportService {
         
+        // The fields behind the events of SupportService.2.cs, which add and remove the handlers there.
+        private GetSoftwareFileUpdatesCompletedEventHandler s;
+        
+        private GetCountrySettingsDataCompletedEventHandler t;
+        
+        private ADID_TechID_MatchCompletedEventHandler u;
+        
+        private AuthenticateNonADUserForDSMCompletedEventHandler v;
+        
+        private DistributorAuthenticateCompletedEventHandler w;
+        
+        private UserHasBeenAuthenticatedCompletedEventHandler x;
+        
+        private LoginCompletedEventHandler y;
+        
+        private LogoutCompletedEventHandler z;
+        
+        private EnableObdaNexTechnicianCompletedEventHandler aa;
+        
+        private SendTechnicianDataCompletedEventHandler ab;
+        
+        private SendCompetetiveModelDataCompletedEventHandler ac;
+        
+        private SendMetCal2MappingCompletedEventHandler ad;
+        
+        private DomainGetAndSetupTechnicianDataCompletedEventHandler ae;
+        
+        private GetAndSetupTechnicianDataCompletedEventHandler af;
+        
+        private GetTechnicianCertificatesCompletedEventHandler ag;
+        
+        private GetTechnicianTitratorListCompletedEventHandler ah;
+        
+        private GetTechnicianDataCompletedEventHandler ai;
+        
+        private GetCustomersCompletedEventHandler aj;
+        
+        private GetCustomerCompletedEventHandler ak;
+        
+        private GetCustomerWithMODivCompletedEventHandler al;
+        
+        private ValidateCredentialsCompletedEventHandler am;
+        
+        private IsTechnicianInSystemCompletedEventHandler an;
+        
+        private GetModelCompletedEventHandler ao;
+        
+        private GetCustomerDataCompletedEventHandler ap;
+        
+        private GetWeightSetDataCompletedEventHandler aq;
+        
+        private GetConventionalMassValuesCompletedEventHandler ar;
+        
+        private GetNumberOfModelUpdatesCompletedEventHandler at;
+        
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://localhost/MetCal2Service/Login", RequestNamespace="https://localhost/MetCal2Service/", ResponseNamespace="https://localhost/MetCal2Service/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string Login(string technicianID, string password) {
             object[] results = this.Invoke("Login", new object[] {
@@ -39,9 +94,9 @@ namespace ObdaNex.SupportService {
         }
         
         private void OnLoginOperationCompleted(object arg) {
-            if ((this.LoginCompleted != null)) {
+            if ((this.y != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoginCompleted(this, new LoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.y(this, new LoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -74,9 +129,9 @@ namespace ObdaNex.SupportService {
         }
         
         private void OnLogoutOperationCompleted(object arg) {
-            if ((this.LogoutCompleted != null)) {
+            if ((this.z != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LogoutCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.z(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -114,9 +169,9 @@ namespace ObdaNex.SupportService {
         }
         
         private void OnValidateCredentialsOperationCompleted(object arg) {
-            if ((this.ValidateCredentialsCompleted != null)) {
+            if ((this.am != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ValidateCredentialsCompleted(this, new ValidateCredentialsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.am(this, new ValidateCredentialsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -151,9 +206,9 @@ namespace ObdaNex.SupportService {
         }
         
         private void OnIsTechnicianInSystemOperationCompleted(object arg) {
-            if ((this.IsTechnicianInSystemCompleted != null)) {
+            if ((this.an != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IsTechnicianInSystemCompleted(this, new IsTechnicianInSystemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.an(this, new IsTechnicianInSystemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -191,9 +246,9 @@ namespace ObdaNex.SupportService {
         }
         
         private void OnDistributorAuthenticateOperationCompleted(object arg) {
-            if ((this.DistributorAuthenticateCompleted != null)) {
+            if ((this.w != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DistributorAuthenticateCompleted(this, new DistributorAuthenticateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.w(this, new DistributorAuthenticateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -240,9 +295,9 @@ namespace ObdaNex.SupportService {
         }
         
         private void OnDomainGetAndSetupTechnicianDataOperationCompleted(object arg) {
-            if ((this.DomainGetAndSetupTechnicianDataCompleted != null)) {
+            if ((this.ae != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DomainGetAndSetupTechnicianDataCompleted(this, new DomainGetAndSetupTechnicianDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ae(this, new DomainGetAndSetupTechnicianDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -280,9 +335,9 @@ namespace ObdaNex.SupportService {
         }
         
         private void OnGetTechnicianDataOperationCompleted(object arg) {
-            if ((this.GetTechnicianDataCompleted != null)) {
+            if ((this.ai != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetTechnicianDataCompleted(this, new GetTechnicianDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ai(this, new GetTechnicianDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -320,9 +375,9 @@ namespace ObdaNex.SupportService {
         }
         
         private void OnGetTechnicianTitratorListOperationCompleted(object arg) {
-            if ((this.GetTechnicianTitratorListCompleted != null)) {
+            if ((this.ah != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetTechnicianTitratorListCompleted(this, new GetTechnicianTitratorListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ah(this, new GetTechnicianTitratorListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -366,9 +421,9 @@ namespace ObdaNex.SupportService {
         }
         
         private void OnGetCustomersOperationCompleted(object arg) {
-            if ((this.GetCustomersCompleted != null)) {
+            if ((this.aj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCustomersCompleted(this, new GetCustomersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aj(this, new GetCustomersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -406,9 +461,9 @@ namespace ObdaNex.SupportService {
         }
         
         private void OnGetCustomerDataOperationCompleted(object arg) {
-            if ((this.GetCustomerDataCompleted != null)) {
+            if ((this.ap != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCustomerDataCompleted(this, new GetCustomerDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ap(this, new GetCustomerDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -446,9 +501,9 @@ namespace ObdaNex.SupportService {
         }
         
         private void OnGetWeightSetDataOperationCompleted(object arg) {
-            if ((this.GetWeightSetDataCompleted != null)) {
+            if ((this.aq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetWeightSetDataCompleted(this, new GetWeightSetDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aq(this, new GetWeightSetDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -486,9 +541,9 @@ namespace ObdaNex.SupportService {
         }
         
         private void OnGetNumberOfModelUpdatesOperationCompleted(object arg) {
-            if ((this.GetNumberOfModelUpdatesCompleted != null)) {
+            if ((this.at != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetNumberOfModelUpdatesCompleted(this, new GetNumberOfModelUpdatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.at(this, new GetNumberOfModelUpdatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -757,9 +812,9 @@ namespace ObdaNex.SupportService {
         }
         
         private void OnSendMetCal2MappingOperationCompleted(object arg) {
-            if ((this.SendMetCal2MappingCompleted != null)) {
+            if ((this.ad != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SendMetCal2MappingCompleted(this, new SendMetCal2MappingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ad(this, new SendMetCal2MappingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
