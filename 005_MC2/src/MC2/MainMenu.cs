@@ -131,7 +131,7 @@ namespace MC2
         {
             Cursor = Cursors.WaitCursor;
             string message = SupportServiceConnection.SupportServiceLogin();
-            if (message == "")
+            if (message != "Web Service Disabled" && SupportServiceConnection.HasSession())
             {
                 int sent = SupportServiceConnection.SendChangedData();
                 message = "Customers: " + SupportServiceConnection.GetCustomerData() +

@@ -48,7 +48,6 @@ namespace MC2
                 }
                 else
                 {
-                    errorMessage = "";
                     techConfig = DataAccess.Config.getConfig(technicianID);
 
                     localConfig.LastLoginDate = DateTime.Now;
@@ -324,6 +323,12 @@ namespace MC2
                 }
             }
             return sent;
+        }
+
+        /// <summary>True while a session of the SupportService is open (after SupportServiceLogin).</summary>
+        public static bool HasSession()
+        {
+            return sws != null && sessionID.Length > 0;
         }
 
         public static void ClearConnection()
