@@ -5,8 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Security.Cryptography;
-using System.Text;
 using System.Xml;
 using System.Xml.Linq;
 
@@ -25,24 +23,6 @@ namespace WebServices
             if (!File.Exists(_file))
                 File.Copy(Path.Combine(AppContext.BaseDirectory, "SampleData", "DSMServer.xml"), _file);
             _data = XDocument.Load(_file);
-        }
-
-        // Same scheme as the client's DSMUtilities.Encryption.
-        private static readonly byte[] Key = SHA256.HashData(Encoding.UTF8.GetBytes("DSMUtilities.Encryption"));
-        private static readonly byte[] IV = MD5.HashData(Key);
-
-        private static string Encrypt(string text)
-        {
-            using var aes = Aes.Create();
-            byte[] plain = Encoding.UTF8.GetBytes(text);
-            return Convert.ToBase64String(aes.CreateEncryptor(Key, IV).TransformFinalBlock(plain, 0, plain.Length));
-        }
-
-        private static string Decrypt(string text)
-        {
-            using var aes = Aes.Create();
-            byte[] cipher = Convert.FromBase64String(text);
-            return Encoding.UTF8.GetString(aes.CreateDecryptor(Key, IV).TransformFinalBlock(cipher, 0, cipher.Length));
         }
 
         private void Save() { _data.Save(_file); }
@@ -71,7 +51,7 @@ namespace WebServices
         {
             if (user == null || (adUserName != null && !Same((string)user.Attribute("ADUserName"), adUserName)))
                 return "2.1: Unknown technician or user name";
-            if ((string)user.Attribute("Password") != Decrypt(encryptedPassword))
+            if ((string)user.Attribute("Password") != SupportService.Decrypt(encryptedPassword))
                 return "2.2: Wrong password";
             if ((string)user.Attribute("Enabled") != "true")
                 return "2.3: Technician is disabled";
@@ -116,7 +96,7 @@ namespace WebServices
                 new XElement("ApplicationSettings", user.Elements("Application")));
             user.SetAttributeValue("DRMChanged", "false");
             Save();
-            return Encrypt(drm.ToString(SaveOptions.DisableFormatting));
+            return SupportService.Encrypt(drm.ToString(SaveOptions.DisableFormatting));
         }
 
         /// <summary>Sets a new password when the code matches the technician's code (issued by ForgotPassword); answers a session number.</summary>
@@ -126,7 +106,7 @@ namespace WebServices
             string code = Text(r, "code");
             if (user == null || string.IsNullOrEmpty(code) || (string)user.Attribute("ResetCode") != code)
                 return "2.5: Code is not valid for this technician";
-            user.SetAttributeValue("Password", Decrypt(Text(r, "newPassword")));
+            user.SetAttributeValue("Password", SupportService.Decrypt(Text(r, "newPassword")));
             Save();
             return NewSession(user);
         }

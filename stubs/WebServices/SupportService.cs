@@ -71,6 +71,13 @@ namespace WebServices
         private static readonly byte[] Key = SHA256.HashData(Encoding.UTF8.GetBytes("DSMUtilities.Encryption"));
         private static readonly byte[] IV = MD5.HashData(Key);
 
+        internal static string Encrypt(string text)
+        {
+            using var aes = Aes.Create();
+            byte[] plain = Encoding.UTF8.GetBytes(text);
+            return Convert.ToBase64String(aes.CreateEncryptor(Key, IV).TransformFinalBlock(plain, 0, plain.Length));
+        }
+
         internal static string Decrypt(string text)
         {
             try

@@ -141,52 +141,21 @@ namespace MC2
 		}
 
 		#region Designer
-		private Label NewLabel(string name, int x, int y, int width)
+		private T New<T>(string name, int x, int y, int width, int height) where T : Control, new()
 		{
-			Label label = new Label();
-			label.Name = name;
-			label.Location = new Point(x, y);
-			label.Size = new Size(width, 18);
-			this.Controls.Add(label);
-			return label;
-		}
-
-		private TextBox NewTextBox(string name, int x, int y, int width)
-		{
-			TextBox box = new TextBox();
-			box.Name = name;
-			box.Location = new Point(x, y);
-			box.Size = new Size(width, 20);
-			this.Controls.Add(box);
-			return box;
-		}
-
-		private ComboBox NewComboBox(string name, int x, int y)
-		{
-			ComboBox box = new ComboBox();
-			box.Name = name;
-			box.Location = new Point(x, y);
-			box.Size = new Size(170, 21);
-			this.Controls.Add(box);
-			return box;
-		}
-
-		private CheckBox NewCheckBox(string name, int x, int y, int width)
-		{
-			CheckBox box = new CheckBox();
-			box.Name = name;
-			box.Location = new Point(x, y);
-			box.Size = new Size(width, 20);
-			this.Controls.Add(box);
-			return box;
+			T control = new T();
+			control.Name = name;
+			control.Location = new Point(x, y);
+			control.Size = new Size(width, height);
+			this.Controls.Add(control);
+			return control;
 		}
 
 		private Label NewButton(string name, int x, EventHandler click)
 		{
-			Label label = NewLabel(name, x, 530, 150);
+			Label label = New<Label>(name, x, 530, 150, 26);
 			label.BorderStyle = BorderStyle.FixedSingle;
 			label.TextAlign = ContentAlignment.MiddleCenter;
-			label.Size = new Size(150, 26);
 			label.Click += click;
 			return label;
 		}
@@ -195,55 +164,55 @@ namespace MC2
 		{
 			this.components = new System.ComponentModel.Container();
 			this.SuspendLayout();
-			lblCertificate = NewLabel("lblCertificate", 10, 8, 400);
+			lblCertificate = New<Label>("lblCertificate", 10, 8, 400, 18);
 			lblCertificate.Font = new Font("Arial", 12F, FontStyle.Bold);
-			lblTechnician = NewLabel("lblTechnician", 10, 32, 250);
-			lblVersion = NewLabel("lblVersion", 270, 32, 150);
-			lblDataHasChanged = NewLabel("lblDataHasChanged", 430, 32, 330);
+			lblTechnician = New<Label>("lblTechnician", 10, 32, 250, 18);
+			lblVersion = New<Label>("lblVersion", 270, 32, 150, 18);
+			lblDataHasChanged = New<Label>("lblDataHasChanged", 430, 32, 330, 18);
 			lblDataHasChanged.ForeColor = Color.Red;
 			lblDataHasChanged.Visible = false;
 
 			// Device column
-			lblSerial = NewLabel("lblSerial", 10, 63, 115); txtSerial = NewTextBox("txtSerial", 125, 60, 150);
-			lblProposedSerial = NewLabel("lblProposedSerial", 10, 87, 115); txtProposedSerial = NewTextBox("txtProposedSerial", 125, 84, 150);
-			lblManufacturer = NewLabel("lblManufacturer", 10, 111, 115); txtManufacturer = NewTextBox("txtManufacturer", 125, 108, 150);
-			lblModel = NewLabel("lblModel", 10, 135, 115); txtModel = NewTextBox("txtModel", 125, 132, 150);
-			lblAlternateModelName = NewLabel("lblAlternateModelName", 10, 159, 115); txtAlternateModelName = NewTextBox("txtAlternateModelName", 125, 156, 150);
-			lblConfiguration = NewLabel("lblConfiguration", 10, 183, 115); txtModelConfiguration = NewTextBox("txtModelConfiguration", 125, 180, 150);
+			lblSerial = New<Label>("lblSerial", 10, 63, 115, 18); txtSerial = New<TextBox>("txtSerial", 125, 60, 150, 20);
+			lblProposedSerial = New<Label>("lblProposedSerial", 10, 87, 115, 18); txtProposedSerial = New<TextBox>("txtProposedSerial", 125, 84, 150, 20);
+			lblManufacturer = New<Label>("lblManufacturer", 10, 111, 115, 18); txtManufacturer = New<TextBox>("txtManufacturer", 125, 108, 150, 20);
+			lblModel = New<Label>("lblModel", 10, 135, 115, 18); txtModel = New<TextBox>("txtModel", 125, 132, 150, 20);
+			lblAlternateModelName = New<Label>("lblAlternateModelName", 10, 159, 115, 18); txtAlternateModelName = New<TextBox>("txtAlternateModelName", 125, 156, 150, 20);
+			lblConfiguration = New<Label>("lblConfiguration", 10, 183, 115, 18); txtModelConfiguration = New<TextBox>("txtModelConfiguration", 125, 180, 150, 20);
 			lblConfiguration.Text = "Configuration";
-			lblIdent = NewLabel("lblIdent", 10, 207, 115); txtAsset = NewTextBox("txtAsset", 125, 204, 150);
-			lblLocation = NewLabel("lblLocation", 10, 231, 115); txtDept = NewTextBox("txtDept", 125, 228, 150);
-			lblSerial2 = NewLabel("lblSerial2", 10, 255, 115); txtSerial2 = NewTextBox("txtSerial2", 125, 252, 150);
-			lblTerminalType = NewLabel("lblTerminalType", 10, 279, 115); txtTerminalType = NewTextBox("txtTerminalType", 125, 276, 150);
-			lblPrinterSerial = NewLabel("lblPrinterSerial", 10, 303, 115); txtPrinterSerial = NewTextBox("txtPrinterSerial", 125, 300, 150);
-			lblMemo = NewLabel("lblMemo", 10, 327, 115); txtMemo = NewTextBox("txtMemo", 125, 324, 150);
+			lblIdent = New<Label>("lblIdent", 10, 207, 115, 18); txtAsset = New<TextBox>("txtAsset", 125, 204, 150, 20);
+			lblLocation = New<Label>("lblLocation", 10, 231, 115, 18); txtDept = New<TextBox>("txtDept", 125, 228, 150, 20);
+			lblSerial2 = New<Label>("lblSerial2", 10, 255, 115, 18); txtSerial2 = New<TextBox>("txtSerial2", 125, 252, 150, 20);
+			lblTerminalType = New<Label>("lblTerminalType", 10, 279, 115, 18); txtTerminalType = New<TextBox>("txtTerminalType", 125, 276, 150, 20);
+			lblPrinterSerial = New<Label>("lblPrinterSerial", 10, 303, 115, 18); txtPrinterSerial = New<TextBox>("txtPrinterSerial", 125, 300, 150, 20);
+			lblMemo = New<Label>("lblMemo", 10, 327, 115, 18); txtMemo = New<TextBox>("txtMemo", 125, 324, 150, 20);
 
 			// Customer column
-			lblLocationNo = NewLabel("lblLocationNo", 290, 63, 105); txtLocation = NewTextBox("txtLocation", 395, 60, 165);
-			lblCompany = NewLabel("lblCompany", 290, 87, 105); txtCompany = NewTextBox("txtCompany", 395, 84, 165);
-			lblContact = NewLabel("lblContact", 290, 111, 105); txtContact = NewTextBox("txtContact", 395, 108, 165);
-			lblAddress1 = NewLabel("lblAddress1", 290, 135, 105); txtAddress1 = NewTextBox("txtAddress1", 395, 132, 165);
-			lblAddress2 = NewLabel("lblAddress2", 290, 159, 105); txtAddress2 = NewTextBox("txtAddress2", 395, 156, 165);
-			lblCity = NewLabel("lblCity", 290, 183, 105); txtCity = NewTextBox("txtCity", 395, 180, 165);
-			lblState = NewLabel("lblState", 290, 207, 105); txtState = NewTextBox("txtState", 395, 204, 165);
-			lblZip = NewLabel("lblZip", 290, 231, 105); txtZip = NewTextBox("txtZip", 395, 228, 165);
-			lblPhone = NewLabel("lblPhone", 290, 255, 105); txtPhone = NewTextBox("txtPhone", 395, 252, 165);
-			lblEmail = NewLabel("lblEmail", 290, 279, 105); txtEmail = NewTextBox("txtEmail", 395, 276, 165);
-			lblWorkOrder = NewLabel("lblWorkOrder", 290, 303, 105); txtWorkOrder = NewTextBox("txtWorkOrder", 395, 300, 165);
-			lblModelComparable = NewLabel("lblModelComparable", 290, 327, 105); txtModelComparable = NewTextBox("txtModelComparable", 395, 324, 165);
+			lblLocationNo = New<Label>("lblLocationNo", 290, 63, 105, 18); txtLocation = New<TextBox>("txtLocation", 395, 60, 165, 20);
+			lblCompany = New<Label>("lblCompany", 290, 87, 105, 18); txtCompany = New<TextBox>("txtCompany", 395, 84, 165, 20);
+			lblContact = New<Label>("lblContact", 290, 111, 105, 18); txtContact = New<TextBox>("txtContact", 395, 108, 165, 20);
+			lblAddress1 = New<Label>("lblAddress1", 290, 135, 105, 18); txtAddress1 = New<TextBox>("txtAddress1", 395, 132, 165, 20);
+			lblAddress2 = New<Label>("lblAddress2", 290, 159, 105, 18); txtAddress2 = New<TextBox>("txtAddress2", 395, 156, 165, 20);
+			lblCity = New<Label>("lblCity", 290, 183, 105, 18); txtCity = New<TextBox>("txtCity", 395, 180, 165, 20);
+			lblState = New<Label>("lblState", 290, 207, 105, 18); txtState = New<TextBox>("txtState", 395, 204, 165, 20);
+			lblZip = New<Label>("lblZip", 290, 231, 105, 18); txtZip = New<TextBox>("txtZip", 395, 228, 165, 20);
+			lblPhone = New<Label>("lblPhone", 290, 255, 105, 18); txtPhone = New<TextBox>("txtPhone", 395, 252, 165, 20);
+			lblEmail = New<Label>("lblEmail", 290, 279, 105, 18); txtEmail = New<TextBox>("txtEmail", 395, 276, 165, 20);
+			lblWorkOrder = New<Label>("lblWorkOrder", 290, 303, 105, 18); txtWorkOrder = New<TextBox>("txtWorkOrder", 395, 300, 165, 20);
+			lblModelComparable = New<Label>("lblModelComparable", 290, 327, 105, 18); txtModelComparable = New<TextBox>("txtModelComparable", 395, 324, 165, 20);
 
 			// Range, class and unit column
-			lblRanges = NewLabel("lblRanges", 575, 63, 170); ddlRanges = NewComboBox("ddlRanges", 575, 81);
+			lblRanges = New<Label>("lblRanges", 575, 63, 170, 18); ddlRanges = New<ComboBox>("ddlRanges", 575, 81, 170, 21);
 			ddlRanges.DropDownStyle = ComboBoxStyle.DropDownList;
 			ddlRanges.Items.AddRange(new object[] { "", "Single Range (1)", "Dual Range (2)", "Delta Range (2)", "Multi-Interval - 2 (2)",
 				"Multi-Interval - 3 (3)", "Multi-Range - 2 (2)", "Multi-Range - 3 (3)", "Multi-Range - 4 (4)" });
-			lblClass = NewLabel("lblClass", 575, 108, 170); cboClass = NewComboBox("cboClass", 575, 126);
-			lblUnit = NewLabel("lblUnit", 575, 153, 170); cboUnit = NewComboBox("cboUnit", 575, 171);
-			lblFamily = NewLabel("lblFamily", 575, 198, 170); ddlFamily = NewComboBox("ddlFamily", 575, 216);
+			lblClass = New<Label>("lblClass", 575, 108, 170, 18); cboClass = New<ComboBox>("cboClass", 575, 126, 170, 21);
+			lblUnit = New<Label>("lblUnit", 575, 153, 170, 18); cboUnit = New<ComboBox>("cboUnit", 575, 171, 170, 21);
+			lblFamily = New<Label>("lblFamily", 575, 198, 170, 18); ddlFamily = New<ComboBox>("ddlFamily", 575, 216, 170, 21);
 			lblFamily.Text = "Family";
-			chkSkip = NewCheckBox("chkSkip", 575, 250, 200);
-			chkMalfunctioning = NewCheckBox("chkMalfunctioning", 575, 275, 200);
-			chkComparable = NewCheckBox("chkComparable", 575, 325, 200);
+			chkSkip = New<CheckBox>("chkSkip", 575, 250, 200, 20);
+			chkMalfunctioning = New<CheckBox>("chkMalfunctioning", 575, 275, 200, 20);
+			chkComparable = New<CheckBox>("chkComparable", 575, 325, 200, 20);
 
 			// Capacity, d and e of each range
 			pnlHideEValues = new Panel();
@@ -256,20 +225,20 @@ namespace MC2
 			chkHideEValue.Size = new Size(290, 20);
 			pnlHideEValues.Controls.Add(chkHideEValue);
 			this.Controls.Add(pnlHideEValues);
-			NewLabel("lblD", 260, 385, 80).Text = "d";
-			NewLabel("lblE", 390, 385, 80).Text = "e";
-			lblCapacity1 = NewLabel("lblCapacity1", 10, 408, 115); txtCapacity1 = NewTextBox("txtCapacity1", 125, 405, 80);
-			lblCapacity2 = NewLabel("lblCapacity2", 10, 432, 115); txtCapacity2 = NewTextBox("txtCapacity2", 125, 429, 80);
-			lblCapacity3 = NewLabel("lblCapacity3", 10, 456, 115); txtCapacity3 = NewTextBox("txtCapacity3", 125, 453, 80);
-			lblCapacity4 = NewLabel("lblCapacity4", 10, 480, 115); txtCapacity4 = NewTextBox("txtCapacity4", 125, 477, 80);
-			txtd1 = NewTextBox("txtd1", 260, 405, 80); txtd2 = NewTextBox("txtd2", 260, 429, 80);
-			txtd3 = NewTextBox("txtd3", 260, 453, 80); txtd4 = NewTextBox("txtd4", 260, 477, 80);
-			txte1 = NewTextBox("txte1", 390, 405, 80); txte2 = NewTextBox("txte2", 390, 429, 80);
-			txte3 = NewTextBox("txte3", 390, 453, 80); txte4 = NewTextBox("txte4", 390, 477, 80);
-			lblUoM1 = NewLabel("lblUoM1", 210, 408, 45); lblUoM2 = NewLabel("lblUoM2", 345, 408, 40); lblUoM3 = NewLabel("lblUoM3", 475, 408, 40);
-			lblUoM4 = NewLabel("lblUoM4", 210, 432, 45); lblUoM5 = NewLabel("lblUoM5", 345, 432, 40); lblUoM6 = NewLabel("lblUoM6", 475, 432, 40);
-			lblUoM7 = NewLabel("lblUoM7", 210, 456, 45); lblUoM8 = NewLabel("lblUoM8", 345, 456, 40); lblUoM9 = NewLabel("lblUoM9", 475, 456, 40);
-			lblUoM10 = NewLabel("lblUoM10", 210, 480, 45); lblUoM11 = NewLabel("lblUoM11", 345, 480, 40); lblUoM12 = NewLabel("lblUoM12", 475, 480, 40);
+			New<Label>("lblD", 260, 385, 80, 18).Text = "d";
+			New<Label>("lblE", 390, 385, 80, 18).Text = "e";
+			lblCapacity1 = New<Label>("lblCapacity1", 10, 408, 115, 18); txtCapacity1 = New<TextBox>("txtCapacity1", 125, 405, 80, 20);
+			lblCapacity2 = New<Label>("lblCapacity2", 10, 432, 115, 18); txtCapacity2 = New<TextBox>("txtCapacity2", 125, 429, 80, 20);
+			lblCapacity3 = New<Label>("lblCapacity3", 10, 456, 115, 18); txtCapacity3 = New<TextBox>("txtCapacity3", 125, 453, 80, 20);
+			lblCapacity4 = New<Label>("lblCapacity4", 10, 480, 115, 18); txtCapacity4 = New<TextBox>("txtCapacity4", 125, 477, 80, 20);
+			txtd1 = New<TextBox>("txtd1", 260, 405, 80, 20); txtd2 = New<TextBox>("txtd2", 260, 429, 80, 20);
+			txtd3 = New<TextBox>("txtd3", 260, 453, 80, 20); txtd4 = New<TextBox>("txtd4", 260, 477, 80, 20);
+			txte1 = New<TextBox>("txte1", 390, 405, 80, 20); txte2 = New<TextBox>("txte2", 390, 429, 80, 20);
+			txte3 = New<TextBox>("txte3", 390, 453, 80, 20); txte4 = New<TextBox>("txte4", 390, 477, 80, 20);
+			lblUoM1 = New<Label>("lblUoM1", 210, 408, 45, 18); lblUoM2 = New<Label>("lblUoM2", 345, 408, 40, 18); lblUoM3 = New<Label>("lblUoM3", 475, 408, 40, 18);
+			lblUoM4 = New<Label>("lblUoM4", 210, 432, 45, 18); lblUoM5 = New<Label>("lblUoM5", 345, 432, 40, 18); lblUoM6 = New<Label>("lblUoM6", 475, 432, 40, 18);
+			lblUoM7 = New<Label>("lblUoM7", 210, 456, 45, 18); lblUoM8 = New<Label>("lblUoM8", 345, 456, 40, 18); lblUoM9 = New<Label>("lblUoM9", 475, 456, 40, 18);
+			lblUoM10 = New<Label>("lblUoM10", 210, 480, 45, 18); lblUoM11 = New<Label>("lblUoM11", 345, 480, 40, 18); lblUoM12 = New<Label>("lblUoM12", 475, 480, 40, 18);
 
 			lblBack = NewButton("lblBack", 10, new EventHandler(this.lblBack_Click));
 			lblCancel = NewButton("lblCancel", 200, new EventHandler(this.lblCancel_Click));
