@@ -28,141 +28,187 @@ namespace DSMInterface.DSMService {
 
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/AuthenticateADUser", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public string AuthenticateADUser(string technicianID, string activeDirectoryUserName, string password) {            object[] results = this.Invoke("AuthenticateADUser", new object[] {
+        public string AuthenticateADUser(string technicianID, string activeDirectoryUserName, string password) {
+            object[] results = this.Invoke("AuthenticateADUser", new object[] {
                         technicianID, activeDirectoryUserName, password});
             return ((string)(results[0]));
         }
+
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/AuthenticateADUserForDSM", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public string AuthenticateADUserForDSM(string technicianID, string activeDirectoryUserName, string password, string serviceTool) {            object[] results = this.Invoke("AuthenticateADUserForDSM", new object[] {
+        public string AuthenticateADUserForDSM(string technicianID, string activeDirectoryUserName, string password, string serviceTool) {
+            object[] results = this.Invoke("AuthenticateADUserForDSM", new object[] {
                         technicianID, activeDirectoryUserName, password, serviceTool});
             return ((string)(results[0]));
         }
+
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/AuthenticateNonADUser", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public string AuthenticateNonADUser(string technicianID, string password) {            object[] results = this.Invoke("AuthenticateNonADUser", new object[] {
+        public string AuthenticateNonADUser(string technicianID, string password) {
+            object[] results = this.Invoke("AuthenticateNonADUser", new object[] {
                         technicianID, password});
             return ((string)(results[0]));
         }
+
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/AuthenticateNonADUserForDSM", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public string AuthenticateNonADUserForDSM(string technicianID, string password, string serviceTool) {            object[] results = this.Invoke("AuthenticateNonADUserForDSM", new object[] {
+        public string AuthenticateNonADUserForDSM(string technicianID, string password, string serviceTool) {
+            object[] results = this.Invoke("AuthenticateNonADUserForDSM", new object[] {
                         technicianID, password, serviceTool});
             return ((string)(results[0]));
         }
+
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/MatchUserToServiceTool", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public bool MatchUserToServiceTool(string technicianID, string serviceTool, string sessionID) {            object[] results = this.Invoke("MatchUserToServiceTool", new object[] {
+        public bool MatchUserToServiceTool(string technicianID, string serviceTool, string sessionID) {
+            object[] results = this.Invoke("MatchUserToServiceTool", new object[] {
                         technicianID, serviceTool, sessionID});
             return ((bool)(results[0]));
         }
+
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/MatchUserToAnyServiceTool", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public bool MatchUserToAnyServiceTool(string technicianID) {            object[] results = this.Invoke("MatchUserToAnyServiceTool", new object[] {
+        public bool MatchUserToAnyServiceTool(string technicianID) {
+            object[] results = this.Invoke("MatchUserToAnyServiceTool", new object[] {
                         technicianID});
             return ((bool)(results[0]));
         }
+
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CheckForDRMData", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public bool CheckForDRMData(string technicianID) {            object[] results = this.Invoke("CheckForDRMData", new object[] {
+        public bool CheckForDRMData(string technicianID) {
+            object[] results = this.Invoke("CheckForDRMData", new object[] {
                         technicianID});
             return ((bool)(results[0]));
         }
+
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetDSMRightsManagement", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public string GetDSMRightsManagement(string technicianID) {            object[] results = this.Invoke("GetDSMRightsManagement", new object[] {
+        public string GetDSMRightsManagement(string technicianID) {
+            object[] results = this.Invoke("GetDSMRightsManagement", new object[] {
                         technicianID});
             return ((string)(results[0]));
         }
+
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ForgotPasswordDRM", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public string ForgotPasswordDRM(string technicianID, string code, string newPassword) {            object[] results = this.Invoke("ForgotPasswordDRM", new object[] {
+        public string ForgotPasswordDRM(string technicianID, string code, string newPassword) {
+            object[] results = this.Invoke("ForgotPasswordDRM", new object[] {
                         technicianID, code, newPassword});
             return ((string)(results[0]));
         }
+
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ForgotPassword", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public bool ForgotPassword(string userID) {            object[] results = this.Invoke("ForgotPassword", new object[] {
+        public bool ForgotPassword(string userID) {
+            object[] results = this.Invoke("ForgotPassword", new object[] {
                         userID});
             return ((bool)(results[0]));
         }
+
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CheckConnectionStatus", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public bool CheckConnectionStatus(string userName) {            object[] results = this.Invoke("CheckConnectionStatus", new object[] {
+        public bool CheckConnectionStatus(string userName) {
+            object[] results = this.Invoke("CheckConnectionStatus", new object[] {
                         userName});
             return ((bool)(results[0]));
         }
+
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CheckConnectionStatusForTools", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public bool CheckConnectionStatusForTools(string userName, string[] serviceTools) {            object[] results = this.Invoke("CheckConnectionStatusForTools", new object[] {
+        public bool CheckConnectionStatusForTools(string userName, string[] serviceTools) {
+            object[] results = this.Invoke("CheckConnectionStatusForTools", new object[] {
                         userName, serviceTools});
             return ((bool)(results[0]));
         }
+
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/UpdateUserSoftwareInfo", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public void UpdateUserSoftwareInfo(string technicianID, string serviceTool, string version) {            this.Invoke("UpdateUserSoftwareInfo", new object[] {
+        public void UpdateUserSoftwareInfo(string technicianID, string serviceTool, string version) {
+            this.Invoke("UpdateUserSoftwareInfo", new object[] {
                         technicianID, serviceTool, version});
         }
+
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/UpdateUserAttribute", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public bool UpdateUserAttribute(string technicianID, string attributeType, NameValuePair value) {            object[] results = this.Invoke("UpdateUserAttribute", new object[] {
+        public bool UpdateUserAttribute(string technicianID, string attributeType, NameValuePair value) {
+            object[] results = this.Invoke("UpdateUserAttribute", new object[] {
                         technicianID, attributeType, value});
             return ((bool)(results[0]));
         }
+
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/UpdateUserAttributeSet", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public bool UpdateUserAttributeSet(string technicianID, string attributeType, NameValuePair[] values) {            object[] results = this.Invoke("UpdateUserAttributeSet", new object[] {
+        public bool UpdateUserAttributeSet(string technicianID, string attributeType, NameValuePair[] values) {
+            object[] results = this.Invoke("UpdateUserAttributeSet", new object[] {
                         technicianID, attributeType, values});
             return ((bool)(results[0]));
         }
+
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetNumberOfDownloadsAvailable", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public int GetNumberOfDownloadsAvailable(string serviceTool, int lastSequenceNumber, string userName) {            object[] results = this.Invoke("GetNumberOfDownloadsAvailable", new object[] {
+        public int GetNumberOfDownloadsAvailable(string serviceTool, int lastSequenceNumber, string userName) {
+            object[] results = this.Invoke("GetNumberOfDownloadsAvailable", new object[] {
                         serviceTool, lastSequenceNumber, userName});
             return ((int)(results[0]));
         }
+
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetDirectoryContents", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public string[] GetDirectoryContents(string key, string serviceTool, string subdirectory) {            object[] results = this.Invoke("GetDirectoryContents", new object[] {
+        public string[] GetDirectoryContents(string key, string serviceTool, string subdirectory) {
+            object[] results = this.Invoke("GetDirectoryContents", new object[] {
                         key, serviceTool, subdirectory});
             return ((string[])(results[0]));
         }
+
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetFileList", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public string[] GetFileList(string key, string serviceTool, string subdirectory, string fileName) {            object[] results = this.Invoke("GetFileList", new object[] {
+        public string[] GetFileList(string key, string serviceTool, string subdirectory, string fileName) {
+            object[] results = this.Invoke("GetFileList", new object[] {
                         key, serviceTool, subdirectory, fileName});
             return ((string[])(results[0]));
         }
+
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetServiceProviderData", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public ServiceProvider GetServiceProviderData(string serviceProviderID) {            object[] results = this.Invoke("GetServiceProviderData", new object[] {
+        public ServiceProvider GetServiceProviderData(string serviceProviderID) {
+            object[] results = this.Invoke("GetServiceProviderData", new object[] {
                         serviceProviderID});
             return ((ServiceProvider)(results[0]));
         }
+
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetServiceEventData", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public WebServiceEvent GetServiceEventData(SequenceNumberData[] sequenceData) {            object[] results = this.Invoke("GetServiceEventData", new object[] {
+        public WebServiceEvent GetServiceEventData(SequenceNumberData[] sequenceData) {
+            object[] results = this.Invoke("GetServiceEventData", new object[] {
                         sequenceData});
             return ((WebServiceEvent)(results[0]));
         }
+
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetNumberOfServiceEvents", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public int GetNumberOfServiceEvents(SequenceNumberData[] sequenceData) {            object[] results = this.Invoke("GetNumberOfServiceEvents", new object[] {
+        public int GetNumberOfServiceEvents(SequenceNumberData[] sequenceData) {
+            object[] results = this.Invoke("GetNumberOfServiceEvents", new object[] {
                         sequenceData});
             return ((int)(results[0]));
         }
+
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetFileServiceTool", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public string GetFileServiceTool(string file) {            object[] results = this.Invoke("GetFileServiceTool", new object[] {
+        public string GetFileServiceTool(string file) {
+            object[] results = this.Invoke("GetFileServiceTool", new object[] {
                         file});
             return ((string)(results[0]));
         }
+
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetTasks", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public WebTask[] GetTasks(int sequenceNumber) {            object[] results = this.Invoke("GetTasks", new object[] {
+        public WebTask[] GetTasks(int sequenceNumber) {
+            object[] results = this.Invoke("GetTasks", new object[] {
                         sequenceNumber});
             return ((WebTask[])(results[0]));
-        }    }
+        }
+    }
 
     /// <remarks/>
     [System.SerializableAttribute()]
