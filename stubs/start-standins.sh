@@ -1,5 +1,6 @@
 #!/usr/bin/env bash
-# Starts the stand-ins that have been built (SQL Server, web services) on 127.0.0.1 and waits until they listen.
+# Starts the stand-ins that have been built (SQL Server, web services, the queue server and the DSM responder) on
+# 127.0.0.1 and waits until they listen.
 # Usage: source stubs/start-standins.sh  (from the repository root); STANDIN_PIDS holds their process ids.
 STANDIN_DATA=${STANDIN_DATA:-run}
 STANDIN_PIDS=""
@@ -12,4 +13,16 @@ fi
 if [ -f stubs/WebServices/bin/WebServices.dll ]; then
   dotnet stubs/WebServices/bin/WebServices.dll --port 18080 --data "$STANDIN_DATA/web" > "$STANDIN_DATA/web.log" 2>&1 &
   STANDIN_PIDS="$STANDIN_PIDS $!"; wait_port 18080
+fi
+if [ -x /usr/lib/rabbitmq/bin/rabbitmq-server ] && [ -f bin/Debug/DsmResponder.exe ]; then
+  # The queue server (RabbitMQ, which Mono's System.Messaging uses), all its files under $STANDIN_DATA/queue.
+  q=$(realpath "$STANDIN_DATA")/queue; mkdir -p "$q"
+  ERL_EPMD_ADDRESS=127.0.0.1 epmd > "$STANDIN_DATA/epmd.log" 2>&1 &
+  STANDIN_PIDS="$STANDIN_PIDS $!"
+  HOME=$q RABBITMQ_NODENAME=rabbit@localhost RABBITMQ_NODE_IP_ADDRESS=127.0.0.1 ERL_EPMD_ADDRESS=127.0.0.1 \
+    RABBITMQ_MNESIA_BASE=$q/mnesia RABBITMQ_LOG_BASE=$q/log /usr/lib/rabbitmq/bin/rabbitmq-server > "$STANDIN_DATA/queue.log" 2>&1 &
+  STANDIN_PIDS="$STANDIN_PIDS $!"; wait_port 5672
+  # The DSM responder serves the technician's folder of the program started next to it (the stand-ins' own when unset).
+  XDG_CONFIG_HOME=${XDG_CONFIG_HOME:-$(realpath "$STANDIN_DATA")/xdg} mono bin/Debug/DsmResponder.exe "$STANDIN_DATA/web/files" > "$STANDIN_DATA/dsm.log" 2>&1 &
+  STANDIN_PIDS="$STANDIN_PIDS $!"; for _ in $(seq 1 100); do grep -q "DSM responder on" "$STANDIN_DATA/dsm.log" && break; sleep 0.2; done
 fi

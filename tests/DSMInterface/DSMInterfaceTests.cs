@@ -23,8 +23,9 @@ namespace ObdaNex.Tests
 		[OneTimeSetUp]
 		public void StartStore()
 		{
-			// Local user, rights and transfer files go to a fresh folder.
-			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Path.GetTempPath(), "dsm-tests-" + Guid.NewGuid().ToString("N")));
+			// Local user, rights and transfer files go to a fresh folder: the running stand-ins' one, which the DSM responder serves.
+			string standins = Environment.GetEnvironmentVariable("STANDIN_DATA");
+			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", standins != null ? Path.Combine(standins, "xdg") : Path.Combine(Path.GetTempPath(), "dsm-tests-" + Guid.NewGuid().ToString("N")));
 			Proxy.Current = DsmFacade.CreateProxy(Path.Combine(TestContext.CurrentContext.TestDirectory, "ISFSData.xml"));
 			try { new WebClient().DownloadString("http://127.0.0.1:18080/DSMService.asmx"); }
 			catch (WebException)
@@ -173,6 +174,21 @@ namespace ObdaNex.Tests
 			Assert.AreEqual("Certificates in queue", readiness.Message);
 			ARM.SetServiceToolReadiness(ServiceTools.ObdaNex, true, null);
 			Assert.IsTrue(tools.Call(x => x.GetServiceToolByName("ObdaNex")).Readiness.Ready);
+		}
+
+		[Test]
+		public void QueuedFileIsUploadedByTheDsmAndDownloadedBack()
+		{
+			string folder = Path.Combine(Path.GetTempPath(), "dsm-files-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(folder);
+			File.WriteAllText(Path.Combine(folder, "B123456.pdf"), "certificate");
+			Assert.IsTrue(ARM.IsDSMConnected());
+			ARM.AddFileToUploadQueue(ServiceTools.ObdaNex, Path.Combine(folder, "B123456.pdf"), "Certificates");
+			Assert.IsTrue(ARM.StartDSMTransfers());
+			CollectionAssert.IsEmpty(ARM.GetListOfQueuedFiles(ServiceTools.ObdaNex));
+			Assert.IsTrue(ARM.DownloadSpecificFile(ServiceTools.ObdaNex, Path.Combine(folder, "back"), "Certificates\\B123456.pdf"));
+			Assert.AreEqual("certificate", File.ReadAllText(Path.Combine(folder, "back", "B123456.pdf")));
+			Assert.IsFalse(ARM.DownloadSpecificFile(ServiceTools.ObdaNex, folder, "Certificates\\NOPE.pdf"));
 		}
 	}
 }
