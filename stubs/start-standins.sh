@@ -24,5 +24,5 @@ if [ -x /usr/lib/rabbitmq/bin/rabbitmq-server ] && [ -f bin/Debug/DsmResponder.e
   STANDIN_PIDS="$STANDIN_PIDS $!"; wait_port 5672
   # The DSM responder serves the technician's folder of the program started next to it (the stand-ins' own when unset).
   XDG_CONFIG_HOME=${XDG_CONFIG_HOME:-$(realpath "$STANDIN_DATA")/xdg} mono bin/Debug/DsmResponder.exe "$STANDIN_DATA/web/files" > "$STANDIN_DATA/dsm.log" 2>&1 &
-  STANDIN_PIDS="$STANDIN_PIDS $!"; for _ in $(seq 1 100); do grep -q "DSM responder on" "$STANDIN_DATA/dsm.log" && break; sleep 0.2; done
+  STANDIN_PIDS="$STANDIN_PIDS $!"; for _ in $(seq 1 100); do grep -qs "DSM responder on" "$STANDIN_DATA/dsm.log" && break; sleep 0.2; done
 fi
