@@ -26,17 +26,11 @@ namespace DsmResponder
 				Message m = requestQ.Receive();
 				// Mono's XmlMessageFormatter reads only its first target type: the label tells the body's type.
 				m.Formatter = new XmlMessageFormatter(new[] { m.Label == "DownloadFile" ? typeof(Utilities.MSMQFileData) : typeof(int) });
-				if (m.Label == "DownloadFile")
-					responseQ.Send(Download(store, (Utilities.MSMQFileData)m.Body) ? "success" : "error", "DownloadFile");
-				else if ((int)m.Body == 1)
-					responseQ.Send("connected", "ConnectionStatus");
-				else if ((int)m.Body == 2)
-				{
-					string status = "success";
-					try { Upload(store); }
-					catch (Exception e) { status = e.Message; }
-					responseQ.Send(status, "StartService");
-				}
+				string label = m.Label == "DownloadFile" ? "DownloadFile" : (int)m.Body == 1 ? "ConnectionStatus" : "StartService";
+				string status;
+				try { status = label == "DownloadFile" ? Download(store, (Utilities.MSMQFileData)m.Body) : label == "StartService" ? Upload(store) : "connected"; }
+				catch (Exception e) { status = e.Message; }
+				responseQ.Send(status, label);
 			}
 		}
 
@@ -49,22 +43,22 @@ namespace DsmResponder
 
 		private static string Local(string path) { return path.Replace('\\', '/'); }
 
-		private static bool Download(string store, Utilities.MSMQFileData request)
+		private static string Download(string store, Utilities.MSMQFileData request)
 		{
 			string file = Path.Combine(store, request.serviceTool, Local(request.serverPath));
 			if (!File.Exists(file))
-				return false;
+				return "not on the server: " + request.serverPath;
 			Directory.CreateDirectory(Local(request.localDirectory));
 			File.Copy(file, Path.Combine(Local(request.localDirectory), Path.GetFileName(file)), true);
-			return true;
+			return "success";
 		}
 
 		/// <summary>Sends every queued file to its server folder, takes it off the queue and notes the upload time.</summary>
-		private static void Upload(string store)
+		private static string Upload(string store)
 		{
 			string configFile = Path.Combine(StaticUtilities.LocalUserAppDataConfigPath, "FileTransferConfig.xml");
 			if (!File.Exists(configFile))
-				return;
+				return "success";
 			var config = new XmlDocument();
 			config.LoadXml(Encryption.Decrypt(File.ReadAllText(configFile)));
 			foreach (XmlElement tool in config.DocumentElement.SelectNodes("ServiceTool[UploadQueue/File]"))
@@ -80,6 +74,7 @@ namespace DsmResponder
 				tool.SetAttribute("LastUploadDate", DateTime.Now.ToOADate().ToString(System.Globalization.CultureInfo.InvariantCulture));
 			}
 			File.WriteAllText(configFile, Encryption.Encrypt(config.OuterXml));
+			return "success";
 		}
 	}
 }
