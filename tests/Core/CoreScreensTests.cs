@@ -268,7 +268,15 @@ namespace Core.Tests
 		[Test]
 		public void RegulatedSignatureRefusesAWrongPassword()
 		{
-			Assert.IsFalse(Password.IsPasswordValid("not-the-password-" + Guid.NewGuid().ToString("N")));
+			// Signed in as the program does (a first sign-in on this computer gives the Windows user).
+			Assert.AreEqual("", MC2.Form1.SignIn("TECH01", "Calib-2026", "jsmith"));
+			Password popup = Open(new Password());
+			Type(popup, "txtPassword", "not-the-password");
+			Click(popup, "btnOK_Click");
+			Assert.AreEqual("Invalid password.", Find<Label>(popup, "lblMessage").Text);
+			Type(popup, "txtPassword", "Calib-2026");
+			Click(popup, "btnOK_Click");
+			Assert.AreEqual(DialogResult.OK, popup.DialogResult);
 		}
 
 		private static void Invoke(Form form, string method, params object[] args)

@@ -159,13 +159,27 @@ namespace ObdaNex.Tests
 		}
 
 		[Test]
-		public void SignInChecksThePasswordWithTheSupportService()
+		public void SignInChecksThePasswordWithTheSupportServiceAndTheDSM()
 		{
-			StringAssert.Contains("wrong", Form1.SignIn("TECH01", "not-the-password"));
+			// The program's start on a computer where TECH01 never signed in: the sign-in dialog.
+			SignIn dialog = new SignIn();
+			Find<TextBox>(dialog, "txtTechnicianID").Text = "TECH01";
+			Find<TextBox>(dialog, "txtPassword").Text = "not-the-password";
+			Click(dialog, "btnOK_Click");
+			StringAssert.Contains("wrong", Find<Label>(dialog, "lblMessage").Text);
 			Assert.AreEqual("0", Form1._technician.TechnicianID);
-			Assert.AreEqual("", Form1.SignIn("TECH01", "Calib-2026"));
+			Find<TextBox>(dialog, "txtPassword").Text = "Calib-2026";
+			Find<TextBox>(dialog, "txtUserName").Text = "jsmith";
+			Click(dialog, "btnOK_Click");
+			Assert.AreEqual(DialogResult.OK, dialog.DialogResult);
 			Assert.AreEqual("Jane", Form1._technician.FirstName);
 			Assert.AreEqual(Config.USES_ALLOWED_BEFORE_LOCK, Config.getConfig("TECH01").PastDueUsesLeft);
+			// The DSM server set TECH01 up: the rights file names the service providers, the password is cached.
+			CollectionAssert.AreEqual(new[] { "SP100", "SP200" }, Form1._technicanInformation.ServiceProviders.Select(p => p.ServiceProviderID));
+			Assert.IsTrue(DSMInterface.ARM.IsCachedPasswordValid("TECH01", "Calib-2026"));
+			// Later sign-ins go through the DSM server as the Windows user set up.
+			Assert.AreEqual("jsmith", Technician.getTechnician("TECH01").ActiveDirectoryName);
+			Assert.AreEqual("", Form1.SignIn("TECH01", "Calib-2026"));
 		}
 
 		[Test]

@@ -97,9 +97,10 @@ namespace MC2
         /// Signs the technician in. With the support service reachable the password is checked
         /// there, the technician is fetched on a first sign-in and the past-due count is renewed.
         /// Without it the password is checked against the stored one and each sign-in uses one of
-        /// the past-due uses left; at none the sign-in is refused. Returns "" or the reason.
+        /// the past-due uses left; at none the sign-in is refused. With the support service the
+        /// technician is signed in on the DSM server too (SignInToDSM). Returns "" or the reason.
         /// </summary>
-        public static string SignIn(string technicianID, string password)
+        public static string SignIn(string technicianID, string password, string userName = "", string code = "")
         {
             Utilities.SetTechnicianID(technicianID);
             Technician technician = Technician.getTechnician(technicianID);
@@ -121,6 +122,9 @@ namespace MC2
                     downloaded[0].add();
                     _technician = downloaded[0];
                 }
+                if (!SignInToDSM(technicianID, password, userName, code))
+                    return SignOut(ARM.GetErrorDetails());
+                _technicanInformation = ARM.GetUserInformation(technicianID);
                 config.Password = encrypted;
                 config.PasswordDate = DateTime.Now;
                 config.PastDueUsesLeft = Config.USES_ALLOWED_BEFORE_LOCK;
@@ -142,6 +146,28 @@ namespace MC2
                 config.add();
             }
             return "";
+        }
+
+        /// <summary>
+        /// Signs the technician in on the DSM server, which keeps their rights file and the cached
+        /// password. A technician whose record names a Windows (Active Directory) user signs in as
+        /// a Synerex user, others as partners. The first sign-in on this computer sets the
+        /// technician up: a Synerex user with the Windows user name, a partner with the code the
+        /// DSM server sent.
+        /// </summary>
+        private static bool SignInToDSM(string technicianID, string password, string userName, string code)
+        {
+            if (!ARM.IsSTMConfigured(technicianID))
+            {
+                if (code != "")
+                    return ARM.SetupNonSynerexUser(technicianID, password, code);
+                _technician.ActiveDirectoryName = userName;
+                _technician.ActiveDirectoryDomain = Environment.UserDomainName;
+                return ARM.SetupSynerexUser(technicianID, userName, password, Environment.UserDomainName) && _technician.update();
+            }
+            if (_technician.ActiveDirectoryName != "")
+                return ARM.IsSynerexUserAuthenticated(technicianID, _technician.ActiveDirectoryName, password, _technician.ActiveDirectoryDomain, ServiceTools.ObdaNex);
+            return ARM.IsNonSynerexUserAuthenticated(technicianID, password, ServiceTools.ObdaNex);
         }
 
         private static string SignOut(string reason)
