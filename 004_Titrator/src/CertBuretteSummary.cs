@@ -24,7 +24,7 @@ namespace Titrator
 		}
 
 		/// <param name="strokes">Number of stroke tests (CertBurette screens) this burette has, 1 to 4.</param>
-		public CertBuretteSummary(string serial, decimal volume, short strokes) : base(false, "H_BURETTESUMMARY", "BuretteSummary")
+		public CertBuretteSummary(string serial, decimal volume, short strokes) : base(Utilities.IsAsLeft, "H_BURETTESUMMARY", "BuretteSummary")
 		{
 			_serial = serial;
 			_volume = volume;

@@ -479,6 +479,19 @@ namespace Titrator.Tests
 			Assert.That(new[] { back.SerialNumber, back.ModelType, back.CertCaseSerialNumber }, Is.EqualTo(new[] { "SN-" + cert, "M1", "CASE-" + cert }));
 		}
 
+		[Test]
+		public void AnAsLeftBuretteSummaryReplacesTheAsFoundResult()
+		{
+			MethodInfo create = typeof(StateMachine).GetMethod("CreateScreen", BindingFlags.Static | BindingFlags.NonPublic);
+			foreach (bool asFound in new[] { true, false })
+			{
+				Utilities.tr.BuretteArray.Clear();
+				Utilities.tr.BuretteArray.Add(new TitratorReport.ReportBuretteTest { SerialNumber = Utilities.tr.SerialNumber, Percent = 100, SetValueAvg = "20.000", ActualValueAvg = asFound ? "21.000" : "20.000" });
+				Next((Form)create.Invoke(null, new object[] { new DataAccess.Screen { ScreenName = "CertBuretteSummary", IsAsFound = asFound, Variable1 = "10", Variable2 = "1" } }));
+			}
+			Assert.That(StateMachine.GetOverallAssessment(), Is.True);
+		}
+
 		/// <summary>Types values into the Equipment form's boxes (record field name, value, ...) and saves.</summary>
 		static void Save(Equipment f, params string[] values)
 		{
