@@ -531,13 +531,12 @@ namespace DataAccess
 			switch(equipmentType)
 			{
 				// Export writes a balance as case serial, certificate, Default flag, date, model,
-				// serial. Index 2 holds the flag and is not read, because every imported record is
-				// stored as non-default.
+				// serial. A stored record with the same key is reused, so the import updates it.
 				case EquipmentTypes.BALANCE:
-					Balance balance = new Balance();
+					Balance balance = GetBalance(details[1]);
 					balance.CertCaseSerialNumber = details[0];
 					balance.CertificateNumber = details[1];
-					balance.Default = false;
+					balance.Default = details[2] == "1";
 					// Export writes dates as OLE Automation doubles, for example "2" for midnight
 					// on 1 January 1900 and "2.5" for noon that day. A numeric value goes through
 					// FromOADate, and any other text is parsed as a date string with the current
@@ -551,20 +550,19 @@ namespace DataAccess
 					balance.AddUpdate();
 					break;
 				// Export writes the default flag first and the serial second, so index 1 is the
-				// serial. The flag at index 0 is ignored.
+				// serial.
 				case EquipmentTypes.CERT_CASE:
 					CertCase certCase = new CertCase();
-					certCase.Default = false;
+					certCase.Default = details[0] == "1";
 					certCase.SerialNumber = details[1];
 					certCase.AddUpdate();
 					break;
 				case EquipmentTypes.DIG_TEMP_MEASURING:
-					DigTempMeas digTempMeas = new DigTempMeas();
+					DigTempMeas digTempMeas = GetDigTempMeas(details[1]);
 					digTempMeas.CertCaseSerialNumber = details[0];
 					digTempMeas.CertificateNumber = details[1];
-					digTempMeas.Default = false;
-					// Index 2 is the exported Default flag and is skipped. The date sits at index
-					// 3.
+					digTempMeas.Default = details[2] == "1";
+					// Index 2 is the exported Default flag. The date sits at index 3.
 					if(Utilities.IsNumeric(details[3]))
 						digTempMeas.LastCertDate = DateTime.FromOADate(Convert.ToDouble(details[3]));
 					else
@@ -576,10 +574,10 @@ namespace DataAccess
 					digTempMeas.AddUpdate();
 					break;
 				case EquipmentTypes.DIGITAL_VOLTMETER:
-					Voltmeter voltmeter = new Voltmeter();
+					Voltmeter voltmeter = GetVoltmeter(details[1]);
 					voltmeter.CertCaseSerialNumber = details[0];
 					voltmeter.CertificateNumber = details[1];
-					voltmeter.Default = false;
+					voltmeter.Default = details[2] == "1";
 					// Layout: case serial, certificate, flag, date, manufacturer, model, serial.
 					if(Utilities.IsNumeric(details[3]))
 						voltmeter.LastCertDate = DateTime.FromOADate(Convert.ToDouble(details[3]));
@@ -593,11 +591,11 @@ namespace DataAccess
 				// The electrode layout carries CertifiedResistance at index 2, which shifts the
 				// flag to 3 and the date to 4.
 				case EquipmentTypes.ELECTRODE_TESTER:
-					Electrode electrode = new Electrode();
+					Electrode electrode = GetElectrode(details[1]);
 					electrode.CertCaseSerialNumber = details[0];
 					electrode.CertificateNumber = details[1];
 					electrode.CertifiedResistance = details[2];
-					electrode.Default = false;
+					electrode.Default = details[3] == "1";
 					if(Utilities.IsNumeric(details[4]))
 						electrode.LastCertDate = DateTime.FromOADate(Convert.ToDouble(details[4]));
 					else
@@ -610,12 +608,12 @@ namespace DataAccess
 				// The two certified values take indexes 2 and 3, so the flag is at 4 and the date
 				// at 5.
 				case EquipmentTypes.IV_CALIBRATOR:
-					IVCalibrator calibrator = new IVCalibrator();
+					IVCalibrator calibrator = GetIVCalibrator(details[1]);
 					calibrator.CertCaseSerialNumber = details[0];
 					calibrator.CertificateNumber = details[1];
 					calibrator.CertifiedValue1 = details[2];
 					calibrator.CertifiedValue2 = details[3];
-					calibrator.Default = false;
+					calibrator.Default = details[4] == "1";
 					if(Utilities.IsNumeric(details[5]))
 						calibrator.LastCertDate = DateTime.FromOADate(Convert.ToDouble(details[5]));
 					else
@@ -628,10 +626,10 @@ namespace DataAccess
 					break;
 				// Layout: case serial, certificate, flag, date, manufacturer, model, serial.
 				case EquipmentTypes.MICROMETER:
-					Micrometer micrometer = new Micrometer();
+					Micrometer micrometer = GetMicrometer(details[1]);
 					micrometer.CertCaseSerialNumber = details[0];
 					micrometer.CertificateNumber = details[1];
-					micrometer.Default = false;
+					micrometer.Default = details[2] == "1";
 					if(Utilities.IsNumeric(details[3]))
 						micrometer.LastCertDate = DateTime.FromOADate(Convert.ToDouble(details[3]));
 					else
@@ -645,7 +643,7 @@ namespace DataAccess
 				// after the type. That moves the date to index 2. The percentage fields follow in
 				// the order 10, 100, 30, 50, and that order must match the export.
 				case EquipmentTypes.REFERENCE_BURETTE:
-					Burette burette = new Burette();
+					Burette burette = GetBurette(details[7]);
 					burette.BuretteType = details[0];
 					burette.CertCaseSerialNumber = details[1];
 					if(Utilities.IsNumeric(details[2]))
@@ -664,10 +662,10 @@ namespace DataAccess
 				// Layout: case serial, certificate, flag, date, manufacturer, the four Pt values,
 				// serial.
 				case EquipmentTypes.REFERENCE_RESISTOR:
-					RefResistor refResistor = new RefResistor();
+					RefResistor refResistor = GetRefResistor(details[1]);
 					refResistor.CertCaseSerialNumber = details[0];
 					refResistor.CertificateNumber = details[1];
-					refResistor.Default = false;
+					refResistor.Default = details[2] == "1";
 					if(Utilities.IsNumeric(details[3]))
 						refResistor.LastCertDate = DateTime.FromOADate(Convert.ToDouble(details[3]));
 					else
@@ -681,12 +679,12 @@ namespace DataAccess
 					refResistor.AddUpdate();
 					break;
 				// A test unit has no certificate or date. Index 1 is ChipID and index 2 is the
-				// skipped flag.
+				// flag.
 				case EquipmentTypes.TEST_UNIT:
-					TestUnit testUnit = new TestUnit();
+					TestUnit testUnit = GetTestUnit(details[5]);
 					testUnit.CertCaseSerialNumber = details[0];
 					testUnit.ChipID = details[1];
-					testUnit.Default = false;
+					testUnit.Default = details[2] == "1";
 					testUnit.FirmwareVersion = details[3];
 					testUnit.Manufacturer = details[4];
 					testUnit.SerialNumber = details[5];
@@ -694,11 +692,11 @@ namespace DataAccess
 					break;
 				// CertifiedValue at index 2 shifts the flag to 3 and the date to 4.
 				case EquipmentTypes.TRIMMING_RESISTOR:
-					TrimResistor trimResistor = new TrimResistor();
+					TrimResistor trimResistor = GetTrimResistor(details[1]);
 					trimResistor.CertCaseSerialNumber = details[0];
 					trimResistor.CertificateNumber = details[1];
 					trimResistor.CertifiedValue = details[2];
-					trimResistor.Default = false;
+					trimResistor.Default = details[3] == "1";
 					if(Utilities.IsNumeric(details[4]))
 						trimResistor.LastCertDate = DateTime.FromOADate(Convert.ToDouble(details[4]));
 					else
@@ -711,7 +709,7 @@ namespace DataAccess
 				// 7, the certificate at 8, the flag at 9 and the date at 10. This layout needs 16
 				// fields.
 				case EquipmentTypes.TX:
-					Tx tx = new Tx();
+					Tx tx = GetTx(details[8]);
 					tx.Cert10_25 = details[0];
 					tx.Cert150k_25 = details[1];
 					tx.Cert3_25 = details[2];
@@ -721,7 +719,7 @@ namespace DataAccess
 					tx.Cert5k_25 = details[6];
 					tx.CertCaseSerialNumber = details[7];
 					tx.CertificateNumber = details[8];
-					tx.Default = false;
+					tx.Default = details[9] == "1";
 					if(Utilities.IsNumeric(details[10]))
 						tx.LastCertDate = DateTime.FromOADate(Convert.ToDouble(details[10]));
 					else
@@ -738,7 +736,7 @@ namespace DataAccess
                     KFResistor kfResistor = new KFResistor();
                     kfResistor.CertCaseSerialNumber = details[0];
                     kfResistor.CertificateNumber = details[1];
-                    kfResistor.Default = false;
+                    kfResistor.Default = details[2] == "1";
                     if (Utilities.IsNumeric(details[3]))
                         kfResistor.LastCertDate = DateTime.FromOADate(Convert.ToDouble(details[3]));
                     else
@@ -754,7 +752,7 @@ namespace DataAccess
                     mVSensorResistor mvResistor = new mVSensorResistor();
                     mvResistor.CertCaseSerialNumber = details[0];
                     mvResistor.CertificateNumber = details[1];
-                    mvResistor.Default = false;
+                    mvResistor.Default = details[2] == "1";
                     if (Utilities.IsNumeric(details[3]))
                         mvResistor.LastCertDate = DateTime.FromOADate(Convert.ToDouble(details[3]));
                     else
@@ -769,7 +767,7 @@ namespace DataAccess
 		/// <summary>
 		/// Reads TitratorEquipment.dat, UTF-16 as written by ExportEquipment, from the local
 		/// directory and stores every block it contains through StoreEquipment. Records whose key
-		/// already exists are passed to AddUpdate the same way. A missing file throws from the
+		/// already exists are updated. A missing file throws from the
 		/// StreamReader constructor.
 		/// </summary>
 		public static void ImportEquipment()

@@ -492,6 +492,17 @@ namespace Titrator.Tests
 			Assert.That(StateMachine.GetOverallAssessment(), Is.True);
 		}
 
+		[Test]
+		public void ImportingTheExportOverTheStoredItemsUpdatesThem()
+		{
+			string cert = "DVM-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+			new TitratorEquipment.CertCase { SerialNumber = "CASE-" + cert }.AddUpdate();
+			new TitratorEquipment.Voltmeter { CertCaseSerialNumber = "CASE-" + cert, CertificateNumber = cert, SerialNumber = "SN-" + cert, Default = true }.AddUpdate();
+			TitratorEquipment.ExportEquipment();
+			TitratorEquipment.ImportEquipment();
+			Assert.That(TitratorEquipment.GetAllVoltmeter().Where(v => v.CertificateNumber == cert).Select(v => v.SerialNumber + v.Default), Is.EqualTo(new[] { "SN-" + cert + true }));
+		}
+
 		/// <summary>Types values into the Equipment form's boxes (record field name, value, ...) and saves.</summary>
 		static void Save(Equipment f, params string[] values)
 		{
