@@ -503,6 +503,23 @@ namespace Titrator.Tests
 			Assert.That(TitratorEquipment.GetAllVoltmeter().Where(v => v.CertificateNumber == cert).Select(v => v.SerialNumber + v.Default), Is.EqualTo(new[] { "SN-" + cert + true }));
 		}
 
+		[Test]
+		public void TheSecondDL15PolarizationScreenKeepsTheFirstScreensRows()
+		{
+			Utilities.tr.Model = "DL15";
+			Utilities.tr.KFResistor.SensorDL32Value = "10";
+			MethodInfo create = typeof(StateMachine).GetMethod("CreateScreen", BindingFlags.Static | BindingFlags.NonPublic);
+			Certificate dl15 = Utilities.LoadCertificates("TitratorConfig.xml").Cast<Certificate>().First(c => c.CertificateName == "DL15");
+			foreach (DataAccess.Screen s in dl15.Screens.Cast<DataAccess.Screen>().Where(s => s.ScreenName == "CertPolarizationOffsetSlope" && s.IsAsFound))
+			{
+				var f = (Form)create.Invoke(null, new object[] { s });
+				f.Show();
+				for (int i = 0; i < 4; i++) if (Ctl(f, "_caActual", i).Visible) Type(f, "_caActual", i, "1.0");
+				Next(f);
+			}
+			Assert.That(Utilities.tr.PolarizationOffsetSlopeArray.Cast<TitratorReport.PolarizationOffsetSlope>().Select(p => p.MPE), Is.EqualTo(new[] { "0.1", "0.2", "0.5", "1.0" }));
+		}
+
 		/// <summary>Types values into the Equipment form's boxes (record field name, value, ...) and saves.</summary>
 		static void Save(Equipment f, params string[] values)
 		{
