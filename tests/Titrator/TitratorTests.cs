@@ -520,6 +520,17 @@ namespace Titrator.Tests
 			Assert.That(Utilities.tr.PolarizationOffsetSlopeArray.Cast<TitratorReport.PolarizationOffsetSlope>().Select(p => p.MPE), Is.EqualTo(new[] { "0.1", "0.2", "0.5", "1.0" }));
 		}
 
+		[Test]
+		public void EveryWorkflowHasASampleTitrator()
+		{
+			var isfs = System.Xml.Linq.XDocument.Load("ISFSData.xml").Root;
+			var models = isfs.Elements("Model").Where(m => (string)m.Attribute("ModelType") == "Titrator").Select(m => (string)m.Attribute("Name")).ToList();
+			MethodInfo type = typeof(CertData).GetMethod("GetReportType", BindingFlags.Static | BindingFlags.NonPublic);
+			var reached = isfs.Elements("Device").Where(d => models.Contains((string)d.Attribute("Model")))
+				.Select(d => type.Invoke(null, new object[] { TDevice.GetDevices((string)d.Attribute("SerialNumber"))[0].ModelName }));
+			Assert.That(reached, Is.EquivalentTo(Utilities.LoadCertificates("TitratorConfig.xml").Cast<Certificate>().Select(c => c.CertificateName)));
+		}
+
 		/// <summary>Types values into the Equipment form's boxes (record field name, value, ...) and saves.</summary>
 		static void Save(Equipment f, params string[] values)
 		{
