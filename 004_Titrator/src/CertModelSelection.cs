@@ -468,6 +468,8 @@ namespace Titrator {
                 al.Add(TitratorEquipment.EquipmentTypes.DIGITAL_VOLTMETER);
                 al.Add(TitratorEquipment.EquipmentTypes.MICROMETER);
                 al.Add(TitratorEquipment.EquipmentTypes.REFERENCE_RESISTOR);
+                // The current sensor screen of this workflow divides by the KF resistor's Tx value.
+                al.Add(TitratorEquipment.EquipmentTypes.KF_RESISTOR);
             } else if(modelName == "Burette") {
                 al.Add(TitratorEquipment.EquipmentTypes.REFERENCE_BURETTE);
                 al.Add(TitratorEquipment.EquipmentTypes.BALANCE);
