@@ -531,6 +531,28 @@ namespace Titrator.Tests
 			Assert.That(reached, Is.EquivalentTo(Utilities.LoadCertificates("TitratorConfig.xml").Cast<Certificate>().Select(c => c.CertificateName)));
 		}
 
+		[Test]
+		public void TheDL7xCertificateTakesTheKFResistorItsCurrentSensorScreenNeeds()
+		{
+			string id = Guid.NewGuid().ToString("N").Substring(0, 8);
+			new TitratorEquipment.KFResistor { CertCaseSerialNumber = "CASE-" + id, CertificateNumber = "K" + id, SerialNumber = "K" + id, SensorTxValue = "10000" }.AddUpdate();
+			new TitratorEquipment.Voltmeter { CertCaseSerialNumber = "CASE-" + id, CertificateNumber = "V" + id, SerialNumber = "V" + id }.AddUpdate();
+			new TitratorEquipment.Micrometer { CertCaseSerialNumber = "CASE-" + id, CertificateNumber = "M" + id, SerialNumber = "M" + id }.AddUpdate();
+			new TitratorEquipment.RefResistor { CertCaseSerialNumber = "CASE-" + id, CertificateNumber = "R" + id, SerialNumber = "R" + id }.AddUpdate();
+			Utilities.AvailableCertificatesTitrators = new System.Collections.Generic.List<string> { "DL7x" };
+			Drive(f =>
+			{
+				if (!(f is CertModelSelection)) { f.Close(); return; }
+				Type(f, "txtSerial", "DL77-7701");
+				f.GetType().GetMethod("txtSerial_Leave", Any).Invoke(f, new object[] { f, EventArgs.Empty });
+				foreach (DataGridViewRow row in ((DataGridView)Ctl(f, "dtgEquipment")).Rows)
+					row.Cells[0].Value = ((string)row.Cells[2].Value).EndsWith(id);
+				Click(Ctl(f, "lblNext"));
+				f.Close();
+			}, () => new CertModelSelection().ShowDialog());
+			Assert.That(Utilities.tr.KFResistor.SensorTxValue, Is.EqualTo("10000"));
+		}
+
 		/// <summary>Types values into the Equipment form's boxes (record field name, value, ...) and saves.</summary>
 		static void Save(Equipment f, params string[] values)
 		{
