@@ -439,6 +439,80 @@ namespace Titrator.Tests
 			Assert.That(new[] { back.SerialNumber, back.ModelType, back.CertCaseSerialNumber }, Is.EqualTo(new[] { "SN-" + cert, "M1", "CASE-" + cert }));
 		}
 
+		[Test]
+		public void AnAsLeftBuretteSummaryReplacesTheAsFoundResult()
+		{
+			MethodInfo create = typeof(StateMachine).GetMethod("CreateScreen", BindingFlags.Static | BindingFlags.NonPublic);
+			foreach (bool asFound in new[] { true, false })
+			{
+				Utilities.tr.BuretteArray.Clear();
+				Utilities.tr.BuretteArray.Add(new TitratorReport.ReportBuretteTest { SerialNumber = Utilities.tr.SerialNumber, Percent = 100, SetValueAvg = "20.000", ActualValueAvg = asFound ? "21.000" : "20.000" });
+				Next((Form)create.Invoke(null, new object[] { new DataAccess.Screen { ScreenName = "CertBuretteSummary", IsAsFound = asFound, Variable1 = "10", Variable2 = "1" } }));
+			}
+			Assert.That(StateMachine.GetOverallAssessment(), Is.True);
+		}
+
+		[Test]
+		public void ImportingTheExportOverTheStoredItemsUpdatesThem()
+		{
+			string cert = "DVM-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+			new TitratorEquipment.CertCase { SerialNumber = "CASE-" + cert }.AddUpdate();
+			new TitratorEquipment.Voltmeter { CertCaseSerialNumber = "CASE-" + cert, CertificateNumber = cert, SerialNumber = "SN-" + cert, Default = true }.AddUpdate();
+			TitratorEquipment.ExportEquipment();
+			TitratorEquipment.ImportEquipment();
+			Assert.That(TitratorEquipment.GetAllVoltmeter().Where(v => v.CertificateNumber == cert).Select(v => v.SerialNumber + v.Default), Is.EqualTo(new[] { "SN-" + cert + true }));
+		}
+
+		[Test]
+		public void TheSecondDL15PolarizationScreenKeepsTheFirstScreensRows()
+		{
+			Utilities.tr.Model = "DL15";
+			Utilities.tr.KFResistor.SensorDL32Value = "10";
+			MethodInfo create = typeof(StateMachine).GetMethod("CreateScreen", BindingFlags.Static | BindingFlags.NonPublic);
+			Certificate dl15 = Utilities.LoadCertificates("TitratorConfig.xml").Cast<Certificate>().First(c => c.CertificateName == "DL15");
+			foreach (DataAccess.Screen s in dl15.Screens.Cast<DataAccess.Screen>().Where(s => s.ScreenName == "CertPolarizationOffsetSlope" && s.IsAsFound))
+			{
+				var f = (Form)create.Invoke(null, new object[] { s });
+				f.Show();
+				for (int i = 0; i < 4; i++) if (Ctl(f, "_caActual", i).Visible) Type(f, "_caActual", i, "1.0");
+				Next(f);
+			}
+			Assert.That(Utilities.tr.PolarizationOffsetSlopeArray.Cast<TitratorReport.PolarizationOffsetSlope>().Select(p => p.MPE), Is.EqualTo(new[] { "0.1", "0.2", "0.5", "1.0" }));
+		}
+
+		[Test]
+		public void EveryWorkflowHasASampleTitrator()
+		{
+			var isfs = System.Xml.Linq.XDocument.Load("ISFSData.xml").Root;
+			var models = isfs.Elements("Model").Where(m => (string)m.Attribute("ModelType") == "Titrator").Select(m => (string)m.Attribute("Name")).ToList();
+			MethodInfo type = typeof(CertData).GetMethod("GetReportType", BindingFlags.Static | BindingFlags.NonPublic);
+			var reached = isfs.Elements("Device").Where(d => models.Contains((string)d.Attribute("Model")))
+				.Select(d => type.Invoke(null, new object[] { TDevice.GetDevices((string)d.Attribute("SerialNumber"))[0].ModelName }));
+			Assert.That(reached, Is.EquivalentTo(Utilities.LoadCertificates("TitratorConfig.xml").Cast<Certificate>().Select(c => c.CertificateName)));
+		}
+
+		[Test]
+		public void TheDL7xCertificateTakesTheKFResistorItsCurrentSensorScreenNeeds()
+		{
+			string id = Guid.NewGuid().ToString("N").Substring(0, 8);
+			new TitratorEquipment.KFResistor { CertCaseSerialNumber = "CASE-" + id, CertificateNumber = "K" + id, SerialNumber = "K" + id, SensorTxValue = "10000" }.AddUpdate();
+			new TitratorEquipment.Voltmeter { CertCaseSerialNumber = "CASE-" + id, CertificateNumber = "V" + id, SerialNumber = "V" + id }.AddUpdate();
+			new TitratorEquipment.Micrometer { CertCaseSerialNumber = "CASE-" + id, CertificateNumber = "M" + id, SerialNumber = "M" + id }.AddUpdate();
+			new TitratorEquipment.RefResistor { CertCaseSerialNumber = "CASE-" + id, CertificateNumber = "R" + id, SerialNumber = "R" + id }.AddUpdate();
+			Utilities.AvailableCertificatesTitrators = new System.Collections.Generic.List<string> { "DL7x" };
+			Drive(f =>
+			{
+				if (!(f is CertModelSelection)) { f.Close(); return; }
+				Type(f, "txtSerial", "DL77-7701");
+				f.GetType().GetMethod("txtSerial_Leave", Any).Invoke(f, new object[] { f, EventArgs.Empty });
+				foreach (DataGridViewRow row in ((DataGridView)Ctl(f, "dtgEquipment")).Rows)
+					row.Cells[0].Value = ((string)row.Cells[2].Value).EndsWith(id);
+				Click(Ctl(f, "lblNext"));
+				f.Close();
+			}, () => new CertModelSelection().ShowDialog());
+			Assert.That(Utilities.tr.KFResistor.SensorTxValue, Is.EqualTo("10000"));
+		}
+
 		/// <summary>Types values into the Equipment form's boxes (record field name, value, ...) and saves.</summary>
 		static void Save(Equipment f, params string[] values)
 		{
