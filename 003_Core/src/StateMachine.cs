@@ -34,9 +34,22 @@ namespace Core
         /// the two passes keep their entered values apart.
         /// </summary>
         private Hashtable _formHash = new Hashtable();
+        /// <summary>
+        /// The screens of the last machine built. Launch and LaunchResume drop their machine when
+        /// they return, so the next one disposes them (Mono's finalizer fails on them).
+        /// </summary>
+        private static Hashtable _lastFormHash;
 
         public StateMachine()
         {
+            if (_lastFormHash != null)
+            {
+                foreach (Form f in _lastFormHash.Values)
+                {
+                    f.Dispose();
+                }
+            }
+            _lastFormHash = _formHash;
             _formHash.Add("CertEccentricity", new CertEccentricityInd());
             _formHash.Add("CertLinearity", new CertLinearityInd());
             _formHash.Add("CertRepeatability", new CertRepeatabilityInd());
@@ -241,6 +254,7 @@ namespace Core
                     DialogResult mwresult;
                     Form mwfrm = new CertMinWeigh();
                     mwresult = mwfrm.ShowDialog();
+                    mwfrm.Dispose();
 
                     //check if cancel is pressed
                     if (mwresult == DialogResult.Cancel)
@@ -253,6 +267,7 @@ namespace Core
                     //Repeatability for MW and USP
                     mwfrm = new CertRepeatabilityInd();
                     mwresult = mwfrm.ShowDialog();
+                    mwfrm.Dispose();
 
                     //check if cancel is pressed
                     if (mwresult == DialogResult.Cancel)
@@ -315,6 +330,7 @@ namespace Core
                     frm = new CertRepeatabilityInd();
                     DialogResult result2;
                     result2 = frm.ShowDialog();
+                    frm.Dispose();
 
                     //check if cancel is pressed
                     if (result2 == DialogResult.Cancel)
@@ -359,6 +375,7 @@ namespace Core
                     frm = new CertRepeatabilityInd();
                     DialogResult result2;
                     result2 = frm.ShowDialog();
+                    frm.Dispose();
 
                     //check if cancel is pressed
                     if (result2 == DialogResult.Cancel)
@@ -384,6 +401,7 @@ namespace Core
                     DialogResult BTCresult;
                     Form BTCfrm = new CertBTC();
                     BTCresult = BTCfrm.ShowDialog();
+                    BTCfrm.Dispose();
 
                     //check if cancel is pressed
                     if (BTCresult == DialogResult.Cancel)
@@ -505,6 +523,7 @@ namespace Core
                 CertRepeatabilityInd frm2 = new CertRepeatabilityInd();
                 DialogResult result2;
                 result2 = frm2.ShowDialog();
+                frm2.Dispose();
 
                 //check if cancel is pressed
                 if (result2 == DialogResult.Cancel)
@@ -522,6 +541,7 @@ namespace Core
                 CertRepeatabilityInd frm2 = new CertRepeatabilityInd();
                 DialogResult result2;
                 result2 = frm2.ShowDialog();
+                frm2.Dispose();
 
                 //check if cancel is pressed
                 if (result2 == DialogResult.Cancel)
@@ -566,6 +586,7 @@ namespace Core
                     //check if cancel is pressed
                     if (mwresult == DialogResult.Cancel)
                     {
+                        minweighForms.ForEach(f => f.Dispose());
                         DataAccess.Utilities.SetBack(false);
                         DataAccess.Utilities.cr.CertificateReportID = "XX" + DataAccess.Utilities.cr.CertificateReportID;
                         return "Cancelled";
@@ -595,6 +616,7 @@ namespace Core
                         }
                     }
                 }
+                minweighForms.ForEach(f => f.Dispose());
             }
 
             if (certTemp.ReportName == "BTC")
@@ -608,6 +630,7 @@ namespace Core
                     DialogResult BTCresult;
                     Form BTCfrm = new CertBTC();
                     BTCresult = BTCfrm.ShowDialog();
+                    BTCfrm.Dispose();
 
                     //check if cancel is pressed
                     if (BTCresult == DialogResult.Cancel)

@@ -913,6 +913,15 @@ namespace Titrator
             {
                 InitializeStateVariables();
                 ArrayList screens = Utilities.WorkingCertificate.Screens;
+                // forms is static and is overwritten by the rebuild, so the previous forms are
+                // disposed first.
+                foreach (Form f in forms)
+                {
+                    if (f != null)
+                    {
+                        f.Dispose();
+                    }
+                }
                 forms = SetupScreens(screens);
                 // Screen creation can ask to stop. The report ID gets the "XX" prefix, the same as
                 // a user cancel.
@@ -1009,6 +1018,10 @@ namespace Titrator
         {
             Utils.LoadStrings();
             Utilities.AvailableCertificatesTitrators = new List<string>(TechnicianTitratorList.GetTitratorList());
+            if (_certData != null)
+            {
+                _certData.Dispose();
+            }
             _certData = new CertData(certificateReportID);
 
             _certData.ShowDialog();
@@ -1030,6 +1043,14 @@ namespace Titrator
             Utilities.tr = new TitratorReport();
             Utils.LoadStrings();
             Utilities.AvailableCertificatesTitrators = new List<string>(TechnicianTitratorList.GetTitratorList());
+            // The last run's screens are disposed before they are replaced.
+            foreach (Form f in new Form[] { _certModelSelection, _certEnd, _certData })
+            {
+                if (f != null)
+                {
+                    f.Dispose();
+                }
+            }
             _certModelSelection = new CertModelSelection();
             _certEnd = new CertEnd();
 

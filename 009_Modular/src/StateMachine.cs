@@ -275,6 +275,13 @@ namespace Modular
 
                 InitData();
                 ArrayList screens = Utilities.WorkingCertificate.Screens;
+                foreach (Form f in forms)
+                {
+                    if (f != null)
+                    {
+                        f.Dispose();
+                    }
+                }
                 forms = SetupScreens(screens);
                 
                 if (Utilities.HaltScreenCreation == true)
@@ -991,6 +998,14 @@ namespace Modular
 
                 if (Utilities.cr.ReportType == "MD")
                 {
+                    // As in the other branch, the previous forms are disposed before the rebuild.
+                    foreach (Form f in forms)
+                    {
+                        if (f != null)
+                        {
+                            f.Dispose();
+                        }
+                    }
                     forms = SetupScreensMetalDetection();
                     // The certificate's screen list is replaced with one entry per built form,
                     // which keeps it parallel to _workflowForms. The entries are As Found, not

@@ -396,5 +396,33 @@ namespace ObdaNex.Tests
 			Click(form, "lblImport_Click");
 			Assert.AreEqual(number, WeightSet.getWeightSetByWeightSetNumber(number).WeightSetNumber);
 		}
+
+		/// <summary>
+		/// Two certificates of each state machine in one run: the screens of the first ones are
+		/// disposed once dropped, so Mono's finalizer, which fails on them and ends the process,
+		/// finds none.
+		/// </summary>
+		[Test]
+		public void DroppedScreensAreDisposed()
+		{
+			List<Form> first = new List<Form>();
+			EventHandler note = (s, e) => first.AddRange(Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Assembly != typeof(Form).Assembly).Except(first).ToList());
+			_dialogs.Tick += note;
+			for (int i = 0; i < 2; i++)
+			{
+				_tech = NewTechnician(3);
+				Assert.AreEqual("", Form1.SignIn(_tech, Password));
+				NewWeighingCertificateIsSaved();
+				SuspendedCertificateResumesFromTheQueue();
+				NewMetalDetectionCertificateOpensItsData();
+				NewThermalCertificateOpensThermalData();
+				TitratorCertificateRunsTheTitratorWorkflow();
+				_dialogs.Tick -= note;
+			}
+			CollectionAssert.IsEmpty(first.Where(f => !f.IsDisposed).Select(f => f.GetType().Name));
+			first.Clear();
+			GC.Collect();
+			GC.WaitForPendingFinalizers();
+		}
 	}
 }

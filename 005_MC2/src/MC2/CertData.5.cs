@@ -418,6 +418,7 @@ namespace MC2
 				Core.PickList pick = new Core.PickList();
 				this.Enabled = false;
 				pick.ShowDialog();
+				pick.Dispose();
 				this.Enabled = true;
 			}
 			Form1.FinishCert();

@@ -486,6 +486,7 @@ namespace MC2
                 frmDeviceSelection fds = new frmDeviceSelection(devices, txtSerial.Text);
                 fds.ShowDialog();
                 _dv = fds._deviceSelected;
+                fds.Dispose();
             }
             else
                 _dv = devices.Count == 0 ? null : devices[0];

@@ -1313,6 +1313,7 @@ namespace MC2
                         PickList Preload = new PickList(PickList.PickListType.ModificationTracking);
                         Preload.ShowDialog();
                         DataAccess.Utilities.AdditionalRemarks.Add(getText("TEXT_PRELOADCHANGED") + " - " + Preload._reason);
+                        Preload.Dispose();
                         _ENACModificationAsked = true;
                     }
                 }
@@ -1448,6 +1449,7 @@ namespace MC2
                     PickList pl = new PickList();
                     this.Enabled = false;
                     pl.ShowDialog();
+                    pl.Dispose();
                     this.Enabled = true;
                 }
 
@@ -1518,6 +1520,7 @@ namespace MC2
                 Core.Password regulatedPassword = new Core.Password();
                 this.Hide();
                 DialogResult result = regulatedPassword.ShowDialog();
+                regulatedPassword.Dispose();
                 if (result == DialogResult.Cancel)
                 {
                     Form1.CancelCert();
@@ -1973,6 +1976,7 @@ namespace MC2
         {
             PickList addRemarks = new PickList(false);
             DialogResult result = addRemarks.ShowDialog();
+            addRemarks.Dispose();
 
             if (result == DialogResult.OK)
             {

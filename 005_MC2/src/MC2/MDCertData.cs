@@ -148,6 +148,7 @@ namespace MC2
                 Core.Popups.frmDeviceSelection selection = new Core.Popups.frmDeviceSelection(devices, this["Serial"]);
                 selection.ShowDialog();
                 _dv = selection._deviceSelected;
+                selection.Dispose();
             }
             else
                 _dv = devices.Count == 0 ? null : devices[0];

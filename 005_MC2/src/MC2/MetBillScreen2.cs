@@ -1220,6 +1220,7 @@ namespace MC2
 			DialogResult = dlg.ShowDialog();
 
 			Device[] devDev = dlg.GetSelectedDevices();
+			dlg.Dispose();
 			int devicePosition = DataAccess.Utilities.GetMetBillDevicePosition();
 			for (int x=0; x < devDev.Length; x++)
 			{

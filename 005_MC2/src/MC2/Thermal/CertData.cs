@@ -1599,6 +1599,7 @@ namespace MC2.Thermal
                 frmDeviceSelection f = new frmDeviceSelection(devices, txtSerial.Text);
                 f.ShowDialog();
                 _dv = f._deviceSelected;
+                f.Dispose();
             }
             else
             {
@@ -2673,6 +2674,7 @@ namespace MC2.Thermal
                 PickList Pick = new PickList();
                 this.Enabled = false;
                 Pick.ShowDialog();
+                Pick.Dispose();
                 this.Enabled = true;
             }
 
