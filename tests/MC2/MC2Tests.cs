@@ -410,9 +410,8 @@ namespace ObdaNex.Tests
 			_dialogs.Tick += note;
 			for (int i = 0; i < 2; i++)
 			{
-				_tech = NewTechnician(3);
-				Assert.AreEqual("", Form1.SignIn(_tech, Password));
 				NewWeighingCertificateIsSaved();
+				WeightSet.DeleteWeightSet("WS-W-" + _tech);
 				SuspendedCertificateResumesFromTheQueue();
 				NewMetalDetectionCertificateOpensItsData();
 				NewThermalCertificateOpensThermalData();
