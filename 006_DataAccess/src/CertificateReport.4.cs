@@ -29,7 +29,8 @@ namespace DataAccess
                 // within the single login above.
                 for (int i = 0; i < certificateArray.Count; i++)
                 {
-                    CertificateReport cr = (CertificateReport)certificateArray[i];
+                    // Each certificate is read whole (its thermal and metal-detection rows too) before it is sent.
+                    CertificateReport cr = getCertificateReport(((CertificateReport)certificateArray[i]).CertificateReportID);
                     cr.sendCertificate();
                 }
                 DataXLogout();

@@ -209,5 +209,30 @@ namespace ObdaNex.Tests
 			Field<CrystalReportViewer>(bill, "crystalReportViewer1").Controls.OfType<ToolStrip>().Single().Items[0].PerformClick();
 			Assert.AreEqual(printed + 1, Directory.GetFiles(Printer.Folder).Length);
 		}
+
+		[Test]
+		public void MetalDetectionAndThermalResultsReachDataX()
+		{
+			string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+			foreach (string type in new[] { "Thermal", "MD" })
+			{
+				CertificateReport cr = new CertificateReport { ReportType = type, Language = "ENU", Status = "", DeviceSerialNumber = type + tag, CustomerName = "Acme Pharma",
+					CalibrationDate = DateTime.Today, NextCalibrationDate = DateTime.Today.AddYears(1) };
+				cr.ReportThermalFields.ReportType = type == "MD" ? "" : "DSC";
+				cr.ReportThermalFields.Test1Average = "156." + tag;
+				cr.ReportThermalFields.Test1Result = 1;
+				cr.ReportMetalDetectionFields.ProductName = "Bread " + tag;
+				cr.ReportMetalDetectionFields.MetalDetectionMetalType.Add(new CertificateReport.ReportMetalDetectionMetalType { MetalID = "1", MetalType = "Ferrous", Size = "1." + tag, Pass = true });
+				Utilities.cr = cr;
+				cr.setCertificateReportID();
+				Assert.IsTrue(cr.add());
+			}
+			CollectionAssert.Contains(WithDialogs(() => Click(Form1.getForm("Main"), "btnSync_Click")), "Sync");
+
+			string held = File.ReadAllText(Path.Combine(Environment.GetEnvironmentVariable("STANDIN_DATA"), "web", "DataX.xml"));
+			StringAssert.Contains("Bread " + tag, held);
+			StringAssert.Contains("1." + tag, held);
+			StringAssert.Contains("<Test1Average>156." + tag + "</Test1Average>\n      <Test1Result>1</Test1Result>", held.Replace("\r", ""));
+		}
 	}
 }
