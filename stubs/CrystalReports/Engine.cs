@@ -193,6 +193,9 @@ namespace CrystalDecisions.CrystalReports.Engine
 					AddRows(lines, (DataTable)t.DataSource);
 				else if (t.Command != null)
 					AddRows(lines, Query(t));
+				// A table without rows is left out, as Crystal suppresses an empty section.
+				if (lines[lines.Count - 1] == "[" + t.Name + "]")
+					lines.RemoveRange(lines.Count - 2, 2);
 			}
 			return lines;
 		}

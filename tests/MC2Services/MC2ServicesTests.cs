@@ -156,6 +156,14 @@ namespace ObdaNex.Tests
 		}
 
 		[Test]
+		public void PreviewShowsTheCertificatesTestData()
+		{
+			string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+			StringAssert.Contains("Test1Average: 156." + tag, Field<CrystalReportViewer>(new CertPreview(StoreResults("Thermal", tag), false, true), "crystalReportViewer1").PageText);
+			StringAssert.Contains("Size: 1." + tag, Field<CrystalReportViewer>(new CertPreview(StoreResults("MD", tag), false, true), "crystalReportViewer1").PageText);
+		}
+
+		[Test]
 		public void PrintingACertificateCountsIt()
 		{
 			string id = StoreReport("PR" + Guid.NewGuid().ToString("N").Substring(0, 6));
@@ -210,23 +218,28 @@ namespace ObdaNex.Tests
 			Assert.AreEqual(printed + 1, Directory.GetFiles(Printer.Folder).Length);
 		}
 
+		// A thermal (DSC) or metal-detection certificate with readings and results.
+		private static string StoreResults(string type, string tag)
+		{
+			CertificateReport cr = new CertificateReport { ReportType = type, Language = "ENU", Status = "", DeviceSerialNumber = type + tag, CustomerName = "Acme Pharma",
+				CalibrationDate = DateTime.Today, NextCalibrationDate = DateTime.Today.AddYears(1) };
+			cr.ReportThermalFields.ReportType = type == "MD" ? "" : "DSC";
+			cr.ReportThermalFields.Test1Average = "156." + tag;
+			cr.ReportThermalFields.Test1Result = 1;
+			cr.ReportMetalDetectionFields.ProductName = "Bread " + tag;
+			cr.ReportMetalDetectionFields.MetalDetectionMetalType.Add(new CertificateReport.ReportMetalDetectionMetalType { MetalID = "1", MetalType = "Ferrous", Size = "1." + tag, Pass = true });
+			Utilities.cr = cr;
+			cr.setCertificateReportID();
+			Assert.IsTrue(cr.add());
+			return cr.CertificateReportID;
+		}
+
 		[Test]
 		public void MetalDetectionAndThermalResultsReachDataX()
 		{
 			string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
-			foreach (string type in new[] { "Thermal", "MD" })
-			{
-				CertificateReport cr = new CertificateReport { ReportType = type, Language = "ENU", Status = "", DeviceSerialNumber = type + tag, CustomerName = "Acme Pharma",
-					CalibrationDate = DateTime.Today, NextCalibrationDate = DateTime.Today.AddYears(1) };
-				cr.ReportThermalFields.ReportType = type == "MD" ? "" : "DSC";
-				cr.ReportThermalFields.Test1Average = "156." + tag;
-				cr.ReportThermalFields.Test1Result = 1;
-				cr.ReportMetalDetectionFields.ProductName = "Bread " + tag;
-				cr.ReportMetalDetectionFields.MetalDetectionMetalType.Add(new CertificateReport.ReportMetalDetectionMetalType { MetalID = "1", MetalType = "Ferrous", Size = "1." + tag, Pass = true });
-				Utilities.cr = cr;
-				cr.setCertificateReportID();
-				Assert.IsTrue(cr.add());
-			}
+			StoreResults("Thermal", tag);
+			StoreResults("MD", tag);
 			CollectionAssert.Contains(WithDialogs(() => Click(Form1.getForm("Main"), "btnSync_Click")), "Sync");
 
 			string held = File.ReadAllText(Path.Combine(Environment.GetEnvironmentVariable("STANDIN_DATA"), "web", "DataX.xml"));
