@@ -253,9 +253,9 @@ namespace DataAccess.Tests
         {
             // The stand-in's Astea database holds open orders of the user the tests run as.
             WorkOrder order = WorkOrder.GetWorkOrder("SV1001");
-            Assert.That(order.SerialNumber, Is.EqualTo("B123456789"));
-            Assert.That(order.CustomerName, Is.EqualTo("Polaris Labs"));
-            Assert.That(order.City, Is.EqualTo("Columbus"));
+            Assert.That(order.SerialNumber, Is.EqualTo("B123456"));
+            Assert.That(order.CustomerName, Is.EqualTo("Acme Foods Ltd"));
+            Assert.That(order.City, Is.EqualTo("Leeds"));
             Assert.That(WorkOrder.GetWorkOrders().Select(w => w.AsteaOrderID), Does.Contain("SV1002").And.Not.Contain("SV1003"));
         }
     }

@@ -364,7 +364,7 @@ namespace ObdaNex.Tests
 		[Test]
 		public void WorkOrderPrefillsTheCertificateData()
 		{
-			// The Astea stand-in's order SV1001 of the OS user root, for a device not known yet.
+			// The Astea stand-in's order SV1001 of the OS user root.
 			Form astea = Form1.getForm("Astea");
 			astea.Show();
 			DataGridView orders = Find<DataGridView>(astea, "dtgWorkOrders");
@@ -376,8 +376,8 @@ namespace ObdaNex.Tests
 			Form data = Form1.getForm("CertData");
 			data.Show();
 			Assert.AreEqual("SV1001", Find<TextBox>(data, "txtWorkOrder").Text);
-			Assert.AreEqual("B123456789", Find<TextBox>(data, "txtSerial").Text);
-			Assert.AreEqual("Polaris Labs", Find<TextBox>(data, "txtCompany").Text);
+			Assert.AreEqual("B123456", Find<TextBox>(data, "txtSerial").Text);
+			Assert.AreEqual("Acme Foods Ltd", Find<TextBox>(data, "txtCompany").Text);
 			Form1.CancelCert();
 			Assert.IsFalse(Utilities.IsWorkOrderActive());
 		}

@@ -128,7 +128,7 @@ namespace SqlServer.Tests
 				"WHERE order_line.order_stat_uniq_id < 500 AND service_call.sa_person_id = 'root' AND order_line.order_id = 'SV1002' " +
 				"ORDER BY DueDate DESC;", Astea);
 			var row = dt.Rows.Cast<DataRow>().Single();
-			Assert.That((string)row["Address1"], Is.EqualTo("22 Harbour Road"));
+			Assert.That((string)row["Address1"], Is.EqualTo("3 Harbour Street"));
 			Assert.That(row["Address2"], Is.EqualTo(DBNull.Value));
 			Assert.That((DateTime)row["DueDate"], Is.EqualTo(new DateTime(2026, 12, 22, 13, 30, 0)));
 		}
