@@ -247,5 +247,18 @@ namespace ObdaNex.Tests
 			StringAssert.Contains("1." + tag, held);
 			StringAssert.Contains("<Test1Average>156." + tag + "</Test1Average>\n      <Test1Result>1</Test1Result>", held.Replace("\r", ""));
 		}
+
+		[Test]
+		public void DscUncertaintyScreenLeavesOutTheSampleTest()
+		{
+			Utilities.cr = new CertificateReport { ReportType = "Thermal", DeviceModel = "DSC 3" };
+			Certificate dsc = Utilities.LoadCertificates("ThermalConfig.xml").Cast<Certificate>().Single(c => c.CertificateName == "DSC");
+			Form screen = (Form)typeof(Modular.StateMachine).GetMethod("CreateScreen", BindingFlags.Static | BindingFlags.NonPublic)
+				.Invoke(null, new object[] { dsc.Screens.Cast<DataAccess.Screen>().Single(s => s.ScreenName == "ModThermalUncertainty") });
+			screen.Show();
+			Assert.IsTrue(Field<Label>(screen, "lblTestType1").Visible && Field<Label>(screen, "lblTestType2").Visible);
+			Assert.IsFalse(Field<Label>(screen, "lblTestType3").Visible, "sample test");
+			screen.Dispose();
+		}
 	}
 }
