@@ -260,5 +260,34 @@ namespace ObdaNex.Tests
 			Assert.IsFalse(Field<Label>(screen, "lblTestType3").Visible, "sample test");
 			screen.Dispose();
 		}
+
+		[Test]
+		public void MetalDetectionEditFromTheQueueWritesEditRemarks()
+		{
+			CertificateReport cr = new CertificateReport { ReportType = "MD", Language = "ENU", Status = "", DeviceSerialNumber = "MD350-0421", DeviceModel = "MD 350",
+				CustomerLocationNumber = "100500", CustomerName = "Dale Snacks Ltd", CustomerAddress1 = "4 Oven Street", CalibrationDate = DateTime.Today, NextCalibrationDate = DateTime.Today.AddYears(1) };
+			cr.ReportMetalDetectionFields.Platform = "V3";
+			Utilities.cr = cr;
+			cr.setCertificateReportID();
+			Assert.IsTrue(cr.add());
+			((CertQueue)Form1.getForm("CertQueue")).OpenCertificate(cr.CertificateReportID, false);
+			MDCertData data = (MDCertData)Form1.getForm("MDCertData");
+			data["Contact"] = "Jo Baker";
+			// The reason for the change is picked from the list.
+			Timer reason = new Timer { Interval = 300 };
+			reason.Tick += (s, e) =>
+			{
+				foreach (Core.PickList f in Application.OpenForms.OfType<Core.PickList>().ToList())
+				{
+					f.Controls.Find("cboReason", true)[0].Text = "Customer request";
+					((Button)f.Controls.Find("btnOK", true)[0]).PerformClick();
+				}
+			};
+			reason.Start();
+			Click(data, "btnSave_Click");
+			reason.Dispose();
+			Assert.AreEqual("Jo Baker", CertificateReport.getCertificateReport(cr.CertificateReportID).CustomerContact);
+			CollectionAssert.Contains(ReportEditRemarks.GetRemarks(cr.CertificateReportID).Select(r => r.Remark), "Contact:  -> Jo Baker -- Customer request");
+		}
 	}
 }

@@ -44,16 +44,41 @@ namespace MC2
             Modular.StateMachine.SetCertificateReportID(certificateReportID);
             _cs = Customer.getCustomerByLocation(cr.CustomerLocationNumber);
             _dv = Device.GetDeviceBySerialNumberAndCustomer(cr.DeviceSerialNumber, cr.CustomerLocationNumber, "", "", false);
-            string[] values = { cr.DeviceSerialNumber, cr.DeviceModel, cr.DeviceManufacturer, cr.DeviceAssetNumber,
-                cr.ReportMetalDetectionFields.Platform, cr.ReportMetalDetectionFields.Branding, cr.ReportMetalDetectionFields.VisitReferenceNumber,
-                cr.WorkOrderNumber, cr.CustomerLocationNumber, cr.CustomerName, cr.CustomerContact, cr.CustomerAddress1, cr.CustomerAddress2,
-                cr.CustomerCity, cr.CustomerStateProvince, cr.CustomerZipPostal, cr.CustomerPhone, cr.Email };
+            string[] values = Values(cr);
             for (int i = 0; i < FIELDS.Length; i++)
                 _fields[FIELDS[i]].Text = values[i];
             _fields["Serial"].Enabled = false;
             bool edit = Utilities.GetStatus() == "Edit";
             btnSave.Visible = edit;
             btnNext.Visible = !edit;
+        }
+
+        /// <summary>The report's values in the order of FIELDS.</summary>
+        private static string[] Values(CertificateReport cr)
+        {
+            return new string[] { cr.DeviceSerialNumber, cr.DeviceModel, cr.DeviceManufacturer, cr.DeviceAssetNumber,
+                cr.ReportMetalDetectionFields.Platform, cr.ReportMetalDetectionFields.Branding, cr.ReportMetalDetectionFields.VisitReferenceNumber,
+                cr.WorkOrderNumber, cr.CustomerLocationNumber, cr.CustomerName, cr.CustomerContact, cr.CustomerAddress1, cr.CustomerAddress2,
+                cr.CustomerCity, cr.CustomerStateProvince, cr.CustomerZipPostal, cr.CustomerPhone, cr.Email };
+        }
+
+        /// <summary>
+        /// Edit mode, before UpdateReport: each field whose screen text differs from the report
+        /// keeps its old value in the edit table and gets a remark from old to new.
+        /// </summary>
+        private void PerformEdits(CertificateReport cr)
+        {
+            string[] values = Values(cr);
+            for (int i = 0; i < FIELDS.Length; i++)
+            {
+                if (this[FIELDS[i]] != values[i])
+                {
+                    EditTable.AddEditTable(cr.CertificateReportID, FIELDS[i], values[i]);
+                    Utilities.EditRemarks(FIELDS[i], values[i], this[FIELDS[i]], false);
+                }
+            }
+            if (cr.Remarks == "None." && ReportEditRemarks.GetRemarksCount(cr.CertificateReportID) > 0)
+                cr.Remarks = "";
         }
 
         private void InitializeComponent()
@@ -336,10 +361,18 @@ namespace MC2
         {
             if (!FieldValidation())
                 return;
+            PerformEdits(Utilities.cr);
             UpdateReport(Utilities.cr);
             if (!UpdateDatabase())
                 return;
             Utilities.cr.update();
+            if (ReportEditRemarks.GetNewRemarksCount(Utilities.cr.CertificateReportID) > 0)
+            {
+                Core.PickList pick = new Core.PickList();
+                this.Enabled = false;
+                pick.ShowDialog();
+                this.Enabled = true;
+            }
             Utilities.UpdateScreenPosition(this.Top, this.Left);
             Form1.FinishCert();
             Form1.getForm("Main").Show();
