@@ -232,7 +232,14 @@ namespace WebServices
         {
             string technicianID = Session(request);
             Keep(request, technicianID);
-            Customer customer = Read<Customer>(request, "customer");
+            // A sync sends a customer's contact, phone and e-mail (and its location number): they
+            // are merged into the record held here, a customer not held yet is added as sent.
+            Customer sent = Read<Customer>(request, "customer");
+            Customer customer = CustomerAt(sent.LocationNumber) ?? sent;
+            customer.Contact = sent.Contact;
+            customer.Phone = sent.Phone;
+            customer.Email = sent.Email;
+            customer.CustomerDataHasChanged = sent.CustomerDataHasChanged;
             customer.SequenceNumber = Next(_data.Customers, c => c.SequenceNumber);
             customer.TechnicianID = technicianID;
             customer.ChangeDate = DateTime.Now;

@@ -289,5 +289,18 @@ namespace ObdaNex.Tests
 			Assert.AreEqual("Jo Baker", CertificateReport.getCertificateReport(cr.CertificateReportID).CustomerContact);
 			CollectionAssert.Contains(ReportEditRemarks.GetRemarks(cr.CertificateReportID).Select(r => r.Remark), "Contact:  -> Jo Baker -- Customer request");
 		}
+
+		[Test]
+		public void UploadedCustomerKeepsItsNameAndAddressOnTheServer()
+		{
+			Customer customer = Customer.getCustomerByLocation("100200");
+			customer.Phone = "+44 113 496 " + new Random().Next(1000, 9999);
+			customer.CustomerDataChanged = true;
+			customer.update(false, true);
+			CollectionAssert.Contains(WithDialogs(() => Click(Form1.getForm("Main"), "btnSync_Click")), "Sync");
+			string session;
+			ObdaNex.SupportService.Customer held = StandIn(out session).GetCustomerData(session, 0).Single(c => c.LocationNumber == "100200");
+			Assert.AreEqual(new[] { customer.Phone, "Acme Foods Ltd", "12 Mill Road", "Leeds", "North" }, new[] { held.Phone, held.Name, held.Address1, held.City, held.Node });
+		}
 	}
 }
