@@ -302,5 +302,15 @@ namespace ObdaNex.Tests
 			ObdaNex.SupportService.Customer held = StandIn(out session).GetCustomerData(session, 0).Single(c => c.LocationNumber == "100200");
 			Assert.AreEqual(new[] { customer.Phone, "Acme Foods Ltd", "12 Mill Road", "Leeds", "North" }, new[] { held.Phone, held.Name, held.Address1, held.City, held.Node });
 		}
+
+		[Test]
+		public void DeviceSelectionSpeaksPlainWords()
+		{
+			Core.Popups.frmDeviceSelection selection = new Core.Popups.frmDeviceSelection(new List<Device>(), "B123456");
+			selection.Show();
+			Assert.AreEqual("Serial number", Field<DataGridView>(selection, "grdDevices").Columns["SerialNumber"].HeaderText);
+			CollectionAssert.Contains(WithDialogs(() => Click(selection, "btnOK_Click")), "No device selected");
+			selection.Dispose();
+		}
 	}
 }
