@@ -364,20 +364,22 @@ namespace ObdaNex.Tests
 		[Test]
 		public void WorkOrderPrefillsTheCertificateData()
 		{
-			// The Astea stand-in's order SV1001 of the OS user root.
+			// The Astea stand-in's order SV1002 of the OS user root.
 			Form astea = Form1.getForm("Astea");
 			astea.Show();
 			DataGridView orders = Find<DataGridView>(astea, "dtgWorkOrders");
-			orders.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "SV1001").Selected = true;
+			orders.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "SV1002").Selected = true;
 			Click(astea, "btnCertificate_Click");
 			NewCertificate form = (NewCertificate)Form1.getForm("NewCertificate");
 			Assert.IsTrue(form.Visible);
 			form.StartCertificate(0, "Synerex Alnolor");
 			Form data = Form1.getForm("CertData");
 			data.Show();
-			Assert.AreEqual("SV1001", Find<TextBox>(data, "txtWorkOrder").Text);
-			Assert.AreEqual("B123456", Find<TextBox>(data, "txtSerial").Text);
-			Assert.AreEqual("Acme Foods Ltd", Find<TextBox>(data, "txtCompany").Text);
+			Assert.AreEqual("SV1002", Find<TextBox>(data, "txtWorkOrder").Text);
+			Assert.AreEqual("X555001", Find<TextBox>(data, "txtSerial").Text);
+			Assert.AreEqual("Acme Pharma", Find<TextBox>(data, "txtCompany").Text);
+			// The order's device is a known one, so its data is there for Next.
+			Assert.AreEqual("XPE 205", Find<TextBox>(data, "txtModel").Text);
 			Form1.CancelCert();
 			Assert.IsFalse(Utilities.IsWorkOrderActive());
 		}
