@@ -120,6 +120,14 @@ namespace ObdaNex.Tests
 		}
 
 		[Test]
+		public void PreviewShowsTheCertificatesTestData()
+		{
+			string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+			StringAssert.Contains("Test1Average: 156." + tag, Field<CrystalReportViewer>(new CertPreview(StoreResults("Thermal", tag), false, true), "crystalReportViewer1").PageText);
+			StringAssert.Contains("Size: 1." + tag, Field<CrystalReportViewer>(new CertPreview(StoreResults("MD", tag), false, true), "crystalReportViewer1").PageText);
+		}
+
+		[Test]
 		public void PrintingACertificateCountsIt()
 		{
 			string id = StoreReport("PR" + Guid.NewGuid().ToString("N").Substring(0, 6));
@@ -172,6 +180,101 @@ namespace ObdaNex.Tests
 			int printed = Directory.Exists(Printer.Folder) ? Directory.GetFiles(Printer.Folder).Length : 0;
 			Field<CrystalReportViewer>(bill, "crystalReportViewer1").Controls.OfType<ToolStrip>().Single().Items[0].PerformClick();
 			Assert.AreEqual(printed + 1, Directory.GetFiles(Printer.Folder).Length);
+		}
+
+		// A thermal (DSC) or metal-detection certificate with readings and results.
+		private static string StoreResults(string type, string tag)
+		{
+			CertificateReport cr = new CertificateReport { ReportType = type, Language = "ENU", Status = "", DeviceSerialNumber = type + tag, CustomerName = "Acme Pharma",
+				CalibrationDate = DateTime.Today, NextCalibrationDate = DateTime.Today.AddYears(1) };
+			cr.ReportThermalFields.ReportType = type == "MD" ? "" : "DSC";
+			cr.ReportThermalFields.Test1Average = "156." + tag;
+			cr.ReportThermalFields.Test1Result = 1;
+			cr.ReportMetalDetectionFields.ProductName = "Bread " + tag;
+			cr.ReportMetalDetectionFields.MetalDetectionMetalType.Add(new CertificateReport.ReportMetalDetectionMetalType { MetalID = "1", MetalType = "Ferrous", Size = "1." + tag, Pass = true });
+			Utilities.cr = cr;
+			cr.setCertificateReportID();
+			Assert.IsTrue(cr.add());
+			return cr.CertificateReportID;
+		}
+
+		[Test]
+		public void MetalDetectionAndThermalResultsReachDataX()
+		{
+			string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+			StoreResults("Thermal", tag);
+			StoreResults("MD", tag);
+			CollectionAssert.Contains(WithDialogs(() => Click(Form1.getForm("Main"), "btnSync_Click")), "Sync");
+
+			string held = File.ReadAllText(Path.Combine(Environment.GetEnvironmentVariable("STANDIN_DATA"), "web", "DataX.xml"));
+			StringAssert.Contains("Bread " + tag, held);
+			StringAssert.Contains("1." + tag, held);
+			StringAssert.Contains("<Test1Average>156." + tag + "</Test1Average>\n      <Test1Result>1</Test1Result>", held.Replace("\r", ""));
+		}
+
+		[Test]
+		public void DscUncertaintyScreenLeavesOutTheSampleTest()
+		{
+			Utilities.cr = new CertificateReport { ReportType = "Thermal", DeviceModel = "DSC 3" };
+			Certificate dsc = Utilities.LoadCertificates("ThermalConfig.xml").Cast<Certificate>().Single(c => c.CertificateName == "DSC");
+			Form screen = (Form)typeof(Modular.StateMachine).GetMethod("CreateScreen", BindingFlags.Static | BindingFlags.NonPublic)
+				.Invoke(null, new object[] { dsc.Screens.Cast<DataAccess.Screen>().Single(s => s.ScreenName == "ModThermalUncertainty") });
+			screen.Show();
+			Assert.IsTrue(Field<Label>(screen, "lblTestType1").Visible && Field<Label>(screen, "lblTestType2").Visible);
+			Assert.IsFalse(Field<Label>(screen, "lblTestType3").Visible, "sample test");
+			screen.Dispose();
+		}
+
+		[Test]
+		public void MetalDetectionEditFromTheQueueWritesEditRemarks()
+		{
+			CertificateReport cr = new CertificateReport { ReportType = "MD", Language = "ENU", Status = "", DeviceSerialNumber = "MD350-0421", DeviceModel = "MD 350",
+				CustomerLocationNumber = "100500", CustomerName = "Dale Snacks Ltd", CustomerAddress1 = "4 Oven Street", CalibrationDate = DateTime.Today, NextCalibrationDate = DateTime.Today.AddYears(1) };
+			cr.ReportMetalDetectionFields.Platform = "V3";
+			Utilities.cr = cr;
+			cr.setCertificateReportID();
+			Assert.IsTrue(cr.add());
+			((CertQueue)Form1.getForm("CertQueue")).OpenCertificate(cr.CertificateReportID, false);
+			MDCertData data = (MDCertData)Form1.getForm("MDCertData");
+			data["Contact"] = "Jo Baker";
+			// The reason for the change is picked from the list.
+			Timer reason = new Timer { Interval = 300 };
+			reason.Tick += (s, e) =>
+			{
+				foreach (Core.PickList f in Application.OpenForms.OfType<Core.PickList>().ToList())
+				{
+					f.Controls.Find("cboReason", true)[0].Text = "Customer request";
+					((Button)f.Controls.Find("btnOK", true)[0]).PerformClick();
+				}
+			};
+			reason.Start();
+			Click(data, "btnSave_Click");
+			reason.Dispose();
+			Assert.AreEqual("Jo Baker", CertificateReport.getCertificateReport(cr.CertificateReportID).CustomerContact);
+			CollectionAssert.Contains(ReportEditRemarks.GetRemarks(cr.CertificateReportID).Select(r => r.Remark), "Contact:  -> Jo Baker -- Customer request");
+		}
+
+		[Test]
+		public void UploadedCustomerKeepsItsNameAndAddressOnTheServer()
+		{
+			Customer customer = Customer.getCustomerByLocation("100200");
+			customer.Phone = "+44 113 496 " + new Random().Next(1000, 9999);
+			customer.CustomerDataChanged = true;
+			customer.update(false, true);
+			CollectionAssert.Contains(WithDialogs(() => Click(Form1.getForm("Main"), "btnSync_Click")), "Sync");
+			string session;
+			ObdaNex.SupportService.Customer held = StandIn(out session).GetCustomerData(session, 0).Single(c => c.LocationNumber == "100200");
+			Assert.AreEqual(new[] { customer.Phone, "Acme Foods Ltd", "12 Mill Road", "Leeds", "North" }, new[] { held.Phone, held.Name, held.Address1, held.City, held.Node });
+		}
+
+		[Test]
+		public void DeviceSelectionSpeaksPlainWords()
+		{
+			Core.Popups.frmDeviceSelection selection = new Core.Popups.frmDeviceSelection(new List<Device>(), "B123456");
+			selection.Show();
+			Assert.AreEqual("Serial number", Field<DataGridView>(selection, "grdDevices").Columns["SerialNumber"].HeaderText);
+			CollectionAssert.Contains(WithDialogs(() => Click(selection, "btnOK_Click")), "No device selected");
+			selection.Dispose();
 		}
 	}
 }
