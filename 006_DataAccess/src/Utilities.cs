@@ -360,14 +360,15 @@ namespace DataAccess
         public static string GetSourceOfSpecs() { return _sourceOfSpecs; }
         /// <summary>
         /// Sets where the specifications come from: a manufacturer's name, "Customer Specification",
-        /// "OIML" or "Other"; SourceOfSpecifications follows it.
+        /// "OIML" or "Other"; SourceOfSpecifications follows it. A manufacturer's specifications are
+        /// the scale's own (its class and d give the allowables); "Other" is handled as the customer's.
         /// </summary>
         public static void SetSourceOfSpecs(string source)
         {
             _sourceOfSpecs = source ?? "";
-            SourceOfSpecifications = _sourceOfSpecs == "Customer Specification" ? SourceOfSpecs.Customer
+            SourceOfSpecifications = _sourceOfSpecs == "Customer Specification" || _sourceOfSpecs == "Other" ? SourceOfSpecs.Customer
                 : _sourceOfSpecs == "OIML" ? SourceOfSpecs.OIML
-                : _sourceOfSpecs == "" || _sourceOfSpecs == "Other" ? SourceOfSpecs.None : SourceOfSpecs.Manufacturer;
+                : _sourceOfSpecs == "" ? SourceOfSpecs.None : SourceOfSpecs.Scale;
         }
 
         public static string GetCertificateType() { return _certificateType; }
