@@ -156,6 +156,8 @@ namespace Core
                 _asLeft = true;
             else
                 _asLeft = false;
+            // The screens read as-left from DataAccess; a certificate before may have left it set.
+            DataAccess.Utilities.IsAsLeft = false;
 
             //note: for testing purposes - set the state machine here.
             fsm.SetStateMachine();
@@ -417,6 +419,7 @@ namespace Core
             StateMachine fsm = new StateMachine();
 
             _asLeft = false;
+            DataAccess.Utilities.IsAsLeft = false;
 
             //note: for testing purposes - set the state machine here.
             fsm.SetStateMachine();
