@@ -98,8 +98,9 @@ namespace Core
             caD = new TextBox[] { txtD1, txtD2, txtD3, txtD4 };
             caE = new TextBox[] { txtE1, txtE2, txtE3, txtE4 };
             ddlNumRanges.SelectedIndex = 0;
-            // The workflow raises the run number before it creates the screen of each device.
-            _testRun = StateMachine.GetTestRun();
+            // The workflow raises the run number before it creates the screen of each device; the
+            // screen of the template's own walk is made before any run (0) and is the first device.
+            _testRun = Math.Max(1, StateMachine.GetTestRun());
         }
 
         protected override void Dispose(bool disposing)
