@@ -239,6 +239,7 @@ namespace Core
             {
                 d = Calculations.StandardDeviation(points, true);
             }
+            _standardDeviation = d;
 
             // figure out decimal length of StdDev and append 1 to decimal portion of string
             int length = 0;
@@ -481,8 +482,9 @@ namespace Core
             {
                 if (DataAccess.Utilities.IsNumeric(caLoaded[i].Text) && DataAccess.Utilities.IsNumeric(caEmpty[i].Text) && DataAccess.Utilities.IsNumeric(txtReference.Text))
                 {
-                    double loaded = (double)caLoaded[i].Value;
-                    double empty = (double)caEmpty[i].Value;
+                    // The texts, not Value: a restored reading is put in as text (InitTxtFields).
+                    double loaded = Convert.ToDouble(caLoaded[i].Text);
+                    double empty = Convert.ToDouble(caEmpty[i].Text);
                     double finestCapacity = Calculations.GetFinestCapacity();
                     if (loaded > finestCapacity)
                     {
@@ -491,7 +493,7 @@ namespace Core
                         // loaded reading was 200.0002 and the capacity of the instrument was
                         // 200.0000, an unloaded reading of 0.0002 does not make sense when 
                         // immediately after, the loaded reading was an adjustment of zero.
-                        empty = Convert.ToDouble(caEmpty[i].Value.ToString(Calculations.GetPrecisionD(Calculations.GetMaxCapacity())));
+                        empty = Convert.ToDouble(empty.ToString(Calculations.GetPrecisionD(Calculations.GetMaxCapacity())));
                     }
                     double difference = loaded - empty;
 

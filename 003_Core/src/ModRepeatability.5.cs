@@ -900,8 +900,9 @@ namespace Core
 			{
 				if(Utilities.IsNumeric(txtReference.Text))
 				{
-					double dLoaded = Convert.ToDouble(caLoaded[i].Value);
-					double dEmpty = Convert.ToDouble(caEmpty[i].Value);
+					// The texts, not Value: a restored reading is put in as text (InitTxtFields).
+					double dLoaded = Utilities.IsNumeric(caLoaded[i].Text) ? Convert.ToDouble(caLoaded[i].Text) : 0;
+					double dEmpty = Utilities.IsNumeric(caEmpty[i].Text) ? Convert.ToDouble(caEmpty[i].Text) : 0;
 					double dTemp = 0.0;
 
 					// Mode 1 takes IPR - reference, or for ENAC loaded - reference/CMV, or
