@@ -310,6 +310,8 @@ namespace Core
                         rr.Uncertainty = txtUncertainty.Text + " " + lblU1.Text;
                         rr.RepeatabilityEmpty20 = txtAllowableRounded.Text + " " + lblU1.Text;
                         rr.StandardDeviation = txtStdDev.Text + " " + lblU1.Text;
+                        rr.UnroundedStandardDeviation = _standardDeviation;
+                        cr.RepeatabilityNumberOfTests = GetNumberOfTests();
                     }
 
                     rr.TestRun = StateMachine.GetTestRun();

@@ -196,6 +196,8 @@ namespace Core
         /// it to index anything.
         /// </summary>
         private int _serviceTaskIndex = -1;
+        // Standard deviation of the differences, unrounded, as the last calculation gave it.
+        private double _standardDeviation;
         private bool isUpdated = false;
         /// <summary>
         /// InitializeComponent creates every control declared above. Any code that reads or fills

@@ -242,9 +242,11 @@ namespace Core
                     }
                 }
 
-                // Both branches store d in the first slot and leave the loop, so only the first
-                // entry of RepeatabilityArray is written. If the array is empty, nothing is
-                // stored.
+                // d goes into the first free slot, or replaces the row of the same pass, so the
+                // as-found and the as-left rows are both kept.
+                d.AsFound = !Utilities.IsAsLeft;
+                d.Range = Utilities.GetRange();
+                d.UnroundedStandardDeviation = _standardDeviation;
                 for (int i = 0; i < cr.RepeatabilityArray.Length; i++)
                 {
                     if (cr.RepeatabilityArray[i] == null)
@@ -253,7 +255,7 @@ namespace Core
                         cr.RepeatabilityArray[i] = d;
                         break;
                     }
-                    else
+                    else if (cr.RepeatabilityArray[i].AsFound == d.AsFound)
                     {
                         cr.RepeatabilityArray[i] = d;
                         break;
@@ -266,6 +268,7 @@ namespace Core
                 cr.RepeatabilityMaxErrorDivision = txtMaxErrorD.Text + " d";
                 cr.RepeatabilityUncertainty = txtUncertainty.Text + " " + lblUoM1.Text;
                 cr.RepeatabilityWeightsApplied = txtRefWeight.Text + " " + lblUoM1.Text;
+                cr.RepeatabilityNumberOfTests = Convert.ToInt32(ddlNumTests.Text);
                  
                 return true;
             }//if something fails below
@@ -436,6 +439,7 @@ namespace Core
             // The standard deviation covers only the numeric differences within the chosen test
             // count.
             double sd = Calculations.StandardDeviation(arr, false);
+            _standardDeviation = sd;
             double u = Calculations.CalculateUncertaintyNAIND(sd, _uncertainty, resolutionD);
             // The uncertainty is shown to two significant figures, whatever the display precision.
             txtUncertainty.Text = Calculations.FormatToSignificantFigures(u, 2, "F"); //string

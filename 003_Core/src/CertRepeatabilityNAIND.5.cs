@@ -184,6 +184,8 @@ namespace Core
 		private DateTime _serviceTaskStart;
 		// Uncertainty of the reference weight (tolerance / 3 of the weights selected).
 		private double _uncertainty = 0;
+		// Standard deviation of the differences, unrounded, as the last calculation gave it.
+		private double _standardDeviation = 0;
 		private System.Windows.Forms.Label[] caLbl = new System.Windows.Forms.Label[18];
 		private System.Windows.Forms.NumericUpDown[] caEmpty = new System.Windows.Forms.NumericUpDown[18];
 		private System.Windows.Forms.NumericUpDown[] caLoaded = new System.Windows.Forms.NumericUpDown[18];
