@@ -445,7 +445,7 @@ namespace Core
             {
                 // The path is relative to Utilities.GetDirectory(). A missing or unreadable file
                 // is reported as error 008 and leaves the previous image in place.
-                this.pctModel.Image = System.Drawing.Image.FromFile(Utilities.GetDirectory() + "\\" + imageName);
+                this.pctModel.Image = System.Drawing.Image.FromFile((Utilities.GetDirectory() + "\\" + imageName).Replace('\\', System.IO.Path.DirectorySeparatorChar));
             }
             catch (Exception)
             {

@@ -160,7 +160,7 @@ namespace Core
 		private TextBox[] caError;
 		private Label[] caArea;
 		private Label[] caSpot;
-		private bool[] _hitTest = new bool[11];
+		private bool[] _hitTest = new bool[10];
 		private bool _firstLoad = true;
 		private bool _cancelled = false;
 		private bool _performCalculationsDisabled = false;
@@ -741,13 +741,12 @@ namespace Core
 			for (int i = 0; i < caPoint.Length; i++)
 			{
 				if (caPoint[i] == sender)
-					_hitTest[i + 1] = true;
+					_hitTest[i] = true;
 			}
 		}
 
 		private void numCenter1_Enter(object sender, EventArgs e)
 		{
-			_hitTest[0] = true;
 			numCenter_Enter(sender, e);
 		}
 

@@ -794,6 +794,16 @@ namespace Modular
             Core.Calculations.Uncertainty.Sweden._nominals1 = new List<double>();
             Core.Calculations.Uncertainty.Sweden._nominals2 = new List<double>();
             Core.Calculations.Uncertainty.Sweden._nominals3 = new List<double>();
+            Core.Calculations.Uncertainty.Sweden._uncertaintyOfWeights1 = new List<double>();
+            Core.Calculations.Uncertainty.Sweden._uncertaintyOfWeights2 = new List<double>();
+            Core.Calculations.Uncertainty.Sweden._uncertaintyOfWeights3 = new List<double>();
+            Core.Calculations.Uncertainty.Sweden._variationNominals1 = new List<double>();
+            Core.Calculations.Uncertainty.Sweden._variationNominals2 = new List<double>();
+            Core.Calculations.Uncertainty.Sweden._variationNominals3 = new List<double>();
+            Core.Calculations.Uncertainty.Sweden._variationVariations1 = new List<double>();
+            Core.Calculations.Uncertainty.Sweden._variationVariations2 = new List<double>();
+            Core.Calculations.Uncertainty.Sweden._variationVariations3 = new List<double>();
+            Core.Utils._decisionScreenPassed = false;
         }
 
         private static Form[] SetupScreensMetalDetection()
