@@ -22,12 +22,14 @@ namespace Modular.Tests
 		private readonly List<string> _shown = new List<string>();
 		private readonly Queue<object> _answers = new Queue<object>();
 		private readonly HashSet<Form> _answered = new HashSet<Form>();
+		private readonly List<string> _errors = new List<string>(), _messages = new List<string>();
 
 		[OneTimeSetUp]
 		public void ProgramFolder()
 		{
 			Directory.SetCurrentDirectory(TestContext.CurrentContext.TestDirectory);
 			ISFS.Service.Proxy.Proxy.Current = ISFS.Client.DSM.Facade.DsmFacade.CreateProxy(Path.Combine(TestContext.CurrentContext.TestDirectory, "ISFSData.xml"));
+			Application.ThreadException += (s, e) => _errors.Add(e.Exception.ToString());
 		}
 
 		[SetUp]
@@ -38,7 +40,8 @@ namespace Modular.Tests
 
 		private static void Start(string type)
 		{
-			Utilities.cr = new CertificateReport { CertificateReportID = "MT" + Guid.NewGuid().ToString("N").Substring(0, 8), ReportType = type, DeviceUnitOfMeasure = "g" };
+			Utilities.cr = new CertificateReport { CertificateReportID = "MT" + Guid.NewGuid().ToString("N").Substring(0, 8), ReportType = type, DeviceUnitOfMeasure = "g", ModelClass = "II", ModelResolution1 = "0.001 g", ModelRange = "Single", ModelMaxCapacity1 = "200 g", d1 = "0.001", e1 = "0.01" };
+			Core.Calculations.SetCapacity(new[] { "0.001", "0", "0", "0" }, new[] { "0.01", "0", "0", "0" }, new[] { 200.0, 0, 0, 0 });
 			Utilities._workingDevice = new Device { UnitOfMeasure = "g" };
 			Utilities._workingModel = new Model();
 			Utilities.SetStatus("");
@@ -46,7 +49,7 @@ namespace Modular.Tests
 			Utilities._stateMachineConditionHash.Clear();
 			Utilities._stateMachinePerformAsFound = true;
 			Utilities._stateMachinePerformAsLeft = false;
-			Utilities.WorkingCertificate = Utilities.LoadCertificates("Config.xml").Cast<Certificate>().Single(c => c.CertificateName == type);
+			Utilities.WorkingCertificate = Utilities.LoadCertificates("Config.xml").Cast<Certificate>().SingleOrDefault(c => c.CertificateName == type) ?? new Certificate { CertificateName = type };
 			StateMachine.ResetAlreadyLaunchedFlag();
 		}
 
@@ -54,6 +57,8 @@ namespace Modular.Tests
 		private string Run(Func<string> launch, params object[] answers)
 		{
 			_shown.Clear();
+			_messages.Clear();
+			_errors.Clear();
 			_answers.Clear();
 			foreach (object a in answers)
 				_answers.Enqueue(a);
@@ -70,6 +75,11 @@ namespace Modular.Tests
 			{
 				if (f.GetType().Namespace == null || !f.GetType().Namespace.StartsWith("Core"))
 				{
+					if (_answered.Add(f))
+					{
+						f.VisibleChanged += Forget;
+						_messages.Add(f.Text);
+					}
 					f.BeginInvoke((Action)(() => f.DialogResult = DialogResult.OK));
 					continue;
 				}
@@ -90,11 +100,20 @@ namespace Modular.Tests
 		{
 			foreach (string flag in new[] { "_cancelled", "_isValidClosing" })
 			{
-				FieldInfo field = f.GetType().GetField(flag, BindingFlags.Instance | BindingFlags.NonPublic);
-				if (field != null)
-					field.SetValue(f, true);
+				for (Type type = f.GetType(); type != typeof(Form); type = type.BaseType)
+				{
+					FieldInfo field = type.GetField(flag, BindingFlags.Instance | BindingFlags.NonPublic);
+					if (field != null)
+						field.SetValue(f, true);
+				}
 			}
-			if (answer is string)
+			if (answer is Action<Form>)
+			{
+				((Action<Form>)answer)(f);
+				if (f.Visible && f.DialogResult == DialogResult.None)
+					f.DialogResult = DialogResult.Cancel;
+			}
+			else if (answer is string)
 			{
 				((RadioButton)f.Controls.Find(answer.Equals("AsLeft") ? "rdoYes" : answer.Equals("Finish") ? "rdoNo" : "rdoSuspend", true).Single()).Checked = true;
 				f.GetType().GetMethod("lblNext_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, EventArgs.Empty });
@@ -223,6 +242,94 @@ namespace Modular.Tests
 		{
 			Assert.AreEqual(Utilities.GetDirectory() + "\\Reports\\Metal.rpt", Utils.GetReportPath("MD"));
 			Assert.IsFalse(Utilities.IsCore("ENAC"));
+		}
+
+		/// <summary>
+		/// Each weighing type starts as New Certificate starts it, from the sample technician's
+		/// template of that report name: a Config.xml type runs its definition here, any other
+		/// (Core) type the template's columns. Its screens come up in turn to the middle screen
+		/// (suspended there) or to the end of its repeated tests (Abort).
+		/// </summary>
+		[TestCase("ENAC", "ModEnvironment ModEccentricity ModRepeatability ModRepeatability ModLinearity CertMiddle")]
+		[TestCase("ENACSub", "ModEnvironment ModEccentricity ModRepeatability ModRepeatability ModLinearity CertMiddle")]
+		[TestCase("DAQ3", "ModEccentricity ModRepeatability ModLinearity CertMiddle")]
+		[TestCase("SCC", "ModEnvironment ModEccentricity ModRepeatability ModRepeatability ModLinearity CertMiddle")]
+		[TestCase("SEA", "ModEccentricity ModRepeatability ModLinearity CertMiddle")]
+		[TestCase("HB44", "ModEnvironment CertEccentricityNAIND CertLinearityNAINDInc CertRepeatabilityNAIND CertMiddle")]
+		[TestCase("17025", "ModEnvironment CertEccentricityNAIND CertLinearityNAINDInc CertRepeatabilityNAIND CertMiddle")]
+		[TestCase("MTKalIND", "CertAdditionalMTKal ModEnvironment ModEccentricity ModRepeatability ModRepeatability ModLinearity CertMiddle")]
+		[TestCase("MTKalLAB", "CertAdditionalMTKal ModEnvironment ModEccentricity ModRepeatability CertLinearityOBMENO CertMiddle")]
+		[TestCase("NATA", "PreTest ModEnvironment ModEccentricity ModRepeatability Hysteresis CorrectionToReading CertMiddle")]
+		[TestCase("UK", "CertUKPreTest CertEccentricityInd CertUKLinearityInd CertRepeatabilityInd CertMiddle")]
+		[TestCase("MCC", "CertTemperature CertEccentricityInd CertLinearityInd CertRepeatabilityInd CertSpan CertMiddle")]
+		[TestCase("CR", "ModEnvironment CertSpanVerification CertMiddle")]
+		[TestCase("MW", "CertMinWeigh CertRepeatabilityInd")]
+		[TestCase("USP", "CertMinWeigh CertRepeatabilityInd")]
+		[TestCase("BTC", "CertBTC CertBTC")]
+		public void EachWeighingTypeStartsFromItsTemplate(string type, string screens)
+		{
+			new Technician { TechnicianID = "SM" + type, SkillSet = "Balances;Titrators;Thermal", MODivID = 12 }.add();
+			CertificateTemplate template = CertificateTemplate.getCertificateTemplateByTechnicianID("SM" + type).Single(t => t.ReportName == type);
+			Start(type);
+			Utilities.SetTemplateID(template.CertificateTemplateID);
+			// The linearity screens record whether their further pages (conditions 7, 8, 80) follow.
+			foreach (int condition in new[] { 7, 8, 80 })
+				Utilities._stateMachineConditionHash[condition] = false;
+			string[] expected = screens.Split(' ');
+			object[] answers = expected.Select(n => n == "CertMiddle" ? (object)"Suspend" : DialogResult.OK).ToArray();
+			if (!Utilities.IsCore(type))
+				Assert.AreEqual("Suspended", Run(() => StateMachine.Launch(true), answers));
+			else
+			{
+				answers[answers.Length - 1] = answers[answers.Length - 1] is string ? answers[answers.Length - 1] : DialogResult.Abort;
+				Run(() => Core.StateMachine.Launch(), answers);
+			}
+			CollectionAssert.AreEqual(expected.Select(n => "AF " + n), _shown);
+		}
+
+		/// <summary>The technician goes into each shown reading box of the screen.</summary>
+		private static void EnterBoxes(Form f, string boxes)
+		{
+			foreach (NumericUpDown box in (NumericUpDown[])f.GetType().GetField(boxes, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f))
+			{
+				if (box.Visible)
+					typeof(Control).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
+			}
+		}
+
+		[Test]
+		public void EccentricityBoxesShowTheirPictureAndEnteredBoxesPassTheConfirmCheck()
+		{
+			Core.ModEccentricity screen = new Core.ModEccentricity(1, 3, 1, 0, 0, 0, 0, 0, 0, 0, 0, 1, 0);
+			object confirmed = null;
+			Run(() =>
+			{
+				screen.Show();
+				EnterBoxes(screen, "caPoint");
+				confirmed = screen.GetType().GetMethod("HitTestValidation", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);
+				return "";
+			});
+			Leave(screen, DialogResult.OK);
+			screen.Dispose();
+
+			Assert.AreEqual(true, confirmed, "every shown box was entered");
+			CollectionAssert.IsEmpty(_messages, "no \"Image file missing\", no \"Confirm fields\"");
+		}
+
+		[Test]
+		public void MtKalLabStartsWithItsSwedishListsAndTheLinearityOffersWeightSelection()
+		{
+			Start("MTKalLAB");
+			Core.Utils._decisionScreenPassed = true;
+			Utilities._stateMachineConditionHash[7] = Utilities._stateMachineConditionHash[8] = false;
+			bool weightSelection = false;
+			Action<Form> linearity = f => { weightSelection = f.Controls.Find("lblTestLoadInfo", true).Single().Visible; Leave(f, DialogResult.OK); };
+
+			Assert.AreEqual("Suspended", Run(() => StateMachine.Launch(true), DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK, linearity, "Suspend"));
+
+			Assert.IsNotNull(Core.Calculations.Uncertainty.Sweden._variationVariations1, "the repeatability and linearity screens add to the Swedish lists");
+			Assert.IsNotNull(Core.Calculations.Uncertainty.Sweden._uncertaintyOfWeights1);
+			Assert.IsTrue(weightSelection, "F2 selects the weights of a new certificate after an earlier one passed its middle screen");
 		}
 	}
 }
