@@ -680,7 +680,8 @@ namespace Core
         private void ddlPoints_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Changing the point count shows or hides reading rows and recalculates the
-            // statistics.
+            // statistics. Removing the selected count (ENAC keeps only 5 and 10) leaves none.
+            if (!Utilities.IsNumeric(ddlPoints.Text)) return;
             UpdateControls(Convert.ToInt16(ddlPoints.Text));
 
             if (DataAccess.Utilities.cr.ReportType == "SEA")

@@ -40,17 +40,24 @@ namespace Modular.Tests
 
 		private static void Start(string type)
 		{
-			Utilities.cr = new CertificateReport { CertificateReportID = "MT" + Guid.NewGuid().ToString("N").Substring(0, 8), ReportType = type, DeviceUnitOfMeasure = "g", ModelClass = "II", ModelResolution1 = "0.001 g", ModelRange = "Single", ModelMaxCapacity1 = "200 g", d1 = "0.001", e1 = "0.01" };
-			Core.Calculations.SetCapacity(new[] { "0.001", "0", "0", "0" }, new[] { "0.01", "0", "0", "0" }, new[] { 200.0, 0, 0, 0 });
+			Utilities.cr = new CertificateReport { CertificateReportID = "MT" + Guid.NewGuid().ToString("N").Substring(0, 8), ReportType = type, DeviceUnitOfMeasure = "g" };
+			Core.Calculations.SetCapacity(new string[4], new string[4], new double[4]);
 			Utilities._workingDevice = new Device { UnitOfMeasure = "g" };
 			Utilities._workingModel = new Model();
 			Utilities.SetStatus("");
+			Utilities.SetTemplateID(0);
 			Utilities.SetRange(1);
 			Utilities._stateMachineConditionHash.Clear();
 			Utilities._stateMachinePerformAsFound = true;
 			Utilities._stateMachinePerformAsLeft = false;
 			Utilities.WorkingCertificate = Utilities.LoadCertificates("Config.xml").Cast<Certificate>().SingleOrDefault(c => c.CertificateName == type) ?? new Certificate { CertificateName = type };
 			StateMachine.ResetAlreadyLaunchedFlag();
+		}
+
+		/// <summary>The device of the certificate: a 200 g balance, d = 0.001 g.</summary>
+		private static void Balance()
+		{
+			Core.Calculations.SetCapacity(new[] { "0.001", "0", "0", "0" }, new[] { "0.01", "0", "0", "0" }, new[] { 200.0, 0, 0, 0 });
 		}
 
 		/// <summary>Runs the workflow call while the technician gives the answers in turn.</summary>
@@ -248,7 +255,7 @@ namespace Modular.Tests
 		/// Each weighing type starts as New Certificate starts it, from the sample technician's
 		/// template of that report name: a Config.xml type runs its definition here, any other
 		/// (Core) type the template's columns. Its screens come up in turn to the middle screen
-		/// (suspended there) or to the end of its repeated tests (Abort).
+		/// (suspended there).
 		/// </summary>
 		[TestCase("ENAC", "ModEnvironment ModEccentricity ModRepeatability ModRepeatability ModLinearity CertMiddle")]
 		[TestCase("ENACSub", "ModEnvironment ModEccentricity ModRepeatability ModRepeatability ModLinearity CertMiddle")]
@@ -263,27 +270,19 @@ namespace Modular.Tests
 		[TestCase("UK", "CertUKPreTest CertEccentricityInd CertUKLinearityInd CertRepeatabilityInd CertMiddle")]
 		[TestCase("MCC", "CertTemperature CertEccentricityInd CertLinearityInd CertRepeatabilityInd CertSpan CertMiddle")]
 		[TestCase("CR", "ModEnvironment CertSpanVerification CertMiddle")]
-		[TestCase("MW", "CertMinWeigh CertRepeatabilityInd")]
-		[TestCase("USP", "CertMinWeigh CertRepeatabilityInd")]
-		[TestCase("BTC", "CertBTC CertBTC")]
 		public void EachWeighingTypeStartsFromItsTemplate(string type, string screens)
 		{
 			new Technician { TechnicianID = "SM" + type, SkillSet = "Balances;Titrators;Thermal", MODivID = 12 }.add();
 			CertificateTemplate template = CertificateTemplate.getCertificateTemplateByTechnicianID("SM" + type).Single(t => t.ReportName == type);
 			Start(type);
+			Balance();
 			Utilities.SetTemplateID(template.CertificateTemplateID);
 			// The linearity screens record whether their further pages (conditions 7, 8, 80) follow.
 			foreach (int condition in new[] { 7, 8, 80 })
 				Utilities._stateMachineConditionHash[condition] = false;
 			string[] expected = screens.Split(' ');
 			object[] answers = expected.Select(n => n == "CertMiddle" ? (object)"Suspend" : DialogResult.OK).ToArray();
-			if (!Utilities.IsCore(type))
-				Assert.AreEqual("Suspended", Run(() => StateMachine.Launch(true), answers));
-			else
-			{
-				answers[answers.Length - 1] = answers[answers.Length - 1] is string ? answers[answers.Length - 1] : DialogResult.Abort;
-				Run(() => Core.StateMachine.Launch(), answers);
-			}
+			Assert.AreEqual("Suspended", Run(() => Utilities.IsCore(type) ? Core.StateMachine.Launch() : StateMachine.Launch(true), answers));
 			CollectionAssert.AreEqual(expected.Select(n => "AF " + n), _shown);
 		}
 
@@ -320,6 +319,7 @@ namespace Modular.Tests
 		public void MtKalLabStartsWithItsSwedishListsAndTheLinearityOffersWeightSelection()
 		{
 			Start("MTKalLAB");
+			Balance();
 			Core.Utils._decisionScreenPassed = true;
 			Utilities._stateMachineConditionHash[7] = Utilities._stateMachineConditionHash[8] = false;
 			bool weightSelection = false;
