@@ -270,7 +270,7 @@ namespace Modular.Tests
 		[TestCase("UK", "CertUKPreTest CertEccentricityInd CertUKLinearityInd CertRepeatabilityInd CertMiddle")]
 		[TestCase("MCC", "CertTemperature CertEccentricityInd CertLinearityInd CertRepeatabilityInd CertSpan CertMiddle")]
 		[TestCase("CR", "ModEnvironment CertSpanVerification CertMiddle")]
-		public void EachWeighingTypeStartsFromItsTemplate(string type, string screens)
+		public void WeighingTypeStartsFromItsTemplate(string type, string screens)
 		{
 			new Technician { TechnicianID = "SM" + type, SkillSet = "Balances;Titrators;Thermal", MODivID = 12 }.add();
 			CertificateTemplate template = CertificateTemplate.getCertificateTemplateByTechnicianID("SM" + type).Single(t => t.ReportName == type);
