@@ -255,7 +255,7 @@ namespace Modular.Tests
 		/// Each weighing type starts as New Certificate starts it, from the sample technician's
 		/// template of that report name: a Config.xml type runs its definition here, any other
 		/// (Core) type the template's columns. Its screens come up in turn to the middle screen
-		/// (suspended there).
+		/// (suspended there) or to the end of its repeated tests (Abort).
 		/// </summary>
 		[TestCase("ENAC", "ModEnvironment ModEccentricity ModRepeatability ModRepeatability ModLinearity CertMiddle")]
 		[TestCase("ENACSub", "ModEnvironment ModEccentricity ModRepeatability ModRepeatability ModLinearity CertMiddle")]
@@ -270,6 +270,9 @@ namespace Modular.Tests
 		[TestCase("UK", "CertUKPreTest CertEccentricityInd CertUKLinearityInd CertRepeatabilityInd CertMiddle")]
 		[TestCase("MCC", "CertTemperature CertEccentricityInd CertLinearityInd CertRepeatabilityInd CertSpan CertMiddle")]
 		[TestCase("CR", "ModEnvironment CertSpanVerification CertMiddle")]
+		[TestCase("MW", "CertMinWeigh CertRepeatabilityInd")]
+		[TestCase("USP", "CertMinWeigh CertRepeatabilityInd")]
+		[TestCase("BTC", "CertBTC CertBTC")]
 		public void WeighingTypeStartsFromItsTemplate(string type, string screens)
 		{
 			new Technician { TechnicianID = "SM" + type, SkillSet = "Balances;Titrators;Thermal", MODivID = 12 }.add();
@@ -281,8 +284,8 @@ namespace Modular.Tests
 			foreach (int condition in new[] { 7, 8, 80 })
 				Utilities._stateMachineConditionHash[condition] = false;
 			string[] expected = screens.Split(' ');
-			object[] answers = expected.Select(n => n == "CertMiddle" ? (object)"Suspend" : DialogResult.OK).ToArray();
-			Assert.AreEqual("Suspended", Run(() => Utilities.IsCore(type) ? Core.StateMachine.Launch() : StateMachine.Launch(true), answers));
+			object[] answers = expected.Select((n, i) => n == "CertMiddle" ? "Suspend" : i < expected.Length - 1 ? (object)DialogResult.OK : DialogResult.Abort).ToArray();
+			StringAssert.IsMatch("Suspended|Complete", Run(() => Utilities.IsCore(type) ? Core.StateMachine.Launch() : StateMachine.Launch(true), answers));
 			CollectionAssert.AreEqual(expected.Select(n => "AF " + n), _shown);
 		}
 
