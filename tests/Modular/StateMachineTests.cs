@@ -22,14 +22,13 @@ namespace Modular.Tests
 		private readonly List<string> _shown = new List<string>();
 		private readonly Queue<object> _answers = new Queue<object>();
 		private readonly HashSet<Form> _answered = new HashSet<Form>();
-		private readonly List<string> _errors = new List<string>(), _messages = new List<string>();
+		private readonly List<string> _messages = new List<string>();
 
 		[OneTimeSetUp]
 		public void ProgramFolder()
 		{
 			Directory.SetCurrentDirectory(TestContext.CurrentContext.TestDirectory);
 			ISFS.Service.Proxy.Proxy.Current = ISFS.Client.DSM.Facade.DsmFacade.CreateProxy(Path.Combine(TestContext.CurrentContext.TestDirectory, "ISFSData.xml"));
-			Application.ThreadException += (s, e) => _errors.Add(e.Exception.ToString());
 		}
 
 		[SetUp]
@@ -65,7 +64,6 @@ namespace Modular.Tests
 		{
 			_shown.Clear();
 			_messages.Clear();
-			_errors.Clear();
 			_answers.Clear();
 			foreach (object a in answers)
 				_answers.Enqueue(a);
