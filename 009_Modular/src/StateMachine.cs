@@ -87,6 +87,13 @@ namespace Modular
             while (_workflowIndex <= _workflowForms.Count - 1)
             {
                 Screen current = (Screen)_workflowScreens[_workflowIndex];
+                // A suspended certificate stopped at CertMiddle (the only place the walk suspends),
+                // so a resume goes on there: the As Found screens before it were done.
+                if (Utilities.GetStatus() == "Resume" && current.IsAsFound && current.ScreenName != "CertMiddle")
+                {
+                    _workflowIndex++;
+                    continue;
+                }
                 if (current.Required)  //If screen is required
                 {
                     // A required screen is shown whatever the As Found / As Left phase, unless its

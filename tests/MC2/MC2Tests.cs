@@ -333,18 +333,21 @@ namespace ObdaNex.Tests
 			Form data = Form1.getForm("CertData");
 			Assert.IsTrue(data.Visible);
 			Assert.AreEqual("X555001", Find<TextBox>(data, "txtSerial").Text);
-			// Next resumes the workflow: the environment is entered, the shift test shows the
-			// stored load and the certificate is cancelled there.
-			string load = null;
+			// Next goes on where it was suspended, at the as-left question (which a resume answers
+			// Yes): the first screen shown is the as-left shift test, with the stored load; the
+			// certificate is cancelled there.
+			string first = null, load = null;
 			Timer screens = WorkScreens("Core", f =>
 			{
-				foreach (TextBox box in f.Controls.Find("txtTemperature", true).Concat(f.Controls.Find("txtEquipNo", true)).Cast<TextBox>())
-					box.Text = box.Text == "" ? "21" : box.Text;
+				if (f.DialogResult != DialogResult.None)
+					return;
+				first = first ?? f.Name + (Utilities.IsAsLeft ? " AL" : " AF");
 				load = load ?? f.Controls.Find("txtWeightsApplied", true).FirstOrDefault()?.Text;
-				Click(f, load == null ? "lblNext_Click" : "lblCancel_Click");
+				Click(f, "lblCancel_Click");
 			});
 			Click(data, "lblNext_Click");
 			screens.Dispose();
+			Assert.AreEqual("CertEccentricityNAIND AL", first);
 			Assert.AreEqual("55", load);
 			Assert.IsTrue(Form1.getForm("Main").Visible);
 		}

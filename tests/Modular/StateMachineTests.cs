@@ -73,7 +73,8 @@ namespace Modular.Tests
 					f.BeginInvoke((Action)(() => f.DialogResult = DialogResult.OK));
 					continue;
 				}
-				if (!_answered.Add(f))
+				// On a resume CertMiddle answers itself (as-left performed).
+				if ((f.Name == "CertMiddle" && Utilities.GetStatus() == "Resume") || !_answered.Add(f))
 					continue;
 				f.VisibleChanged += Forget;
 				_shown.Add((Utilities.IsAsLeft ? "AL " : "AF ") + f.Name);
@@ -152,7 +153,7 @@ namespace Modular.Tests
 			Utilities.SetStatus("Resume");
 			string result = Run(() => StateMachine.LaunchResume(Utilities.cr.CertificateReportID, true), DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK);
 
-			// On a resumed certificate the stored screens may pass themselves and CertMiddle goes
+			// On a resumed certificate the walk passes over the as-found screens and CertMiddle goes
 			// straight on to the as-left part.
 			Assert.AreEqual("Complete", result);
 			CollectionAssert.AreEqual(new[] { "AL ModAdjustments", "AL ModEccentricity", "AL ModRepeatability", "AL ModLinearity" }, _shown.Where(s => s.StartsWith("AL")));
