@@ -132,7 +132,8 @@ namespace Titrator
 		/// <summary>
 		/// Sets the workflow conditions from the report: 2-5 DL5x pH inputs, 6-7 DL5x burettes,
 		/// 9 drive board, 10-16 dosing units, 18-21 DL7x burettes, 22-24 analog and 25-27
-		/// conductivity boards. The as-left choices 28-33 start unset.
+		/// conductivity boards, 34-35 KF resistor or IV calibrator chosen (the DL32 tests either way).
+		/// The as-left choices 28-33 start unset.
 		/// </summary>
 		private void UpdateWorkFlowConditions()
 		{
@@ -159,6 +160,8 @@ namespace Titrator
 				h[22 + i] = i < tr.NumberOfAnalogBoards;
 				h[25 + i] = i < tr.NumberOfConductivityBoards;
 			}
+			h[34] = tr.KFResistor.SerialNumber != "";
+			h[35] = tr.IVCalibrator.SerialNumber != "";
 		}
 
 		/// <summary>

@@ -513,6 +513,55 @@ namespace Titrator.Tests
 			Assert.That(Utilities.tr.KFResistor.SensorTxValue, Is.EqualTo("10000"));
 		}
 
+		/// <summary>Runs a new certificate for the serial with the stored items whose serial ends with id, each reading 1.0; returns the screens shown.</summary>
+		static ArrayList RunWith(string serial, string id)
+		{
+			var shown = new ArrayList();
+			Drive(f =>
+			{
+				shown.Add(f.Name);
+				if (f is CertModelSelection)
+				{
+					Type(f, "txtSerial", serial);
+					f.GetType().GetMethod("txtSerial_Leave", Any).Invoke(f, new object[] { f, EventArgs.Empty });
+					foreach (DataGridViewRow row in ((DataGridView)Ctl(f, "dtgEquipment")).Rows)
+						row.Cells[0].Value = ((string)row.Cells[2].Value).EndsWith(id);
+					Click(Ctl(f, "lblNext"));
+				}
+				else if (f is CertData) { Type(f, "txtSoftwareVersion", "1.0"); Click(Ctl(f, "lblNext")); }
+				else if (f is CertEnvironment) { ((RadioButton)Field(f, "rdoYes")).Checked = true; Next(f); }
+				else if (f is CertScreen) { foreach (TextBox t in f.Controls.OfType<TextBox>()) t.Text = "1.0"; Next(f); }
+				else if (f is CertMiddle) Click(ByText(f, Utils.getText("CM_NOASLEFT")));
+				else if (f is CertEnd) Click(ByText(f, Utils.getText("BTN_FINISH")));
+				else f.Close();
+			}, () => StateMachine.InitializeStateMachine());
+			return shown;
+		}
+
+		[Test]
+		public void TheDL37CertificateRunsWithTheVoltmeterAndElectrodeTesterItsModelTakes()
+		{
+			string id = Guid.NewGuid().ToString("N").Substring(0, 8);
+			new TitratorEquipment.Voltmeter { CertCaseSerialNumber = "CASE-" + id, CertificateNumber = "V" + id, SerialNumber = "V" + id }.AddUpdate();
+			new TitratorEquipment.Electrode { CertCaseSerialNumber = "CASE-" + id, CertificateNumber = "E" + id, SerialNumber = "E" + id, CertifiedResistance = "1000" }.AddUpdate();
+			TechnicianTitratorList.DeleteTitratorList();
+			TechnicianTitratorList.AddTitratorList(new[] { "DL37" });
+			Assert.That(RunWith("DL37-3701", id), Is.EqualTo(new[] { "CertModelSelection", "CertData", "CertEnvironment", "CertImpedance", "CertVolt", "CertMiddle", "CertEnd" }));
+			Assert.That(TitratorReport.GetTitratorReport(Utilities.tr.CertificateReportID).Status, Is.EqualTo("Complete"));
+		}
+
+		[Test]
+		public void TheDL32CertificateTestsWithTheKFResistorOrTheIVCalibratorChosen()
+		{
+			string id = Guid.NewGuid().ToString("N").Substring(0, 8);
+			new TitratorEquipment.Voltmeter { CertCaseSerialNumber = "CASE-" + id, CertificateNumber = "V" + id, SerialNumber = "V" + id }.AddUpdate();
+			new TitratorEquipment.KFResistor { CertCaseSerialNumber = "CASE-" + id, CertificateNumber = "K" + id, SerialNumber = "K" + id, GeneratorValue = "10", SensorDL32Value = "20000" }.AddUpdate();
+			TechnicianTitratorList.DeleteTitratorList();
+			TechnicianTitratorList.AddTitratorList(new[] { "DL32" });
+			Assert.That(RunWith("DL32-3201", id), Is.EqualTo(new[] { "CertModelSelection", "CertData", "CertEnvironment", "CertGeneratorCurrent", "CertPolarizationCurrent", "CertVolt", "CertMiddle", "CertEnd" }));
+			Assert.That(TitratorReport.GetTitratorReport(Utilities.tr.CertificateReportID).Status, Is.EqualTo("Complete"));
+		}
+
 		/// <summary>Types values into the Equipment form's boxes (record field name, value, ...) and saves.</summary>
 		static void Save(Equipment f, params string[] values)
 		{
