@@ -517,6 +517,7 @@ namespace Core
                 ddlPoints.Items.Remove("7");
                 ddlPoints.Items.Remove("8");
                 ddlPoints.Items.Remove("9");
+                ddlPoints_SelectedIndexChanged(sender, e);
             }
 
             if (cr.ReportType == "ENACSub")
