@@ -1,7 +1,8 @@
 // Stand-in for Microsoft.Office.Interop.Excel (the Excel automation interface), which needs an
 // installed Excel. Only the members the certificate chart code calls: it opens a workbook, writes
 // cell values, runs a macro by name and closes the workbook. The stand-in keeps the cell values
-// and the macros run in memory; no chart is drawn.
+// and the macros run in memory; the chart macro (CreateChart) exports a plain line chart of the
+// first sheet's numbers to the picture file the template's macro writes.
 using System.Collections.Generic;
 
 namespace Microsoft.Office.Interop.Excel
@@ -33,6 +34,22 @@ namespace Microsoft.Office.Interop.Excel
         public object Run(object macro)
         {
             MacrosRun.Add(macro as string);
+            if ((macro as string) == "CreateChart" && _workbooks.Opened.Count > 0)
+            {
+                List<double> values = ((WorksheetClass)_workbooks.Opened[_workbooks.Opened.Count - 1].Worksheets.get_Item(1)).Range.Numbers();
+                using (System.Drawing.Bitmap chart = new System.Drawing.Bitmap(400, 200))
+                using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(chart))
+                {
+                    g.Clear(System.Drawing.Color.White);
+                    double max = 0;
+                    foreach (double v in values)
+                        max = System.Math.Max(max, System.Math.Abs(v));
+                    for (int i = 1; i < values.Count; i++)
+                        g.DrawLine(System.Drawing.Pens.Blue, (i - 1) * 400f / values.Count, 100 - (float)(values[i - 1] / (max == 0 ? 1 : max)) * 90, i * 400f / values.Count, 100 - (float)(values[i] / (max == 0 ? 1 : max)) * 90);
+                    System.IO.Directory.CreateDirectory("C:\\ObdaNex");
+                    chart.Save("C:\\ObdaNex\\MC_ENAC_Chart.jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+                }
+            }
             return null;
         }
     }
@@ -121,6 +138,17 @@ namespace Microsoft.Office.Interop.Excel
     public class Ranges
     {
         private readonly Dictionary<string, Range> _cells = new Dictionary<string, Range>();
+
+        /// <summary>The numeric cell values, in the order the cells were first used.</summary>
+        public List<double> Numbers()
+        {
+            List<double> numbers = new List<double>();
+            double d;
+            foreach (Range cell in _cells.Values)
+                if (cell.Value2 != null && double.TryParse(cell.Value2.ToString(), out d))
+                    numbers.Add(d);
+            return numbers;
+        }
 
         public Range this[object Cell1, object Cell2]
         {
