@@ -301,6 +301,9 @@ namespace Core
                     Convert.ToDouble(caFound[numPoints - 4 + substitutedControlAdjustment].Text),
                     Convert.ToDouble(caError[numPoints - 3 + substitutedControlAdjustment].Text),
                     Convert.ToDouble(caError[numPoints - 4 + substitutedControlAdjustment].Text));
+                // Equal readings at the two reference points (none entered yet) give no load.
+                if (double.IsNaN(substitutionValue) || double.IsInfinity(substitutionValue))
+                    return;
 
                 // Each CMV is formatted with the precision of its own point's reading, not the
                 // reference point's, so it shows the same number of decimals as that reading.
