@@ -280,6 +280,21 @@ namespace Modular.Tests
 			CollectionAssert.AreEqual(expected.Select(n => "AF " + n), _shown);
 		}
 
+		[Test]
+		public void EnacRepeatabilityShowsARowForEachOfItsPoints()
+		{
+			Start("ENAC");
+			Balance();
+			int rows = 0;
+			string points = null;
+			Action<Form> repeatability = f => { points = f.Controls.Find("ddlPoints", true).Single().Text; rows = f.Controls.Find("numLoaded10", true).Single().Visible ? 10 : 9; Leave(f, DialogResult.Abort); };
+
+			Run(() => StateMachine.Launch(true), DialogResult.OK, DialogResult.OK, repeatability);
+
+			Assert.AreEqual("10", points);
+			Assert.AreEqual(10, rows, "the tenth reading row is shown");
+		}
+
 		/// <summary>The technician goes into each shown reading box of the screen.</summary>
 		private static void EnterBoxes(Form f, string boxes)
 		{
