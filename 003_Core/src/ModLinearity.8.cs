@@ -509,7 +509,7 @@ namespace Core
 
             if (Utilities.cr.ReportType == "SCC" && !chkSubstitution.Checked && Utilities.GetSourceOfSpecs() == "Synerex Alnolor")
             {
-                if (_initialTestWeights[point] != null && _initialTestWeights[point] != "0")
+                if (_initialTestWeights[point] != null && _initialTestWeights[point] != "" && _initialTestWeights[point] != "0")
                 {
                     _loadValuesBlocked = true;
                     double testLoad = Convert.ToDouble(test.Text);
@@ -656,7 +656,7 @@ namespace Core
                     bool revert = false;
                     if (Utilities.cr.ReportType == "SCC" && !chkSubstitution.Checked && Utilities.GetSourceOfSpecs() == "Synerex Alnolor")
                     {
-                        if (_initialTestWeights[point] != null && _initialTestWeights[point] != "0")
+                        if (_initialTestWeights[point] != null && _initialTestWeights[point] != "" && _initialTestWeights[point] != "0")
                         {
                             double nom = Convert.ToDouble(certCMV._nominal);
                             if (nom > Convert.ToDouble(_initialTestWeights[point]) * 1.15 || nom < Convert.ToDouble(_initialTestWeights[point]) * .85)

@@ -180,7 +180,7 @@ namespace Core
 
 				// A second repeatability reads the "2" device fields, except for NATA, which
 				// always uses the first-run fields.
-				if(!this._isSecondRepeatability || Utilities.cr.ReportType == "NATA")
+				if(!this._isSecondRepeatability || Utilities.cr.ReportType == "NATA" || Utilities.cr.ReportType == "SCC")
 				{
 					if(workingDevice.LastTimeRepeatabilityAllowable != "")
 					{

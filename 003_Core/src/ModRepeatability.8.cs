@@ -318,7 +318,7 @@ namespace Core
             // A second repeatability run keeps its own reference and allowable values. It returns
             // before the shared "last time" fields are touched, so the first run's values stay on
             // the device.
-            if(_isSecondRepeatability && DataAccess.Utilities.cr.ReportType != "MTKalIND" && DataAccess.Utilities.cr.ReportType != "NATA" )
+            if(_isSecondRepeatability && DataAccess.Utilities.cr.ReportType != "MTKalIND" && DataAccess.Utilities.cr.ReportType != "NATA" && DataAccess.Utilities.cr.ReportType != "SCC")
             {
                 d.RepeatabilityRefWt2 = DataAccess.Utilities.AddLeadingZero(txtReference.Text);
                 d.RepeatabilityAllowable2 = DataAccess.Utilities.AddLeadingZero(txtAllowableErrorUoM.Text);
