@@ -178,7 +178,7 @@ namespace Core
 					}
 				}
 
-				// A second repeatability reads the "2" device fields, except for NATA, which
+				// A second repeatability reads the "2" device fields, except for NATA and SCC, which
 				// always uses the first-run fields.
 				if(!this._isSecondRepeatability || Utilities.cr.ReportType == "NATA" || Utilities.cr.ReportType == "SCC")
 				{
