@@ -325,5 +325,28 @@ namespace Modular.Tests
 			Assert.IsNotNull(Core.Calculations.Uncertainty.Sweden._uncertaintyOfWeights1);
 			Assert.IsTrue(weightSelection, "F2 selects the weights of a new certificate after an earlier one passed its middle screen");
 		}
+
+		[Test]
+		public void SccLinearityTestWeightGetsItsOimlAllowable()
+		{
+			Start("SCC");
+			Balance();
+			Utilities.SetSourceOfSpecs("Synerex Alnolor");
+			Core.ModLinearity screen = new Core.ModLinearity(1, 3, 6, 0, 6, 5, 1, 0, 2, 2, 3, 0, 0);
+			string allowable = null;
+			Run(() =>
+			{
+				screen.Show();
+				TextBox load = (TextBox)screen.Controls.Find("txtWtsApp1", true).Single();
+				load.Text = "100";
+				typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(load, new object[] { EventArgs.Empty });
+				allowable = ((TextBox[])screen.GetType().GetField("caAllowable", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen))[0].Text;
+				return "";
+			});
+			Leave(screen, DialogResult.OK);
+			screen.Dispose();
+
+			Assert.AreEqual(Utilities.ConvertScientific(Core.Calculations.GetOIMLTolerance(100, Utilities.GetModelClass())), allowable);
+		}
 	}
 }
