@@ -348,5 +348,21 @@ namespace Modular.Tests
 
 			Assert.AreEqual(Utilities.ConvertScientific(Core.Calculations.GetOIMLTolerance(100, Utilities.GetModelClass())), allowable);
 		}
+
+		[Test]
+		public void SccSecondRepeatabilityTakesTheReferenceOfTheFirst()
+		{
+			Start("SCC");
+			Balance();
+			Utilities._workingDevice = new Device { UnitOfMeasure = "g", RepeatabilityRefWt2 = "0@100:", LastTimeRepeatabilityWeightsApplied = "100", LastTimeRepeatabilityAllowable = "0.00015", LastTimeRepeatabilityPoints = 10 };
+			Core.ModRepeatability screen = new Core.ModRepeatability(1, 3, 10, 0, 10, 6, 1, 0, 0, 0, 1, 0, 0, 1, 0, 0, true, 0);
+			string reference = null;
+			Run(() => { screen.Show(); reference = screen.Controls.Find("txtReference", true).Single().Text; return ""; });
+			Leave(screen, DialogResult.OK);
+			screen.Dispose();
+
+			Assert.AreEqual("100", reference);
+			CollectionAssert.IsEmpty(_messages, "no Error 606");
+		}
 	}
 }
