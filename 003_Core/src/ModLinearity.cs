@@ -775,6 +775,7 @@ namespace Core
             {
                 case 1:
                     // CALCULATED (OIML)
+                    _allowableRecalcOnRefLeave = true;
                     CalculateAllowable();
                     DisableAllowable();
                     break;
