@@ -216,6 +216,23 @@ namespace ObdaNex.Tests
 			Assert.IsTrue(Form1.getForm("Main").Visible);
 		}
 
+		/// <summary>
+		/// DAQ3 to the manufacturer's specifications: CertData checks the tolerance and loads of the
+		/// model's eccentricity, linearity and repeatability (ISFS sample data of X555001).
+		/// </summary>
+		[Test]
+		public void Daq3WithTheManufacturersSpecificationsPassesCertData()
+		{
+			new CertificateTemplate { Name = "DAQ3 Calibration Certificate", ReportName = "DAQ3", SkillSet = "MC2", MODivID = 7 }.add();
+			NewCertificate form = ShowNewCertificate();
+			form.StartCertificate(IndexOf(form, "DAQ3 Calibration Certificate"), "Synerex Alnolor");
+			Form data = Form1.getForm("CertData");
+			TextBox serial = Find<TextBox>(data, "txtSerial");
+			serial.Text = "X555001";
+			Invoke(data, "Populate", serial, EventArgs.Empty);
+			Assert.IsTrue((bool)Call(data, "FieldValidation"));
+		}
+
 		[Test]
 		public void NewThermalCertificateOpensThermalData()
 		{

@@ -200,11 +200,18 @@ namespace MC2
                     decimal? d3 = DataAccess.Extensions.ToNullableDecimal(txtd3.Text, NumberStyles.Any, ci);
                     decimal? d4 = DataAccess.Extensions.ToNullableDecimal(txtd4.Text, NumberStyles.Any, ci);
 
-                    DataAccess.Eccentricity eccent = Eccentricity.GetEccentricity(txtModel.Text, txtManufacturer.Text, cboUnit.SelectedText, capacity1, capacity2, capacity3, capacity4, d1, d2, d3, d4);
+                    DataAccess.Eccentricity eccent = Eccentricity.GetEccentricity(txtModel.Text, txtManufacturer.Text, getUoM(), capacity1, capacity2, capacity3, capacity4, d1, d2, d3, d4) ?? new DataAccess.Eccentricity();
 
-                    DataAccess.Linearity lin = Linearity.GetLinearity(txtModel.Text, txtManufacturer.Text, cboUnit.SelectedText, capacity1, capacity2, capacity3, capacity4, d1, d2, d3, d4);
+                    DataAccess.Linearity lin = Linearity.GetLinearity(txtModel.Text, txtManufacturer.Text, getUoM(), capacity1, capacity2, capacity3, capacity4, d1, d2, d3, d4) ?? new DataAccess.Linearity();
 
-                    DataAccess.Repeatability rep = Repeatability.GetRepeatability(txtModel.Text, txtManufacturer.Text, cboUnit.SelectedText, capacity1, capacity2, capacity3, capacity4, d1, d2, d3, d4);
+                    DataAccess.Repeatability rep = Repeatability.GetRepeatability(txtModel.Text, txtManufacturer.Text, getUoM(), capacity1, capacity2, capacity3, capacity4, d1, d2, d3, d4) ?? new DataAccess.Repeatability();
+
+                    // The FR fields are filled from the model's data (loads in grams, as compared below);
+                    // a model without data keeps them 0.
+                    eccent.FRLoad = Utilities.ConvertToGrams((double)eccent.RefWt, getUoM());
+                    eccent.FRTol = (double)eccent.TolWt;
+                    lin.FRLoad1 = Utilities.ConvertToGrams((double)lin.RefWt, getUoM());
+                    rep.FRLoad1 = Utilities.ConvertToGrams((double)rep.RefWt, getUoM());
 
                     // An FRTol of 0 or -1 is taken to mean the model has no usable tolerance data.
                     if (eccent.FRTol == 0 || eccent.FRTol == -1)
