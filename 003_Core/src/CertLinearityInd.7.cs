@@ -288,6 +288,7 @@ namespace Core
 			this.txtPoints.Name = "txtPoints";
 			this.txtPoints.Size = new System.Drawing.Size(32, 20);
 			this.txtPoints.TabIndex = 1;
+			this.txtPoints.Text = "5";
 			this.txtPoints.Leave += new System.EventHandler(this.txtPoints_Leave);
 			// 
 			// lblTestType
