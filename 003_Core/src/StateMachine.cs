@@ -127,6 +127,7 @@ namespace Core
         public static void EnableAsLeft()
         {
             _asLeft = true;
+            DataAccess.Utilities.IsAsLeft = true;
 
             //@note: this is to reset the case history
             _currentState = -1;
