@@ -127,6 +127,8 @@ namespace Core
         public static void EnableAsLeft()
         {
             _asLeft = true;
+            // The screens read as-left from DataAccess.
+            DataAccess.Utilities.IsAsLeft = true;
 
             //@note: this is to reset the case history
             _currentState = -1;
