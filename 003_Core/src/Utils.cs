@@ -58,7 +58,7 @@ namespace Core
 		public class NATA
 		{
 			private static readonly string[] _headers = new string[] { "Range 1 - 1/2 Cap", "Range 1 - Full Cap", "Range 2 - 1/2 Cap", "Range 2 - Full Cap", "Range 3 - 1/2 Cap", "Range 3 - Full Cap", "Range 4 - 1/2 Cap", "Range 4 - Full Cap" };
-			private static int _header = 0;
+			public static int _header = 0;
 
 			public static string _NATARepeatabilityHeader
 			{

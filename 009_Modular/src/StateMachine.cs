@@ -818,6 +818,7 @@ namespace Modular
             Core.Calculations.Uncertainty.Sweden._variationVariations2 = new List<double>();
             Core.Calculations.Uncertainty.Sweden._variationVariations3 = new List<double>();
             Core.Utils._decisionScreenPassed = false;
+            Core.Utils.NATA._header = 0;
         }
 
         private static Form[] SetupScreensMetalDetection()
