@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using DataAccess;
 using NUnit.Framework;
 
@@ -379,6 +380,114 @@ namespace Modular.Tests
 
 			Assert.AreEqual("100", reference);
 			CollectionAssert.IsEmpty(_messages, "no Error 606");
+		}
+
+		private static object Get(object o, string field)
+		{
+			return o.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+		}
+
+		private static void Do(object o, string method, params object[] args)
+		{
+			o.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
+		}
+
+		/// <summary>The sample weight set of the SupportService stand-in, stored as a sync stores it, taken for the certificate.</summary>
+		private static void SampleWeightSet(string number)
+		{
+			XElement set = XDocument.Load(Path.Combine(TestContext.CurrentContext.TestDirectory, "../../stubs/WebServices/SampleData/SupportService.xml")).Descendants("WeightSet").Single(w => (string)w.Element("WeightSetNumber") == number);
+			WeightSet.DeleteWeightSet(number);
+			new WeightSet { WeightSetNumber = number, WeightClassType = (string)set.Element("ClassOIML"), ActiveWeightSet = true, CalibrationDate = DateTime.Today, CalibrationDueDate = DateTime.Today.AddYears(1) }.add();
+			foreach (XElement c in set.Descendants("ConventionalMassValues"))
+				new ConventionalMassLookup { WeightSetNumber = number, Serial = (string)c.Element("SerialNumber"), Nominal = (string)c.Element("Nominal"), CMV = (string)c.Element("ConventionalMassValue"), Uncertainty = (double)c.Element("Uncertainty"), Tolerance = (double)c.Element("Tolerance") }.add();
+			Utilities.cr.WeightSetArray = new[] { new CertificateReport.ReportWeightSet { WeightSetNumber = number } };
+		}
+
+		/// <summary>The test weight selection (F2) answered with the weight of that row (sorted by nominal) and OK.</summary>
+		private static object Tick(int row)
+		{
+			return (Action<Form>)(p => { ((DataGridView)p.Controls.Find("dtgWeights", true).Single())[0, row].Value = true; Do(p, "btnOK_Click", p, EventArgs.Empty); });
+		}
+
+		/// <summary>
+		/// NATA to its middle screen: on the correction-to-reading screen each of the ten nominals
+		/// takes a weight of the sample set WS-E2-10 with F2, the readings are entered and Next
+		/// passes with the corrections of those readings.
+		/// </summary>
+		[Test]
+		public void NataCorrectionToReadingTakesTheTenWeightsOfTheSampleSetAndPasses()
+		{
+			Start("NATA");
+			Balance();
+			SampleWeightSet("WS-E2-10");
+			Action<Form> corrections = f =>
+			{
+				foreach (TextBox nominal in (TextBox[])Get(f, "caNominalMass"))
+					Do(f, "LaunchTestWeightSelection", nominal);
+				((NumericUpDown[])Get(f, "caReading"))[2].Value = 0.203m;
+				EnterBoxes(f, "caReading");
+				Do(f, "lblNext_Click", f, EventArgs.Empty);
+			};
+			object[] answers = new object[] { DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK, corrections }.Concat(Enumerable.Range(0, 10).Select(Tick)).Concat(new[] { "Suspend" }).ToArray();
+
+			Assert.AreEqual("Suspended", Run(() => StateMachine.Launch(true), answers));
+
+			Assert.AreEqual("AF CertMiddle", _shown.Last());
+			// The 0.2 g weight (CMV 0.20001 g) read 0.201 and 0.203 g between zeros of 0 g.
+			Assert.AreEqual("-0.0020 g", Utilities.cr.ReportCorrectionsNATAArray.Single(r => r != null && r.Order == 1).Correction);
+		}
+
+		/// <summary>
+		/// The 0.5 g weight picked on the first nominal, the balance reads 0.201 g, and the 0.2 g
+		/// weight is picked instead: its rounded certified mass is the reading, which stays, and
+		/// the correction is that of the 0.2 g weight.
+		/// </summary>
+		[Test]
+		public void NataWeightPickedAgainGivesTheCorrectionOfTheNewWeight()
+		{
+			Start("NATA");
+			Balance();
+			SampleWeightSet("WS-E2-10");
+			Core.NATA.CorrectionToReading screen = new Core.NATA.CorrectionToReading(1);
+			string correction = null;
+			Run(() =>
+			{
+				screen.Show();
+				TextBox nominal = ((TextBox[])Get(screen, "caNominalMass"))[0];
+				Do(screen, "LaunchTestWeightSelection", nominal);
+				NumericUpDown[] readings = (NumericUpDown[])Get(screen, "caReading");
+				readings[1].Value = readings[2].Value = 0.201m;
+				Do(screen, "LaunchTestWeightSelection", nominal);
+				correction = ((TextBox[])Get(screen, "caCorrection"))[0].Text;
+				return "";
+			}, Tick(1), Tick(0));
+			Leave(screen, DialogResult.OK);
+			screen.Dispose();
+
+			Assert.AreEqual("-0.0010", correction);
+		}
+
+		[Test]
+		public void NataHysteresisHeaderIsInFrontOfItsBand()
+		{
+			using (Core.NATA.Hysteresis screen = new Core.NATA.Hysteresis())
+				Assert.Less(screen.Controls.GetChildIndex(screen.Controls["lblCertificate"]), screen.Controls.GetChildIndex(screen.Controls["label55"]));
+		}
+
+		[Test]
+		public void SecondNataCertificateRepeatabilityStartsAgainAtTheFirstRange()
+		{
+			string[] source = new string[2];
+			for (int i = 0; i < 2; i++)
+			{
+				Start("NATA");
+				Balance();
+				Action<Form> repeatability = f => { source[i] = f.Controls.Find("lblSource", true).Single().Text; Leave(f, DialogResult.Abort); };
+				Run(() => StateMachine.Launch(true), DialogResult.OK, DialogResult.OK, DialogResult.OK, repeatability);
+			}
+
+			Assert.AreEqual(source[0], source[1]);
+			StringAssert.EndsWith("1/2 Cap", source[1]);
 		}
 	}
 }

@@ -560,8 +560,8 @@ namespace Core.NATA
         #region Launch Test Weight Selection
         /// <summary>
         /// Opened with F2 on a nominal box. The weight data and certified mass are stored before
-        /// the load readings are set. Setting a reading's Value raises ValueChanged, which
-        /// recalculates that weight from these stored values.
+        /// the load readings are set. That weight is then recalculated from these stored values,
+        /// also when the readings keep their value and raise no ValueChanged.
         /// </summary>
         private void LaunchTestWeightSelection(object sender)
         {
@@ -599,6 +599,7 @@ namespace Core.NATA
                 // this value falls outside -100000 to 1000000.
                 caReading[(3 * inc) + 1].Value = tempCMV;
                 caReading[(3 * inc) + 2].Value = tempCMV;
+                PerformCalculations((3 * inc) + 1);
                 // Clears the LightCoral marker that FieldsValidated rejects.
                 senderTextBox.BackColor = Color.Chartreuse;
 

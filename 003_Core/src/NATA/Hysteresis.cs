@@ -781,7 +781,6 @@ namespace Core.NATA
             this.Controls.Add(this.lblUoM1);
             this.Controls.Add(this.txtLoad);
             this.Controls.Add(this.lblLoad);
-            this.Controls.Add(this.label55);
             this.Controls.Add(this.lblResolution);
             this.Controls.Add(this.lblCapacity);
             this.Controls.Add(this.lblModelName);
@@ -789,6 +788,7 @@ namespace Core.NATA
             this.Controls.Add(this.lblSource);
             this.Controls.Add(this.lblTest);
             this.Controls.Add(this.lblCertificate);
+            this.Controls.Add(this.label55);
             this.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(64)))));
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
