@@ -412,29 +412,40 @@ namespace Modular.Tests
 		/// <summary>
 		/// NATA to its middle screen: on the correction-to-reading screen each of the ten nominals
 		/// takes a weight of the sample set WS-E2-10 with F2, the readings are entered and Next
-		/// passes with the corrections of those readings.
+		/// passes with the corrections of those readings, also on a resumed certificate, which
+		/// holds only the pre-test row stored (before calibration).
 		/// </summary>
-		[Test]
-		public void NataCorrectionToReadingTakesTheTenWeightsOfTheSampleSetAndPasses()
+		[TestCase(2)]
+		[TestCase(1)]
+		public void NataCorrectionToReadingTakesTheTenWeightsOfTheSampleSetAndPasses(int preTestRows)
 		{
 			Start("NATA");
 			Balance();
 			SampleWeightSet("WS-E2-10");
+			Utilities.cr.ReportPreTestNATAArray = new CertificateReport.ReportPreTestNATA[preTestRows];
+			Utilities.cr.ReportPreTestNATAArray[0] = new CertificateReport.ReportPreTestNATA();
+			Core.Calculations.Uncertainty.NATA.PreTestLoad = 200;
+			Core.Calculations.Uncertainty.NATA.PerformPreTestUncertainty = true;
+			Exception error = null;
 			Action<Form> corrections = f =>
 			{
 				foreach (TextBox nominal in (TextBox[])Get(f, "caNominalMass"))
 					Do(f, "LaunchTestWeightSelection", nominal);
 				((NumericUpDown[])Get(f, "caReading"))[2].Value = 0.203m;
 				EnterBoxes(f, "caReading");
-				Do(f, "lblNext_Click", f, EventArgs.Empty);
+				try { Do(f, "lblNext_Click", f, EventArgs.Empty); }
+				catch (TargetInvocationException e) { error = e.InnerException; }
 			};
 			object[] answers = new object[] { DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK, corrections }.Concat(Enumerable.Range(0, 10).Select(Tick)).Concat(new[] { "Suspend" }).ToArray();
 
-			Assert.AreEqual("Suspended", Run(() => StateMachine.Launch(true), answers));
+			string result = Run(() => StateMachine.Launch(true), answers);
 
+			Assert.IsNull(error);
+			Assert.AreEqual("Suspended", result);
 			Assert.AreEqual("AF CertMiddle", _shown.Last());
 			// The 0.2 g weight (CMV 0.20001 g) read 0.201 and 0.203 g between zeros of 0 g.
 			Assert.AreEqual("-0.0020 g", Utilities.cr.ReportCorrectionsNATAArray.Single(r => r != null && r.Order == 1).Correction);
+			Core.Calculations.Uncertainty.NATA.PerformPreTestUncertainty = false;
 		}
 
 		/// <summary>

@@ -510,9 +510,9 @@ namespace Core.NATA
 
                 cr.ReportPreTestNATAArray[0].Uncertainty = uncertainty.ToString(precision) + " " + Utilities.cr.DeviceUnitOfMeasure;
 
-                // The second pre-test row is optional. When present, it gets the same text as the
-                // first.
-                if (cr.ReportPreTestNATAArray[1] != null)
+                // The second pre-test row is optional (a resumed certificate holds only the rows
+                // stored). When present, it gets the same text as the first.
+                if (cr.ReportPreTestNATAArray.Length > 1 && cr.ReportPreTestNATAArray[1] != null)
                     cr.ReportPreTestNATAArray[1].Uncertainty = uncertainty.ToString(precision) + " " + Utilities.cr.DeviceUnitOfMeasure;
             }
             else
@@ -523,7 +523,7 @@ namespace Core.NATA
                 {
                     if (cr.ReportPreTestNATAArray[0] != null)
                         cr.ReportPreTestNATAArray[0].Uncertainty = "";
-                    if (cr.ReportPreTestNATAArray[1] != null)
+                    if (cr.ReportPreTestNATAArray.Length > 1 && cr.ReportPreTestNATAArray[1] != null)
                         cr.ReportPreTestNATAArray[1].Uncertainty = "";
                 }
             }
