@@ -510,9 +510,9 @@ namespace Core.NATA
 
                 cr.ReportPreTestNATAArray[0].Uncertainty = uncertainty.ToString(precision) + " " + Utilities.cr.DeviceUnitOfMeasure;
 
-                // The second pre-test row is optional. When present, it gets the same text as the
-                // first.
-                if (cr.ReportPreTestNATAArray[1] != null)
+                // The second pre-test row is optional (a resumed certificate holds only the rows
+                // stored). When present, it gets the same text as the first.
+                if (cr.ReportPreTestNATAArray.Length > 1 && cr.ReportPreTestNATAArray[1] != null)
                     cr.ReportPreTestNATAArray[1].Uncertainty = uncertainty.ToString(precision) + " " + Utilities.cr.DeviceUnitOfMeasure;
             }
             else
@@ -523,7 +523,7 @@ namespace Core.NATA
                 {
                     if (cr.ReportPreTestNATAArray[0] != null)
                         cr.ReportPreTestNATAArray[0].Uncertainty = "";
-                    if (cr.ReportPreTestNATAArray[1] != null)
+                    if (cr.ReportPreTestNATAArray.Length > 1 && cr.ReportPreTestNATAArray[1] != null)
                         cr.ReportPreTestNATAArray[1].Uncertainty = "";
                 }
             }
@@ -560,8 +560,8 @@ namespace Core.NATA
         #region Launch Test Weight Selection
         /// <summary>
         /// Opened with F2 on a nominal box. The weight data and certified mass are stored before
-        /// the load readings are set. Setting a reading's Value raises ValueChanged, which
-        /// recalculates that weight from these stored values.
+        /// the load readings are set. That weight is then recalculated from these stored values,
+        /// also when the readings keep their value and raise no ValueChanged.
         /// </summary>
         private void LaunchTestWeightSelection(object sender)
         {
@@ -599,6 +599,7 @@ namespace Core.NATA
                 // this value falls outside -100000 to 1000000.
                 caReading[(3 * inc) + 1].Value = tempCMV;
                 caReading[(3 * inc) + 2].Value = tempCMV;
+                PerformCalculations((3 * inc) + 1);
                 // Clears the LightCoral marker that FieldsValidated rejects.
                 senderTextBox.BackColor = Color.Chartreuse;
 
