@@ -175,7 +175,7 @@ namespace MC2
 				// The span is looked up by model, manufacturer, unit and up to four
 				// capacity/division pairs. Ranges 2-4 are nullable for devices with fewer ranges,
 				// while capacity 1 and d1 are parsed as required values.
-				DataAccess.Span s = DataAccess.Span.GetSpan(txtModel.Text, txtManufacturer.Text, cboUnit.SelectedText, capac1, capac2, capac3, capac4, d1, d2, d3, d4);
+				DataAccess.Span s = DataAccess.Span.GetSpan(txtModel.Text, txtManufacturer.Text, getUoM(), capac1, capac2, capac3, capac4, d1, d2, d3, d4);
 				//no matching span was found, abort validation and assume it's ok
 				if (s is null)
 					return true;
