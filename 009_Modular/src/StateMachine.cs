@@ -488,13 +488,14 @@ namespace Modular
                                 Convert.ToInt16(screen.Variable12), Convert.ToInt16(screen.Variable13), Convert.ToInt16(screen.Variable14), Convert.ToInt16(screen.Variable15),
                                 Convert.ToInt16(screen.Variable16), _isSecondRepeatability, Convert.ToInt16(screen.Variable17));
                 }
-                // The flag alternates on every repeatability screen in both branches. Outside
-                // ENACSub the screens receive false, true, false, true …
+                // The flag alternates on every repeatability screen in both branches: the screens
+                // receive false, true, false, true … (ENACSub too: its second run of each pass
+                // follows the linearity and takes the linearity's last total weight).
                 _isSecondRepeatability = !_isSecondRepeatability;
                 _repeatabilityCounter++;
                 //Special case for ENACSub.
                 if (Utilities.WorkingCertificate.CertificateName == "ENACSub")
-                    _isSecondRepeatability = (_repeatabilityCounter == 2 ? true : false);
+                    _isSecondRepeatability = (_repeatabilityCounter % 2 == 1 ? true : false);
 
                 return form;
 

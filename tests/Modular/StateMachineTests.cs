@@ -250,7 +250,7 @@ namespace Modular.Tests
 		/// (suspended there) or to the end of its repeated tests (Abort).
 		/// </summary>
 		[TestCase("ENAC", "ModEnvironment ModEccentricity ModRepeatability ModRepeatability ModLinearity CertMiddle")]
-		[TestCase("ENACSub", "ModEnvironment ModEccentricity ModRepeatability ModRepeatability ModLinearity CertMiddle")]
+		[TestCase("ENACSub", "ModEnvironment ModEccentricity ModRepeatability ModLinearity ModRepeatability CertMiddle")]
 		[TestCase("DAQ3", "ModEccentricity ModRepeatability ModLinearity CertMiddle")]
 		[TestCase("SCC", "ModEnvironment ModEccentricity ModRepeatability ModRepeatability ModLinearity CertMiddle")]
 		[TestCase("SEA", "ModEccentricity ModRepeatability ModLinearity CertMiddle")]
@@ -294,6 +294,21 @@ namespace Modular.Tests
 
 			Assert.AreEqual("10", points);
 			Assert.AreEqual(10, rows, "the tenth reading row is shown");
+		}
+
+		[Test]
+		public void EnacSubSecondRepeatabilityFollowsTheLinearityAsTheSecondRun()
+		{
+			Start("ENACSub");
+			Balance();
+			Utilities.cr.LinearityArray[0] = new CertificateReport.ReportLinearity { AsFound = true, TotalWeight6 = "200 g", LinearityReading6 = "200" };
+			List<object> second = new List<object>();
+			Action<Form> repeatability = f => { second.Add(f.GetType().GetField("_isSecondRepeatability", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f)); Leave(f, DialogResult.OK); };
+
+			Run(() => StateMachine.Launch(true), DialogResult.OK, DialogResult.OK, repeatability, DialogResult.OK, repeatability, "Suspend");
+
+			CollectionAssert.AreEqual(new[] { "AF ModEnvironment", "AF ModEccentricity", "AF ModRepeatability", "AF ModLinearity", "AF ModRepeatability", "AF CertMiddle" }, _shown);
+			CollectionAssert.AreEqual(new object[] { false, true }, second, "test runs 1 and 2, both needed by the ENAC uncertainty and minimum weight");
 		}
 
 		/// <summary>The technician goes into each shown reading box of the screen.</summary>
