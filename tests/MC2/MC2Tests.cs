@@ -209,6 +209,8 @@ namespace ObdaNex.Tests
 			Click(data, "lblNext_Click");
 			screens.Dispose();
 			CollectionAssert.Contains(_seen, "CertSpan");
+			// Modular's ENAC uncertainty reads d from its own copy of the ranges.
+			Assert.AreEqual(Core.Calculations.GetDoubleResolutionD(0), Modular.Calculations.GetDoubleResolutionD(0));
 			Click(Form1.getForm("CertEnd"), "lblSave_Click");
 			CertificateReport stored = CertificateReport.getCertificateReport(id);
 			Assert.AreEqual(new[] { "BCC", "X555001", "Single Range (1)", "" }, new[] { stored.ReportType, stored.DeviceSerialNumber, stored.ModelRange, stored.Status });

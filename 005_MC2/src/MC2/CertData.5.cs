@@ -551,7 +551,7 @@ namespace MC2
 		private TextBox[] Capacities { get { return new TextBox[] { txtCapacity1, txtCapacity2, txtCapacity3, txtCapacity4 }; } }
 		private TextBox[] DValues { get { return new TextBox[] { txtd1, txtd2, txtd3, txtd4 }; } }
 
-		/// <summary>Gives Core's calculations the capacities, d and e of the shown ranges and the unit.</summary>
+		/// <summary>Gives Core's and Modular's calculations the capacities, d and e of the shown ranges, and Core the unit.</summary>
 		private void SetCalculationValues()
 		{
 			TextBox[] e = { txte1, txte2, txte3, txte4 };
@@ -566,6 +566,7 @@ namespace MC2
 			}
 			Core.Calculations.SetUnitOfMeasure(getUoM());
 			Core.Calculations.SetCapacity(d, eValues, capacity);
+			Modular.Calculations.SetCapacity(d, eValues, capacity);
 		}
 
 		private double GetDValueByRange(int range)
