@@ -35,6 +35,8 @@ namespace Modular.Tests
 		public void NewCertificate()
 		{
 			Start("SEA");
+			// The SEA repeatability records whether its second run follows (condition 1).
+			Utilities._stateMachineConditionHash[1] = false;
 		}
 
 		private static void Start(string type)
@@ -272,8 +274,9 @@ namespace Modular.Tests
 			Start(type);
 			Balance();
 			Utilities.SetTemplateID(template.CertificateTemplateID);
-			// The linearity screens record whether their further pages (conditions 7, 8, 80) follow.
-			foreach (int condition in new[] { 7, 8, 80 })
+			// The repeatability and linearity screens record whether their second run or further
+			// pages (conditions 1, 7, 8, 80) follow.
+			foreach (int condition in new[] { 1, 7, 8, 80 })
 				Utilities._stateMachineConditionHash[condition] = false;
 			string[] expected = screens.Split(' ');
 			object[] answers = expected.Select((n, i) => n == "CertMiddle" ? "Suspend" : i < expected.Length - 1 ? (object)DialogResult.OK : DialogResult.Abort).ToArray();
@@ -296,6 +299,12 @@ namespace Modular.Tests
 			Assert.AreEqual(10, rows, "the tenth reading row is shown");
 		}
 
+		/// <summary>Notes whether each repeatability screen runs as the second run, and goes on.</summary>
+		private static Action<Form> NoteSecondRun(List<object> second)
+		{
+			return f => { second.Add(f.GetType().GetField("_isSecondRepeatability", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f)); Leave(f, DialogResult.OK); };
+		}
+
 		[Test]
 		public void EnacSubSecondRepeatabilityFollowsTheLinearityAsTheSecondRun()
 		{
@@ -303,12 +312,21 @@ namespace Modular.Tests
 			Balance();
 			Utilities.cr.LinearityArray[0] = new CertificateReport.ReportLinearity { AsFound = true, TotalWeight6 = "200 g", LinearityReading6 = "200" };
 			List<object> second = new List<object>();
-			Action<Form> repeatability = f => { second.Add(f.GetType().GetField("_isSecondRepeatability", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f)); Leave(f, DialogResult.OK); };
 
-			Run(() => StateMachine.Launch(true), DialogResult.OK, DialogResult.OK, repeatability, DialogResult.OK, repeatability, "Suspend");
+			Run(() => StateMachine.Launch(true), DialogResult.OK, DialogResult.OK, NoteSecondRun(second), DialogResult.OK, NoteSecondRun(second), "Suspend");
 
 			CollectionAssert.AreEqual(new[] { "AF ModEnvironment", "AF ModEccentricity", "AF ModRepeatability", "AF ModLinearity", "AF ModRepeatability", "AF CertMiddle" }, _shown);
 			CollectionAssert.AreEqual(new object[] { false, true }, second, "test runs 1 and 2, both needed by the ENAC uncertainty and minimum weight");
+		}
+
+		[Test]
+		public void SeaAsLeftRepeatabilityIsTheFirstRunOfItsPass()
+		{
+			List<object> second = new List<object>();
+
+			Assert.AreEqual("Complete", Run(() => StateMachine.Launch(true), DialogResult.OK, NoteSecondRun(second), DialogResult.OK, "AsLeft", DialogResult.OK, DialogResult.OK, NoteSecondRun(second), DialogResult.OK));
+
+			CollectionAssert.AreEqual(new object[] { false, false }, second, "the as-left run is not the as-found run's second");
 		}
 
 		/// <summary>The technician goes into each shown reading box of the screen.</summary>
