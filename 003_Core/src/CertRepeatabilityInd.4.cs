@@ -610,9 +610,9 @@ namespace Core
                         precision = "F" + rounding;
                         mw.MeanValue = GetMeanValue().ToString(precision) + " " + lblU1.Text;
 
-                        // Accuracy is confidence × std dev / reference, for example 2 × 0.01 / 10
-                        // = 0.002. A zero reference weight gives 0 instead of a division.
-                        mw.AccuracyPercent = Convert.ToDouble(txtReference.Text) == 0 ? 0 : (Convert.ToDouble(txtConfidence.Text) * Convert.ToDouble(txtStdDev.Text)/Convert.ToDouble(txtReference.Text));
+                        // The minimum weight as a number beside its text; AccuracyPercent keeps the accuracy
+                        // chosen on the settings screen (this screen and Back read it again).
+                        mw.MinWeight = Utilities.IsNumeric(txtMinWeight.Text) ? Convert.ToDouble(txtMinWeight.Text) : 0;
                     }
 
                     mw.RemarksRepeat = GetRemarks();

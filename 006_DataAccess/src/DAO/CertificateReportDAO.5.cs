@@ -722,6 +722,7 @@ namespace DataAccess.DAO {
                                 properties.BTCArray[i].WeightSet = (string)dr["WeightSet"];
                                 properties.BTCArray[i].AssetNumber = (string)dr["AssetNumber"];
                                 properties.BTCArray[i].TerminalNumber = (string)dr["TerminalNumber"];
+                                properties.BTCArray[i].TerminalType = (string)dr["TerminalType"];
                                 properties.BTCArray[i].e1 = (string)dr["e1"];
                                 properties.BTCArray[i].d1 = (string)dr["d1"];
                                 properties.BTCArray[i].Capacity1 = (string)dr["Capacity1"];
