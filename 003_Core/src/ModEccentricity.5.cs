@@ -470,6 +470,8 @@ namespace Core
 			}
 			else
 			{
+				if (_workingEccentricity != null && _workingEccentricity.Round)
+					rdoRound.Checked = true;
 				txtWeightsApplied_Leave(new object(), new EventArgs());
 			}
 

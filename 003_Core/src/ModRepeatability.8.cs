@@ -278,11 +278,11 @@ namespace Core
                     DataAccess.Utilities._stateMachineConditionHash.Add(1, false);
                     if (DataAccess.Utilities.cr.ReportType == "SEA")
                     {
-                        // Declining the second run removes the first stored reading of test run 2.
+                        // Declining the second run removes the first stored reading of test run 2 of this pass.
                         for (int i = 0; i < DataAccess.Utilities.cr.RepeatabilityArray.Length; i++)
                         {
                             if (DataAccess.Utilities.cr.RepeatabilityArray[i] == null) { continue; }
-                            if (DataAccess.Utilities.cr.RepeatabilityArray[i].TestRun == 2)
+                            if (DataAccess.Utilities.cr.RepeatabilityArray[i].TestRun == 2 && DataAccess.Utilities.cr.RepeatabilityArray[i].AsFound == !DataAccess.Utilities.IsAsLeft)
                             {
                                 DataAccess.Utilities.cr.RepeatabilityArray[i] = null;
                                 break;

@@ -1058,6 +1058,13 @@ namespace Core
                     Utilities.cr.ModificationDetected.SetControlValue(_initialStandardWeightModificationName, false);
                 }
             }
+            // The allowable error follows the standard weight left, as on opening the screen.
+            if (Utilities.IsNumeric(txtStdWeight.Text))
+            {
+                txtAllowableError.Text = CalculateAllowableError().ToString(
+                    Calculations.GetPrecisionD(Convert.ToDouble(txtStdWeight.Text)));
+            }
+            DeterminePassFail();
         }
 
         private void txtTareWeight_Leave(object sender, EventArgs e)

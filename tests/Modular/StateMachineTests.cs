@@ -330,6 +330,62 @@ namespace Modular.Tests
 			CollectionAssert.AreEqual(new object[] { false, false }, second, "the as-left run is not the as-found run's second");
 		}
 
+		[Test]
+		public void SeaAsLeftWithoutSecondRunKeepsTheAsFoundSecondRun()
+		{
+			CertificateReport.ReportRepeatability run2 = new CertificateReport.ReportRepeatability { AsFound = true, TestRun = 2 };
+			Utilities.cr.RepeatabilityArray[0] = run2;
+			// The as-left repeatability is left by its own close, "Perform a second repeatability test?" answered No.
+			Action<Form> close = f => f.GetType().GetMethod("CloseScreen", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, null);
+
+			Assert.AreEqual("Complete", Run(() => StateMachine.Launch(true), DialogResult.OK, DialogResult.OK, DialogResult.OK, "AsLeft", DialogResult.OK, DialogResult.OK, close, DialogResult.OK));
+
+			CollectionAssert.Contains(Utilities.cr.RepeatabilityArray, run2);
+		}
+
+		/// <summary>The screen is shown, the text typed into the box and the box left.</summary>
+		private string TypeAndLeave(Form screen, string box, string text, string result)
+		{
+			Run(() =>
+			{
+				screen.Show();
+				Control c = screen.Controls.Find(box, true).Single();
+				c.Text = text;
+				typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+				result = screen.Controls.Find(result, true).Single().Text;
+				return "";
+			});
+			Leave(screen, DialogResult.OK);
+			screen.Dispose();
+			return result;
+		}
+
+		[Test]
+		public void EnacTareTestAllowableFollowsTheTypedStandardWeight()
+		{
+			Start("ENAC");
+			Balance();
+			Utilities.cr.ModelClass = "II";
+			Utilities.IsAsLeft = true;
+
+			string allowable = TypeAndLeave(new Core.ModTareTest(0, 1, 1), "txtStdWeight", "100", "txtAllowableError");
+
+			Assert.AreEqual(Core.Calculations.GetOIMLTolerance(100, Utilities.GetModelClass()).ToString(Core.Calculations.GetPrecisionD(100.0)), allowable);
+		}
+
+		[Test]
+		public void Daq3EccentricityTakesTheRoundPlatformOfTheModel()
+		{
+			Start("DAQ3");
+			Utilities._workingDevice = new Device { ModelName = "XPE 205", Manufacturer = "Synerex Alnolor", UnitOfMeasure = "g", Capacity1 = 220, Capacity2 = null, Capacity3 = null, Capacity4 = null, D1 = 0.00001m, D2 = null, D3 = null, D4 = null };
+			Core.Calculations.SetCapacity(new[] { "0.00001", "0", "0", "0" }, new[] { "0.001", "0", "0", "0" }, new[] { 220.0, 0, 0, 0 });
+			bool round = false;
+
+			Run(() => StateMachine.Launch(true), (Action<Form>)(f => { round = ((RadioButton)f.Controls.Find("rdoRound", true).Single()).Checked; Leave(f, DialogResult.Abort); }));
+
+			Assert.IsTrue(round, "XPE 205 has a round platform");
+		}
+
 		/// <summary>The technician goes into each shown reading box of the screen.</summary>
 		private static void EnterBoxes(Form f, string boxes)
 		{
