@@ -528,6 +528,7 @@ namespace Core
             if (cr.ReportType == "SCC")
             {
                 ddlPoints.Items.Remove("2");
+                ddlPoints_SelectedIndexChanged(sender, e);
                 if (StateMachine.GetTestRun() != 0 && GetCountrySetting("SCC_Multi_Rep").ToUpper() == "YES")
                 {
                     string firstRunReference = "";

@@ -285,10 +285,11 @@ namespace Modular.Tests
 			CollectionAssert.AreEqual(expected.Select(n => "AF " + n), _shown);
 		}
 
-		[Test]
-		public void EnacRepeatabilityShowsARowForEachOfItsPoints()
+		[TestCase("ENAC")]
+		[TestCase("SCC")]
+		public void EnacRepeatabilityShowsARowForEachOfItsPoints(string type)
 		{
-			Start("ENAC");
+			Start(type);
 			Balance();
 			int rows = 0;
 			string points = null;
@@ -384,6 +385,27 @@ namespace Modular.Tests
 			Run(() => StateMachine.Launch(true), (Action<Form>)(f => { round = ((RadioButton)f.Controls.Find("rdoRound", true).Single()).Checked; Leave(f, DialogResult.Abort); }));
 
 			Assert.IsTrue(round, "XPE 205 has a round platform");
+		}
+
+		[Test]
+		public void NataRepeatabilityMaxDiffIsTheLargestDifference()
+		{
+			Start("NATA");
+			Balance();
+			string maxDiff = null;
+			Action<Form> repeatability = f =>
+			{
+				f.Controls.Find("txtReference", true).Single().Text = "100";
+				NumericUpDown[] loaded = (NumericUpDown[])Get(f, "caLoaded");
+				for (int i = 0; i < 10; i++)
+					loaded[i].Value = i == 3 ? 100.004m : 100.001m;
+				maxDiff = f.Controls.Find("txtDeviation", true).Single().Text;
+				Leave(f, DialogResult.Abort);
+			};
+
+			Run(() => StateMachine.Launch(true), DialogResult.OK, DialogResult.OK, DialogResult.OK, repeatability);
+
+			Assert.AreEqual("0.004", maxDiff);
 		}
 
 		/// <summary>The technician goes into each shown reading box of the screen.</summary>
