@@ -387,11 +387,14 @@ namespace Modular.Tests
 			Assert.IsTrue(round, "XPE 205 has a round platform");
 		}
 
-		[Test]
-		public void NataRepeatabilityMaxDiffIsTheLargestDifference()
+		/// <summary>NATA shows it as "Max Diff"; SEA compares it with the allowable error.</summary>
+		[TestCase("NATA", 3)]
+		[TestCase("SEA", 1)]
+		public void RepeatabilityDeviationIsTheLargestDifference(string type, int screensBefore)
 		{
-			Start("NATA");
+			Start(type);
 			Balance();
+			Utilities._stateMachineConditionHash[1] = false;
 			string maxDiff = null;
 			Action<Form> repeatability = f =>
 			{
@@ -403,7 +406,7 @@ namespace Modular.Tests
 				Leave(f, DialogResult.Abort);
 			};
 
-			Run(() => StateMachine.Launch(true), DialogResult.OK, DialogResult.OK, DialogResult.OK, repeatability);
+			Run(() => StateMachine.Launch(true), Enumerable.Repeat<object>(DialogResult.OK, screensBefore).Concat(new object[] { repeatability }).ToArray());
 
 			Assert.AreEqual("0.004", maxDiff);
 		}
