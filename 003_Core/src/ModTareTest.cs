@@ -339,11 +339,7 @@ namespace Core
                     InitTxtFields();
                 }
 
-                if(Utilities.IsNumeric(txtStdWeight.Text))
-                {
-                    txtAllowableError.Text = CalculateAllowableError().ToString(
-                        Calculations.GetPrecisionD(Convert.ToDouble(txtStdWeight.Text)));
-                }
+                ShowAllowableError();
 
                 DeterminePassFail();
 
@@ -523,11 +519,7 @@ namespace Core
             }
             txtStdWeight.BackColor = Color.Chartreuse;
 
-            if (Utilities.IsNumeric(txtStdWeight.Text))
-            {
-                txtAllowableError.Text = CalculateAllowableError().ToString(
-                    Calculations.GetPrecisionD(Convert.ToDouble(txtStdWeight.Text)));
-            }
+            ShowAllowableError();
 
             this.PerformCalculations();
         }
@@ -1059,12 +1051,18 @@ namespace Core
                 }
             }
             // The allowable error follows the standard weight left, as on opening the screen.
+            ShowAllowableError();
+            DeterminePassFail();
+        }
+
+        /// <summary>Shows the allowable error of the standard weight typed, at that weight's precision.</summary>
+        private void ShowAllowableError()
+        {
             if (Utilities.IsNumeric(txtStdWeight.Text))
             {
                 txtAllowableError.Text = CalculateAllowableError().ToString(
                     Calculations.GetPrecisionD(Convert.ToDouble(txtStdWeight.Text)));
             }
-            DeterminePassFail();
         }
 
         private void txtTareWeight_Leave(object sender, EventArgs e)
