@@ -820,6 +820,9 @@ namespace Modular
             Core.Calculations.Uncertainty.Sweden._variationVariations3 = new List<double>();
             Core.Utils._decisionScreenPassed = false;
             Core.Utils.NATA._header = 0;
+            Core.StateMachine._pageNumber = Core.StateMachine._range = -1;
+            Core.StateMachine._points = Core.StateMachine._reps = Core.StateMachine._pointsRange1 = Core.StateMachine._repsRange1 = Core.StateMachine._pointsRange2 = Core.StateMachine._repsRange2 = Core.StateMachine._pointsRange3 = Core.StateMachine._repsRange3 = 0;
+            Core.Utils._range1AFPagesSet = Core.Utils._range2AFPagesSet = Core.Utils._range3AFPagesSet = Core.Utils._range1ALPagesSet = Core.Utils._range2ALPagesSet = Core.Utils._range3ALPagesSet = false;
         }
 
         private static Form[] SetupScreensMetalDetection()

@@ -614,5 +614,20 @@ namespace Modular.Tests
 			Assert.AreEqual(source[0], source[1]);
 			StringAssert.EndsWith("1/2 Cap", source[1]);
 		}
+
+		[Test]
+		public void SecondMtKalLabAfterOneCancelledOnItsLinearityStartsAtTheFirstRange()
+		{
+			string[] reps = new string[2];
+			for (int i = 0; i < 2; i++)
+			{
+				Start("MTKalLAB");
+				Balance();
+				Action<Form> linearity = f => { reps[i] = f.Controls.Find("ddlReps", true).Single().Text; Leave(f, DialogResult.Cancel); };
+				Run(() => StateMachine.Launch(true), DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK, linearity);
+			}
+
+			CollectionAssert.AreEqual(new[] { "3", "3" }, reps, "the first page of range 1 starts from 3 reps");
+		}
 	}
 }
