@@ -818,6 +818,15 @@ namespace Modular
             Core.Calculations.Uncertainty.Sweden._variationVariations1 = new List<double>();
             Core.Calculations.Uncertainty.Sweden._variationVariations2 = new List<double>();
             Core.Calculations.Uncertainty.Sweden._variationVariations3 = new List<double>();
+            Core.Calculations.Uncertainty.Sweden._nominalBuoyancy1 = new List<double>();
+            Core.Calculations.Uncertainty.Sweden._nominalBuoyancy2 = new List<double>();
+            Core.Calculations.Uncertainty.Sweden._nominalBuoyancy3 = new List<double>();
+            Core.Calculations.Uncertainty.Sweden._nominalNominals1 = new List<List<double>>();
+            Core.Calculations.Uncertainty.Sweden._nominalNominals2 = new List<List<double>>();
+            Core.Calculations.Uncertainty.Sweden._nominalNominals3 = new List<List<double>>();
+            Core.Calculations.Uncertainty.Sweden._nominalWeightClasses1 = new List<List<string>>();
+            Core.Calculations.Uncertainty.Sweden._nominalWeightClasses2 = new List<List<string>>();
+            Core.Calculations.Uncertainty.Sweden._nominalWeightClasses3 = new List<List<string>>();
             Core.Utils._decisionScreenPassed = false;
             Core.Utils.NATA._header = 0;
             Core.StateMachine._pageNumber = Core.StateMachine._range = -1;

@@ -629,5 +629,23 @@ namespace Modular.Tests
 
 			CollectionAssert.AreEqual(new[] { "3", "3" }, reps, "the first page of range 1 starts from 3 reps");
 		}
+
+		[Test]
+		public void MtKalIndStartsWithoutTheLinearityWeightsOfTheCertificateBefore()
+		{
+			// As an MTKalLAB linearity leaves them: its loads and the weights chosen with F2 for each.
+			Core.Calculations.Uncertainty.Sweden._nominalBuoyancy1.Add(50);
+			Core.Calculations.Uncertainty.Sweden._nominalNominals1.Add(new List<double> { 50 });
+			Core.Calculations.Uncertainty.Sweden._nominalWeightClasses1.Add(new List<string> { "E2" });
+			Start("MTKalIND");
+			Balance();
+
+			Run(() => StateMachine.Launch(true), DialogResult.Abort);
+
+			// The MTKalIND linearity adds its loads to these lists, and the uncertainty at the end
+			// looks each load up by its place in them.
+			CollectionAssert.IsEmpty(Core.Calculations.Uncertainty.Sweden._nominalBuoyancy1);
+			CollectionAssert.IsEmpty(Core.Calculations.Uncertainty.Sweden._nominalNominals1);
+		}
 	}
 }
