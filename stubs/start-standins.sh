@@ -12,7 +12,8 @@ if [ -f stubs/SqlServer/bin/SqlServer.dll ]; then
 fi
 if [ -f stubs/WebServices/bin/WebServices.dll ]; then
   dotnet stubs/WebServices/bin/WebServices.dll --port 18080 --data "$STANDIN_DATA/web" > "$STANDIN_DATA/web.log" 2>&1 &
-  STANDIN_PIDS="$STANDIN_PIDS $!"; wait_port 18080
+  # Its "listening" line, not the port: a connection while HttpListener.Start runs kills it (ArgumentNullException).
+  STANDIN_PIDS="$STANDIN_PIDS $!"; for _ in $(seq 1 100); do grep -qs "WebServices listening" "$STANDIN_DATA/web.log" && break; sleep 0.2; done
 fi
 if [ -x /usr/lib/rabbitmq/bin/rabbitmq-server ] && [ -f bin/Debug/DsmResponder.exe ]; then
   # The queue server (RabbitMQ, which Mono's System.Messaging uses), all its files under $STANDIN_DATA/queue.
