@@ -53,7 +53,7 @@ namespace DsmResponder
 			return "success";
 		}
 
-		/// <summary>Sends every queued file to its server folder, takes it off the queue and notes the upload time.</summary>
+		/// <summary>Sends every queued file to its server folder, takes it off the queue and notes the upload time; a file that no longer exists is left queued.</summary>
 		private static string Upload(string store)
 		{
 			string configFile = Path.Combine(StaticUtilities.LocalUserAppDataConfigPath, "FileTransferConfig.xml");
@@ -66,6 +66,8 @@ namespace DsmResponder
 				foreach (XmlElement file in tool.SelectNodes("UploadQueue/File"))
 				{
 					string local = Local(file["LocalPath"].InnerText);
+					if (!File.Exists(local))
+						continue;
 					string folder = Path.Combine(store, tool.GetAttribute("name"), Local(file["ServerPath"].InnerText));
 					Directory.CreateDirectory(folder);
 					File.Copy(local, Path.Combine(folder, Path.GetFileName(local)), true);
