@@ -140,7 +140,7 @@ namespace Microsoft.Office.Interop.Excel
         private readonly Dictionary<string, Range> _cells = new Dictionary<string, Range>();
 
         /// <summary>The numeric cell values, in the order the cells were first used.</summary>
-        public List<double> Numbers()
+        internal List<double> Numbers()
         {
             List<double> numbers = new List<double>();
             double d;
