@@ -8,7 +8,7 @@ namespace DSMInterface
     {
         /// <summary>
         /// Adds a territory row for every service provider of every tool the technician holds; rows
-        /// are only added, never cleared first.
+        /// are only added, never cleared first, so repeated calls can add the same rows again.
         /// </summary>
         internal static void UpdateServiceTerritoryData(string technicianID)
         {

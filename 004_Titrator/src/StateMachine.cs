@@ -915,13 +915,7 @@ namespace Titrator
                 ArrayList screens = Utilities.WorkingCertificate.Screens;
                 // forms is static and is overwritten by the rebuild, so the previous forms are
                 // disposed first.
-                foreach (Form f in forms)
-                {
-                    if (f != null)
-                    {
-                        f.Dispose();
-                    }
-                }
+                DisposeForms(forms);
                 forms = SetupScreens(screens);
                 // Screen creation can ask to stop. The report ID gets the "XX" prefix, the same as
                 // a user cancel.
@@ -1044,13 +1038,7 @@ namespace Titrator
             Utils.LoadStrings();
             Utilities.AvailableCertificatesTitrators = new List<string>(TechnicianTitratorList.GetTitratorList());
             // The last run's screens are disposed before they are replaced.
-            foreach (Form f in new Form[] { _certModelSelection, _certEnd, _certData })
-            {
-                if (f != null)
-                {
-                    f.Dispose();
-                }
-            }
+            DisposeForms(new Form[] { _certModelSelection, _certEnd, _certData });
             _certModelSelection = new CertModelSelection();
             _certEnd = new CertEnd();
 
@@ -1143,6 +1131,20 @@ namespace Titrator
         private static bool _pHOption4ALAddedSI = false;
 
         private static int _PHcount = 0;
+
+        /// <summary>
+        /// Disposes a dropped set of screens; empty slots are passed over.
+        /// </summary>
+        private static void DisposeForms(Form[] dropped)
+        {
+            foreach (Form f in dropped)
+            {
+                if (f != null)
+                {
+                    f.Dispose();
+                }
+            }
+        }
 
         private static void InitializeStateVariables()
         {

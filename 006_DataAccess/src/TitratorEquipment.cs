@@ -531,12 +531,13 @@ namespace DataAccess
 			switch(equipmentType)
 			{
 				// Export writes a balance as case serial, certificate, Default flag, date, model,
-				// serial. A stored record with the same key is reused, so the import updates it.
+				// serial. Index 2 holds the flag and is not read, because every imported record is
+				// stored as non-default.
 				case EquipmentTypes.BALANCE:
 					Balance balance = GetBalance(details[1]);
 					balance.CertCaseSerialNumber = details[0];
 					balance.CertificateNumber = details[1];
-					balance.Default = details[2] == "1";
+					balance.Default = false;
 					// Export writes dates as OLE Automation doubles, for example "2" for midnight
 					// on 1 January 1900 and "2.5" for noon that day. A numeric value goes through
 					// FromOADate, and any other text is parsed as a date string with the current
@@ -550,10 +551,10 @@ namespace DataAccess
 					balance.AddUpdate();
 					break;
 				// Export writes the default flag first and the serial second, so index 1 is the
-				// serial.
+				// serial. The flag at index 0 is ignored.
 				case EquipmentTypes.CERT_CASE:
 					CertCase certCase = new CertCase();
-					certCase.Default = details[0] == "1";
+					certCase.Default = false;
 					certCase.SerialNumber = details[1];
 					certCase.AddUpdate();
 					break;
@@ -561,8 +562,9 @@ namespace DataAccess
 					DigTempMeas digTempMeas = GetDigTempMeas(details[1]);
 					digTempMeas.CertCaseSerialNumber = details[0];
 					digTempMeas.CertificateNumber = details[1];
-					digTempMeas.Default = details[2] == "1";
-					// Index 2 is the exported Default flag. The date sits at index 3.
+					digTempMeas.Default = false;
+					// Index 2 is the exported Default flag and is skipped. The date sits at index
+					// 3.
 					if(Utilities.IsNumeric(details[3]))
 						digTempMeas.LastCertDate = DateTime.FromOADate(Convert.ToDouble(details[3]));
 					else
@@ -577,7 +579,7 @@ namespace DataAccess
 					Voltmeter voltmeter = GetVoltmeter(details[1]);
 					voltmeter.CertCaseSerialNumber = details[0];
 					voltmeter.CertificateNumber = details[1];
-					voltmeter.Default = details[2] == "1";
+					voltmeter.Default = false;
 					// Layout: case serial, certificate, flag, date, manufacturer, model, serial.
 					if(Utilities.IsNumeric(details[3]))
 						voltmeter.LastCertDate = DateTime.FromOADate(Convert.ToDouble(details[3]));
@@ -595,7 +597,7 @@ namespace DataAccess
 					electrode.CertCaseSerialNumber = details[0];
 					electrode.CertificateNumber = details[1];
 					electrode.CertifiedResistance = details[2];
-					electrode.Default = details[3] == "1";
+					electrode.Default = false;
 					if(Utilities.IsNumeric(details[4]))
 						electrode.LastCertDate = DateTime.FromOADate(Convert.ToDouble(details[4]));
 					else
@@ -613,7 +615,7 @@ namespace DataAccess
 					calibrator.CertificateNumber = details[1];
 					calibrator.CertifiedValue1 = details[2];
 					calibrator.CertifiedValue2 = details[3];
-					calibrator.Default = details[4] == "1";
+					calibrator.Default = false;
 					if(Utilities.IsNumeric(details[5]))
 						calibrator.LastCertDate = DateTime.FromOADate(Convert.ToDouble(details[5]));
 					else
@@ -629,7 +631,7 @@ namespace DataAccess
 					Micrometer micrometer = GetMicrometer(details[1]);
 					micrometer.CertCaseSerialNumber = details[0];
 					micrometer.CertificateNumber = details[1];
-					micrometer.Default = details[2] == "1";
+					micrometer.Default = false;
 					if(Utilities.IsNumeric(details[3]))
 						micrometer.LastCertDate = DateTime.FromOADate(Convert.ToDouble(details[3]));
 					else
@@ -665,7 +667,7 @@ namespace DataAccess
 					RefResistor refResistor = GetRefResistor(details[1]);
 					refResistor.CertCaseSerialNumber = details[0];
 					refResistor.CertificateNumber = details[1];
-					refResistor.Default = details[2] == "1";
+					refResistor.Default = false;
 					if(Utilities.IsNumeric(details[3]))
 						refResistor.LastCertDate = DateTime.FromOADate(Convert.ToDouble(details[3]));
 					else
@@ -679,12 +681,12 @@ namespace DataAccess
 					refResistor.AddUpdate();
 					break;
 				// A test unit has no certificate or date. Index 1 is ChipID and index 2 is the
-				// flag.
+				// skipped flag.
 				case EquipmentTypes.TEST_UNIT:
 					TestUnit testUnit = GetTestUnit(details[5]);
 					testUnit.CertCaseSerialNumber = details[0];
 					testUnit.ChipID = details[1];
-					testUnit.Default = details[2] == "1";
+					testUnit.Default = false;
 					testUnit.FirmwareVersion = details[3];
 					testUnit.Manufacturer = details[4];
 					testUnit.SerialNumber = details[5];
@@ -696,7 +698,7 @@ namespace DataAccess
 					trimResistor.CertCaseSerialNumber = details[0];
 					trimResistor.CertificateNumber = details[1];
 					trimResistor.CertifiedValue = details[2];
-					trimResistor.Default = details[3] == "1";
+					trimResistor.Default = false;
 					if(Utilities.IsNumeric(details[4]))
 						trimResistor.LastCertDate = DateTime.FromOADate(Convert.ToDouble(details[4]));
 					else
@@ -719,7 +721,7 @@ namespace DataAccess
 					tx.Cert5k_25 = details[6];
 					tx.CertCaseSerialNumber = details[7];
 					tx.CertificateNumber = details[8];
-					tx.Default = details[9] == "1";
+					tx.Default = false;
 					if(Utilities.IsNumeric(details[10]))
 						tx.LastCertDate = DateTime.FromOADate(Convert.ToDouble(details[10]));
 					else
@@ -736,7 +738,7 @@ namespace DataAccess
                     KFResistor kfResistor = new KFResistor();
                     kfResistor.CertCaseSerialNumber = details[0];
                     kfResistor.CertificateNumber = details[1];
-                    kfResistor.Default = details[2] == "1";
+                    kfResistor.Default = false;
                     if (Utilities.IsNumeric(details[3]))
                         kfResistor.LastCertDate = DateTime.FromOADate(Convert.ToDouble(details[3]));
                     else
@@ -752,7 +754,7 @@ namespace DataAccess
                     mVSensorResistor mvResistor = new mVSensorResistor();
                     mvResistor.CertCaseSerialNumber = details[0];
                     mvResistor.CertificateNumber = details[1];
-                    mvResistor.Default = details[2] == "1";
+                    mvResistor.Default = false;
                     if (Utilities.IsNumeric(details[3]))
                         mvResistor.LastCertDate = DateTime.FromOADate(Convert.ToDouble(details[3]));
                     else

@@ -282,13 +282,7 @@ namespace Modular
 
                 InitData();
                 ArrayList screens = Utilities.WorkingCertificate.Screens;
-                foreach (Form f in forms)
-                {
-                    if (f != null)
-                    {
-                        f.Dispose();
-                    }
-                }
+                DisposeForms(forms);
                 forms = SetupScreens(screens);
                 
                 if (Utilities.HaltScreenCreation == true)
@@ -804,6 +798,20 @@ namespace Modular
             return "success?";
         }
 
+        /// <summary>
+        /// Disposes a dropped set of screens; empty slots are passed over.
+        /// </summary>
+        private static void DisposeForms(Form[] dropped)
+        {
+            foreach (Form f in dropped)
+            {
+                if (f != null)
+                {
+                    f.Dispose();
+                }
+            }
+        }
+
        private static void InitData()
         {
             Core.Calculations.Uncertainty.Sweden._nominals1 = new List<double>();
@@ -1018,13 +1026,7 @@ namespace Modular
                 if (Utilities.cr.ReportType == "MD")
                 {
                     // As in the other branch, the previous forms are disposed before the rebuild.
-                    foreach (Form f in forms)
-                    {
-                        if (f != null)
-                        {
-                            f.Dispose();
-                        }
-                    }
+                    DisposeForms(forms);
                     forms = SetupScreensMetalDetection();
                     // The certificate's screen list is replaced with one entry per built form,
                     // which keeps it parallel to _workflowForms. The entries are As Found, not

@@ -460,7 +460,7 @@ namespace Titrator.Tests
 			new TitratorEquipment.Voltmeter { CertCaseSerialNumber = "CASE-" + cert, CertificateNumber = cert, SerialNumber = "SN-" + cert, Default = true }.AddUpdate();
 			TitratorEquipment.ExportEquipment();
 			TitratorEquipment.ImportEquipment();
-			Assert.That(TitratorEquipment.GetAllVoltmeter().Where(v => v.CertificateNumber == cert).Select(v => v.SerialNumber + v.Default), Is.EqualTo(new[] { "SN-" + cert + true }));
+			Assert.That(TitratorEquipment.GetAllVoltmeter().Where(v => v.CertificateNumber == cert).Select(v => v.SerialNumber + v.Default), Is.EqualTo(new[] { "SN-" + cert + false }));
 		}
 
 		[Test]
