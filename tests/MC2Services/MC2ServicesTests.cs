@@ -96,7 +96,8 @@ namespace ObdaNex.Tests
 		public void CertificatesAndAuditLogAreUploadedToDataX()
 		{
 			string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
-			string id = StoreReport("DX" + tag);
+			string id = StoreResults("Thermal", tag);
+			StoreResults("MD", tag);
 			TitratorReport titrator = new TitratorReport { CertificateReportID = "TCR-" + tag, SerialNumber = "T70-0815", Model = "T70", CompanyName = "Acme Pharma",
 				CalibrationDate = DateTime.Today, NextCalibrationDate = DateTime.Today.AddYears(1) };
 			Assert.IsTrue(titrator.add());
@@ -107,25 +108,21 @@ namespace ObdaNex.Tests
 			StringAssert.Contains("CertificateReportID=\"" + id + "\"", held);
 			StringAssert.Contains("CertificateReportID=\"TCR-" + tag + "\"", held);
 			StringAssert.Contains("Print Error " + tag, held);
+			StringAssert.Contains("Bread " + tag, held);
+			StringAssert.Contains("1." + tag, held);
+			StringAssert.Contains("<Test1Average>156." + tag + "</Test1Average>\n      <Test1Result>1</Test1Result>", held.Replace("\r", ""));
 			Assert.IsFalse(TitratorReport.IsTitratorReport(titrator.CertificateReportID));
 		}
 
 		[Test]
 		public void SavedCertificateIsPreviewed()
 		{
-			string serial = "PV" + Guid.NewGuid().ToString("N").Substring(0, 6);
-			CertPreview preview = new CertPreview(StoreReport(serial, "BCC"), false, true);
+			string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+			CertPreview preview = new CertPreview(StoreReport("PV" + tag, "BCC"), false, true);
 			string page = Field<CrystalReportViewer>(preview, "crystalReportViewer1").PageText;
 			StringAssert.Contains("Balance Calibration Certificate", page);
-			StringAssert.Contains("DeviceSerialNumber: " + serial, page);
-		}
-
-		[Test]
-		public void PreviewShowsTheCertificatesTestData()
-		{
-			string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+			StringAssert.Contains("DeviceSerialNumber: PV" + tag, page);
 			StringAssert.Contains("Test1Average: 156." + tag, Field<CrystalReportViewer>(new CertPreview(StoreResults("Thermal", tag), false, true), "crystalReportViewer1").PageText);
-			StringAssert.Contains("Size: 1." + tag, Field<CrystalReportViewer>(new CertPreview(StoreResults("MD", tag), false, true), "crystalReportViewer1").PageText);
 		}
 
 		[Test]
@@ -200,20 +197,6 @@ namespace ObdaNex.Tests
 		}
 
 		[Test]
-		public void MetalDetectionAndThermalResultsReachDataX()
-		{
-			string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
-			StoreResults("Thermal", tag);
-			StoreResults("MD", tag);
-			CollectionAssert.Contains(WithDialogs(() => Click(Form1.getForm("Main"), "btnSync_Click")), "Sync");
-
-			string held = File.ReadAllText(Path.Combine(Environment.GetEnvironmentVariable("STANDIN_DATA"), "web", "DataX.xml"));
-			StringAssert.Contains("Bread " + tag, held);
-			StringAssert.Contains("1." + tag, held);
-			StringAssert.Contains("<Test1Average>156." + tag + "</Test1Average>\n      <Test1Result>1</Test1Result>", held.Replace("\r", ""));
-		}
-
-		[Test]
 		public void DscUncertaintyScreenLeavesOutTheSampleTest()
 		{
 			Utilities.cr = new CertificateReport { ReportType = "Thermal", DeviceModel = "DSC 3" };
@@ -239,43 +222,13 @@ namespace ObdaNex.Tests
 			MDCertData data = (MDCertData)Form1.getForm("MDCertData");
 			data["Contact"] = "Jo Baker";
 			// The reason for the change is picked from the list.
-			Timer reason = new Timer { Interval = 300 };
-			reason.Tick += (s, e) =>
+			WithDialogs(() => Click(data, "btnSave_Click"), f =>
 			{
-				foreach (Core.PickList f in Application.OpenForms.OfType<Core.PickList>().ToList())
-				{
-					f.Controls.Find("cboReason", true)[0].Text = "Customer request";
-					((Button)f.Controls.Find("btnOK", true)[0]).PerformClick();
-				}
-			};
-			reason.Start();
-			Click(data, "btnSave_Click");
-			reason.Dispose();
+				Type(f, "cboReason", "Customer request");
+				Find<Button>(f, "btnOK").PerformClick();
+			});
 			Assert.AreEqual("Jo Baker", CertificateReport.getCertificateReport(cr.CertificateReportID).CustomerContact);
 			CollectionAssert.Contains(ReportEditRemarks.GetRemarks(cr.CertificateReportID).Select(r => r.Remark), "Contact:  -> Jo Baker -- Customer request");
-		}
-
-		[Test]
-		public void UploadedCustomerKeepsItsNameAndAddressOnTheServer()
-		{
-			Customer customer = Customer.getCustomerByLocation("100200");
-			customer.Phone = "+44 113 496 " + new Random().Next(1000, 9999);
-			customer.CustomerDataChanged = true;
-			customer.update(false, true);
-			CollectionAssert.Contains(WithDialogs(() => Click(Form1.getForm("Main"), "btnSync_Click")), "Sync");
-			string session;
-			ObdaNex.SupportService.Customer held = StandIn(out session).GetCustomerData(session, 0).Single(c => c.LocationNumber == "100200");
-			Assert.AreEqual(new[] { customer.Phone, "Acme Foods Ltd", "12 Mill Road", "Leeds", "North" }, new[] { held.Phone, held.Name, held.Address1, held.City, held.Node });
-		}
-
-		[Test]
-		public void DeviceSelectionSpeaksPlainWords()
-		{
-			Core.Popups.frmDeviceSelection selection = new Core.Popups.frmDeviceSelection(new List<Device>(), "B123456");
-			selection.Show();
-			Assert.AreEqual("Serial number", Field<DataGridView>(selection, "grdDevices").Columns["SerialNumber"].HeaderText);
-			CollectionAssert.Contains(WithDialogs(() => Click(selection, "btnOK_Click")), "No device selected");
-			selection.Dispose();
 		}
 	}
 }

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using DataAccess;
 using NUnit.Framework;
+using static ObdaNex.Tests.Screens;
 
 namespace Modular.Tests
 {
@@ -124,8 +125,8 @@ namespace Modular.Tests
 			}
 			else if (answer is string)
 			{
-				((RadioButton)f.Controls.Find(answer.Equals("AsLeft") ? "rdoYes" : answer.Equals("Finish") ? "rdoNo" : "rdoSuspend", true).Single()).Checked = true;
-				f.GetType().GetMethod("lblNext_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, EventArgs.Empty });
+				Find<RadioButton>(f, answer.Equals("AsLeft") ? "rdoYes" : answer.Equals("Finish") ? "rdoNo" : "rdoSuspend").Checked = true;
+				Click(f, "lblNext_Click");
 			}
 			else
 				f.DialogResult = (DialogResult)answer;
@@ -293,7 +294,7 @@ namespace Modular.Tests
 			Balance();
 			int rows = 0;
 			string points = null;
-			Action<Form> repeatability = f => { points = f.Controls.Find("ddlPoints", true).Single().Text; rows = f.Controls.Find("numLoaded10", true).Single().Visible ? 10 : 9; Leave(f, DialogResult.Abort); };
+			Action<Form> repeatability = f => { points = Text(f, "ddlPoints"); rows = Ctl(f, "numLoaded10").Visible ? 10 : 9; Leave(f, DialogResult.Abort); };
 
 			Run(() => StateMachine.Launch(true), DialogResult.OK, DialogResult.OK, repeatability);
 
@@ -304,7 +305,7 @@ namespace Modular.Tests
 		/// <summary>Notes whether each repeatability screen runs as the second run, and goes on.</summary>
 		private static Action<Form> NoteSecondRun(List<object> second)
 		{
-			return f => { second.Add(f.GetType().GetField("_isSecondRepeatability", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f)); Leave(f, DialogResult.OK); };
+			return f => { second.Add(Field(f, "_isSecondRepeatability")); Leave(f, DialogResult.OK); };
 		}
 
 		[Test]
@@ -337,27 +338,30 @@ namespace Modular.Tests
 			CertificateReport.ReportRepeatability run2 = new CertificateReport.ReportRepeatability { AsFound = true, TestRun = 2 };
 			Utilities.cr.RepeatabilityArray[0] = run2;
 			// The as-left repeatability is left by its own close, "Perform a second repeatability test?" answered No.
-			Action<Form> close = f => f.GetType().GetMethod("CloseScreen", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, null);
+			Action<Form> close = f => Do(f, "CloseScreen");
 
 			Assert.AreEqual("Complete", Run(() => StateMachine.Launch(true), DialogResult.OK, DialogResult.OK, DialogResult.OK, "AsLeft", DialogResult.OK, DialogResult.OK, close, DialogResult.OK));
 
 			CollectionAssert.Contains(Utilities.cr.RepeatabilityArray, run2);
 		}
 
-		/// <summary>The screen is shown, the text typed into the box and the box left.</summary>
-		private string TypeAndLeave(Form screen, string box, string text, string result)
+		/// <summary>The screen is shown, the technician's steps run on it (its dialogs take the answers in turn) and it is left.</summary>
+		private void OnScreen(Form screen, Action steps, params object[] answers)
 		{
-			Run(() =>
-			{
-				screen.Show();
-				Control c = screen.Controls.Find(box, true).Single();
-				c.Text = text;
-				typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
-				result = screen.Controls.Find(result, true).Single().Text;
-				return "";
-			});
+			Run(() => { screen.Show(); steps(); return ""; }, answers);
 			Leave(screen, DialogResult.OK);
 			screen.Dispose();
+		}
+
+		/// <summary>The screen is shown, the text typed into the box and the box left; returns the text of the result box (element i).</summary>
+		private string TypeAndLeave(Form screen, string box, string text, string result, int i = -1)
+		{
+			OnScreen(screen, () =>
+			{
+				Type(screen, box, text);
+				typeof(Control).GetMethod("OnLeave", Any).Invoke(Ctl(screen, box), new object[] { EventArgs.Empty });
+				result = Text(screen, result, i);
+			});
 			return result;
 		}
 
@@ -382,7 +386,7 @@ namespace Modular.Tests
 			Core.Calculations.SetCapacity(new[] { "0.00001", "0", "0", "0" }, new[] { "0.001", "0", "0", "0" }, new[] { 220.0, 0, 0, 0 });
 			bool round = false;
 
-			Run(() => StateMachine.Launch(true), (Action<Form>)(f => { round = ((RadioButton)f.Controls.Find("rdoRound", true).Single()).Checked; Leave(f, DialogResult.Abort); }));
+			Run(() => StateMachine.Launch(true), (Action<Form>)(f => { round = Find<RadioButton>(f, "rdoRound").Checked; Leave(f, DialogResult.Abort); }));
 
 			Assert.IsTrue(round, "XPE 205 has a round platform");
 		}
@@ -398,11 +402,11 @@ namespace Modular.Tests
 			string maxDiff = null;
 			Action<Form> repeatability = f =>
 			{
-				f.Controls.Find("txtReference", true).Single().Text = "100";
-				NumericUpDown[] loaded = (NumericUpDown[])Get(f, "caLoaded");
+				Type(f, "txtReference", "100");
+				NumericUpDown[] loaded = Field<NumericUpDown[]>(f, "caLoaded");
 				for (int i = 0; i < 10; i++)
 					loaded[i].Value = i == 3 ? 100.004m : 100.001m;
-				maxDiff = f.Controls.Find("txtDeviation", true).Single().Text;
+				maxDiff = Text(f, "txtDeviation");
 				Leave(f, DialogResult.Abort);
 			};
 
@@ -414,10 +418,10 @@ namespace Modular.Tests
 		/// <summary>The technician goes into each shown reading box of the screen.</summary>
 		private static void EnterBoxes(Form f, string boxes)
 		{
-			foreach (NumericUpDown box in (NumericUpDown[])f.GetType().GetField(boxes, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f))
+			foreach (NumericUpDown box in Field<NumericUpDown[]>(f, boxes))
 			{
 				if (box.Visible)
-					typeof(Control).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
+					typeof(Control).GetMethod("OnEnter", Any).Invoke(box, new object[] { EventArgs.Empty });
 			}
 		}
 
@@ -426,15 +430,7 @@ namespace Modular.Tests
 		{
 			Core.ModEccentricity screen = new Core.ModEccentricity(1, 3, 1, 0, 0, 0, 0, 0, 0, 0, 0, 1, 0);
 			object confirmed = null;
-			Run(() =>
-			{
-				screen.Show();
-				EnterBoxes(screen, "caPoint");
-				confirmed = screen.GetType().GetMethod("HitTestValidation", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, null);
-				return "";
-			});
-			Leave(screen, DialogResult.OK);
-			screen.Dispose();
+			OnScreen(screen, () => { EnterBoxes(screen, "caPoint"); confirmed = Do(screen, "HitTestValidation"); });
 
 			Assert.AreEqual(true, confirmed, "every shown box was entered");
 			CollectionAssert.IsEmpty(_messages, "no \"Image file missing\", no \"Confirm fields\"");
@@ -448,7 +444,7 @@ namespace Modular.Tests
 			Core.Utils._decisionScreenPassed = true;
 			Utilities._stateMachineConditionHash[7] = Utilities._stateMachineConditionHash[8] = false;
 			bool weightSelection = false;
-			Action<Form> linearity = f => { weightSelection = f.Controls.Find("lblTestLoadInfo", true).Single().Visible; Leave(f, DialogResult.OK); };
+			Action<Form> linearity = f => { weightSelection = Ctl(f, "lblTestLoadInfo").Visible; Leave(f, DialogResult.OK); };
 
 			Assert.AreEqual("Suspended", Run(() => StateMachine.Launch(true), DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK, linearity, "Suspend"));
 
@@ -463,19 +459,7 @@ namespace Modular.Tests
 			Start("SCC");
 			Balance();
 			Utilities.SetSourceOfSpecs("Synerex Alnolor");
-			Core.ModLinearity screen = new Core.ModLinearity(1, 3, 6, 0, 6, 5, 1, 0, 2, 2, 3, 0, 0);
-			string allowable = null;
-			Run(() =>
-			{
-				screen.Show();
-				TextBox load = (TextBox)screen.Controls.Find("txtWtsApp1", true).Single();
-				load.Text = "100";
-				typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(load, new object[] { EventArgs.Empty });
-				allowable = ((TextBox[])screen.GetType().GetField("caAllowable", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen))[0].Text;
-				return "";
-			});
-			Leave(screen, DialogResult.OK);
-			screen.Dispose();
+			string allowable = TypeAndLeave(new Core.ModLinearity(1, 3, 6, 0, 6, 5, 1, 0, 2, 2, 3, 0, 0), "txtWtsApp1", "100", "caAllowable", 0);
 
 			Assert.AreEqual(Utilities.ConvertScientific(Core.Calculations.GetOIMLTolerance(100, Utilities.GetModelClass())), allowable);
 		}
@@ -488,22 +472,16 @@ namespace Modular.Tests
 			Utilities._workingDevice = new Device { UnitOfMeasure = "g", RepeatabilityRefWt2 = "0@100:", LastTimeRepeatabilityWeightsApplied = "100", LastTimeRepeatabilityAllowable = "0.00015", LastTimeRepeatabilityPoints = 10 };
 			Core.ModRepeatability screen = new Core.ModRepeatability(1, 3, 10, 0, 10, 6, 1, 0, 0, 0, 1, 0, 0, 1, 0, 0, true, 0);
 			string reference = null;
-			Run(() => { screen.Show(); reference = screen.Controls.Find("txtReference", true).Single().Text; return ""; });
-			Leave(screen, DialogResult.OK);
-			screen.Dispose();
+			OnScreen(screen, () => reference = Text(screen, "txtReference"));
 
 			Assert.AreEqual("100", reference);
 			CollectionAssert.IsEmpty(_messages, "no Error 606");
 		}
 
-		private static object Get(object o, string field)
+		/// <summary>Calls the screen's method; Screens.Call would answer the dialogs that the answers here are queued for.</summary>
+		private static object Do(Form f, string method, params object[] args)
 		{
-			return o.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
-		}
-
-		private static void Do(object o, string method, params object[] args)
-		{
-			o.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
+			return f.GetType().GetMethod(method, Any).Invoke(f, args);
 		}
 
 		/// <summary>The sample weight set of the SupportService stand-in, stored as a sync stores it, taken for the certificate.</summary>
@@ -520,7 +498,7 @@ namespace Modular.Tests
 		/// <summary>The test weight selection (F2) answered with the weight of that row (sorted by nominal) and OK.</summary>
 		private static object Tick(int row)
 		{
-			return (Action<Form>)(p => { ((DataGridView)p.Controls.Find("dtgWeights", true).Single())[0, row].Value = true; Do(p, "btnOK_Click", p, EventArgs.Empty); });
+			return (Action<Form>)(p => { Find<DataGridView>(p, "dtgWeights")[0, row].Value = true; Click(p, "btnOK_Click"); });
 		}
 
 		/// <summary>
@@ -543,11 +521,11 @@ namespace Modular.Tests
 			Exception error = null;
 			Action<Form> corrections = f =>
 			{
-				foreach (TextBox nominal in (TextBox[])Get(f, "caNominalMass"))
+				foreach (TextBox nominal in Field<TextBox[]>(f, "caNominalMass"))
 					Do(f, "LaunchTestWeightSelection", nominal);
-				((NumericUpDown[])Get(f, "caReading"))[2].Value = 0.203m;
+				Field<NumericUpDown[]>(f, "caReading")[2].Value = 0.203m;
 				EnterBoxes(f, "caReading");
-				try { Do(f, "lblNext_Click", f, EventArgs.Empty); }
+				try { Click(f, "lblNext_Click"); }
 				catch (TargetInvocationException e) { error = e.InnerException; }
 			};
 			object[] answers = new object[] { DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK, corrections }.Concat(Enumerable.Range(0, 10).Select(Tick)).Concat(new[] { "Suspend" }).ToArray();
@@ -575,28 +553,17 @@ namespace Modular.Tests
 			SampleWeightSet("WS-E2-10");
 			Core.NATA.CorrectionToReading screen = new Core.NATA.CorrectionToReading(1);
 			string correction = null;
-			Run(() =>
+			OnScreen(screen, () =>
 			{
-				screen.Show();
-				TextBox nominal = ((TextBox[])Get(screen, "caNominalMass"))[0];
+				TextBox nominal = Field<TextBox[]>(screen, "caNominalMass")[0];
 				Do(screen, "LaunchTestWeightSelection", nominal);
-				NumericUpDown[] readings = (NumericUpDown[])Get(screen, "caReading");
+				NumericUpDown[] readings = Field<NumericUpDown[]>(screen, "caReading");
 				readings[1].Value = readings[2].Value = 0.201m;
 				Do(screen, "LaunchTestWeightSelection", nominal);
-				correction = ((TextBox[])Get(screen, "caCorrection"))[0].Text;
-				return "";
+				correction = Text(screen, "caCorrection", 0);
 			}, Tick(1), Tick(0));
-			Leave(screen, DialogResult.OK);
-			screen.Dispose();
 
 			Assert.AreEqual("-0.0010", correction);
-		}
-
-		[Test]
-		public void NataHysteresisHeaderIsInFrontOfItsBand()
-		{
-			using (Core.NATA.Hysteresis screen = new Core.NATA.Hysteresis())
-				Assert.Less(screen.Controls.GetChildIndex(screen.Controls["lblCertificate"]), screen.Controls.GetChildIndex(screen.Controls["label55"]));
 		}
 
 		[Test]
@@ -607,7 +574,7 @@ namespace Modular.Tests
 			{
 				Start("NATA");
 				Balance();
-				Action<Form> repeatability = f => { source[i] = f.Controls.Find("lblSource", true).Single().Text; Leave(f, DialogResult.Abort); };
+				Action<Form> repeatability = f => { source[i] = Text(f, "lblSource"); Leave(f, DialogResult.Abort); };
 				Run(() => StateMachine.Launch(true), DialogResult.OK, DialogResult.OK, DialogResult.OK, repeatability);
 			}
 

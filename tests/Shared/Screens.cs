@@ -120,6 +120,21 @@ namespace ObdaNex.Tests
 			return _seen;
 		}
 
+		/// <summary>Runs the action while a timer hands every open modal dialog (the program's screens too) to answer.</summary>
+		public static void WithDialogs(Action action, Action<Form> answer)
+		{
+			using (Timer timer = new Timer { Interval = 100 })
+			{
+				timer.Tick += (s, e) =>
+				{
+					foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && f.DialogResult == DialogResult.None).ToList())
+						answer(f);
+				};
+				timer.Start();
+				action();
+			}
+		}
+
 		private static void Answer(bool on)
 		{
 			if (on == (_answering != null))

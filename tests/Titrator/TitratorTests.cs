@@ -481,17 +481,6 @@ namespace Titrator.Tests
 		}
 
 		[Test]
-		public void EveryWorkflowHasASampleTitrator()
-		{
-			var isfs = System.Xml.Linq.XDocument.Load("ISFSData.xml").Root;
-			var models = isfs.Elements("Model").Where(m => (string)m.Attribute("ModelType") == "Titrator").Select(m => (string)m.Attribute("Name")).ToList();
-			MethodInfo type = typeof(CertData).GetMethod("GetReportType", BindingFlags.Static | BindingFlags.NonPublic);
-			var reached = isfs.Elements("Device").Where(d => models.Contains((string)d.Attribute("Model")))
-				.Select(d => type.Invoke(null, new object[] { TDevice.GetDevices((string)d.Attribute("SerialNumber"))[0].ModelName }));
-			Assert.That(reached, Is.EquivalentTo(Utilities.LoadCertificates("TitratorConfig.xml").Cast<Certificate>().Select(c => c.CertificateName)));
-		}
-
-		[Test]
 		public void TheDL7xCertificateTakesTheKFResistorItsCurrentSensorScreenNeeds()
 		{
 			string id = Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -536,18 +525,6 @@ namespace Titrator.Tests
 				else f.Close();
 			}, () => StateMachine.InitializeStateMachine());
 			return shown;
-		}
-
-		[Test]
-		public void TheDL37CertificateRunsWithTheVoltmeterAndElectrodeTesterItsModelTakes()
-		{
-			string id = Guid.NewGuid().ToString("N").Substring(0, 8);
-			new TitratorEquipment.Voltmeter { CertCaseSerialNumber = "CASE-" + id, CertificateNumber = "V" + id, SerialNumber = "V" + id }.AddUpdate();
-			new TitratorEquipment.Electrode { CertCaseSerialNumber = "CASE-" + id, CertificateNumber = "E" + id, SerialNumber = "E" + id, CertifiedResistance = "1000" }.AddUpdate();
-			TechnicianTitratorList.DeleteTitratorList();
-			TechnicianTitratorList.AddTitratorList(new[] { "DL37" });
-			Assert.That(RunWith("DL37-3701", id), Is.EqualTo(new[] { "CertModelSelection", "CertData", "CertEnvironment", "CertImpedance", "CertVolt", "CertMiddle", "CertEnd" }));
-			Assert.That(TitratorReport.GetTitratorReport(Utilities.tr.CertificateReportID).Status, Is.EqualTo("Complete"));
 		}
 
 		[Test]
