@@ -590,7 +590,7 @@ namespace Modular.Tests
 			{
 				Start("MTKalLAB");
 				Balance();
-				Action<Form> linearity = f => { reps[i] = f.Controls.Find("ddlReps", true).Single().Text; Leave(f, DialogResult.Cancel); };
+				Action<Form> linearity = f => { reps[i] = Text(f, "ddlReps"); Leave(f, DialogResult.Cancel); };
 				Run(() => StateMachine.Launch(true), DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK, linearity);
 			}
 
