@@ -1593,6 +1593,9 @@ namespace Core
                         double _d = Convert.ToDouble(txtTestWeight.Text);
                         txtDisplayedWeight.Text = _d.ToString(Calculations.GetPrecisionD(_d));
                     }
+                    // The prefill is selected once the click that entered the box has placed its
+                    // caret, so a typed reading replaces it instead of joining it ("20.0020.01").
+                    BeginInvoke(new MethodInvoker(txtDisplayedWeight.SelectAll));
                 }
 			}
 		}

@@ -449,5 +449,23 @@ namespace Core.Tests
 
 			Assert.AreEqual((-0.0008).ToString("F4"), Find<TextBox>(screen, "txtCorrection1").Text);
 		}
+
+		[Test]
+		public void UkPreTestDisplayedWeightTypedIntoThePrefilledBoxIsStored()
+		{
+			CertUKPreTest screen = Open(new CertUKPreTest());
+			Find<RadioButton>(screen, "rdoPreTestYes").Checked = true;
+			Find<RadioButton>(screen, "rdoIndustrial").Checked = true;
+			Type(screen, "txtTestWeight", "20");
+			TextBox box = Find<TextBox>(screen, "txtDisplayedWeight");
+			Invoke(screen, "txtDisplayedWeight_Enter", box, EventArgs.Empty);
+			Application.DoEvents();
+			box.SelectedText = "20.01";
+			Invoke(screen, "UpdateDPrecision", box, EventArgs.Empty);
+
+			WithDialogs(() => Click(screen, "lblNext_Click"));
+
+			Assert.AreEqual(20.01, Convert.ToDouble(Utilities.cr.PTDisplayedWeight), 1e-9);
+		}
 	}
 }
