@@ -206,7 +206,11 @@ namespace Core
                 if (txtDifference18.Text != "" && Convert.ToInt32(ddlNumTests.Text) > 17)
                     d.RepeatabilityDifference18 = txtDifference18.Text + " " + lblUoM1.Text;
 
-                d.Uncertainty = _uncertainty.ToString();
+                // The row holds what the screen shows: standard deviation, allowable error and
+                // the expanded uncertainty, each with its unit.
+                d.StandardDeviation = _standardDeviationText + " " + lblUoM1.Text;
+                d.MaxAllowableError = txtAllowableErrorUoM.Text + " " + lblUoM1.Text;
+                d.Uncertainty = txtUncertainty.Text + " " + lblUoM1.Text;
                 //Service Tasks
                 if (cr.ServiceEventReport != null)
                 {
@@ -440,6 +444,7 @@ namespace Core
             // count.
             double sd = Calculations.StandardDeviation(arr, false);
             _standardDeviation = sd;
+            _standardDeviationText = sd.ToString(format);
             double u = Calculations.CalculateUncertaintyNAIND(sd, _uncertainty, resolutionD);
             // The uncertainty is shown to two significant figures, whatever the display precision.
             txtUncertainty.Text = Calculations.FormatToSignificantFigures(u, 2, "F"); //string

@@ -186,6 +186,8 @@ namespace Core
 		private double _uncertainty = 0;
 		// Standard deviation of the differences, unrounded, as the last calculation gave it.
 		private double _standardDeviation = 0;
+		// The same, one decimal finer than the finest resolution, as the row stores it.
+		private string _standardDeviationText = "";
 		private System.Windows.Forms.Label[] caLbl = new System.Windows.Forms.Label[18];
 		private System.Windows.Forms.NumericUpDown[] caEmpty = new System.Windows.Forms.NumericUpDown[18];
 		private System.Windows.Forms.NumericUpDown[] caLoaded = new System.Windows.Forms.NumericUpDown[18];
