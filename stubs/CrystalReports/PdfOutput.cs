@@ -17,6 +17,9 @@ namespace CrystalDecisions.CrystalReports.Engine
 		{
 			SystemFonts.Register();
 			PdfDocument doc = new PdfDocument();
+			// PDFsharp's Flate encoder (netstandard2.0 build) leaves out the zlib Adler-32 trailer, so streams are written uncompressed.
+			doc.Options.NoCompression = true;
+			doc.Options.CompressContentStreams = false;
 			doc.Info.Title = lines.Count > 0 ? lines[0] : "";
 			XFont font = new XFont(SystemFonts.Family, 9), titleFont = new XFont(SystemFonts.Family, 14);
 			XGraphics g = null;
