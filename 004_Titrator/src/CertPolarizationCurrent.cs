@@ -13,6 +13,8 @@ namespace Titrator
 		private static readonly string[] Currents = { "5.0", "10.0", "20.0" };
 		private const decimal MPEPercent = 5;
 		private string _resistor = "";
+		// mV over Ω gives mA, which 1000 turns into μA; mV over kΩ gives μA.
+		private decimal _toMicroAmpere = 1000;
 		private TextBox[] txtDVM = new TextBox[Currents.Length];
 		private Label[] lblCalculated = new Label[Currents.Length];
 		private Label[] lblDeviation = new Label[Currents.Length];
@@ -24,13 +26,15 @@ namespace Titrator
 		{
 			if (dl32Resistor)
 			{
+				// The KF resistor's DL32 value is stored in kΩ, as the DL15 polarization screen reads it.
 				_resistor = Utilities.tr.KFResistor.SensorDL32Value;
+				_toMicroAmpere = 1;
 			}
 			else
 			{
 				_resistor = (Utilities.tr.TrimResistor.CertCaseSerialNumber != "") ? Utilities.tr.TrimResistor.CertifiedValue : Utilities.tr.KFResistor.SensorTxValue;
 			}
-			AddLabel(Utils.getText("CVS_R") + ": " + _resistor + " Ω", 20, 70, 400);
+			AddLabel(Utils.getText("CVS_R") + ": " + _resistor + (dl32Resistor ? " kΩ" : " Ω"), 20, 70, 400);
 			Cell(0, 0, Utils.getText("CVS_MTC") + " [μA]");
 			Cell(1, 0, "DVM [mV]");
 			Cell(2, 0, Utils.getText("CVS_MC") + " [μA]");
@@ -58,8 +62,7 @@ namespace Titrator
 			for (int i = 0; i < Currents.Length; i++)
 			{
 				bool complete = IsNum(txtDVM[i]) && Utilities.IsNumeric(_resistor) && Dec(_resistor) != 0;
-				// mV over Ω gives mA; 1000 turns it into μA.
-				decimal current = complete ? Math.Abs(Dec(txtDVM[i].Text)) / Dec(_resistor) * 1000 : 0;
+				decimal current = complete ? Math.Abs(Dec(txtDVM[i].Text)) / Dec(_resistor) * _toMicroAmpere : 0;
 				lblCalculated[i].Text = complete ? current.ToString("F2") : "";
 				CheckRow(complete, current, Inv(Currents[i]), GetMPE(i), lblDeviation[i], lblResult[i]);
 			}
