@@ -534,7 +534,8 @@ public class CertPolarizationOffsetSlope : Form
 			else if (_isPolar || DataAccess.Utilities.tr.Model == "DL15" || DataAccess.Utilities.tr.Model == "DL22F&B" || DataAccess.Utilities.tr.Model == "DL28")
 			{
 				polarizationOffsetSlope2.Calculated = _caCalculated[i].Text;
-				polarizationOffsetSlope2.Order = i;
+				// The slope rows follow the offset row (Order 0), which only the three listed models hide.
+				polarizationOffsetSlope2.Order = (DataAccess.Utilities.tr.Model == "DL15" || DataAccess.Utilities.tr.Model == "DL22F&B" || DataAccess.Utilities.tr.Model == "DL28") ? i : i + 1;
 			}
 			else
 			{
