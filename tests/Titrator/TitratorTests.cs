@@ -562,6 +562,41 @@ namespace Titrator.Tests
 			Assert.That(TitratorReport.GetTitratorReport(Utilities.tr.CertificateReportID).Status, Is.EqualTo("Complete"));
 		}
 
+		/// <summary>The certificate's as-found screen of that name, built as the workflow builds it.</summary>
+		static Form AsFoundScreen(string certificate, string screen)
+		{
+			Certificate c = Utilities.LoadCertificates("TitratorConfig.xml").Cast<Certificate>().First(x => x.CertificateName == certificate);
+			DataAccess.Screen s = c.Screens.Cast<DataAccess.Screen>().First(x => x.ScreenName == screen && x.IsAsFound);
+			return (Form)typeof(StateMachine).GetMethod("CreateScreen", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { s });
+		}
+
+		[Test]
+		public void TheDL32PolarizationCurrentReadsTheKFResistorInKiloOhmAsTheDL15ScreenDoes()
+		{
+			Utilities.tr.Model = "DL32";
+			Utilities.tr.KFResistor.SensorDL32Value = "10";
+			var f = AsFoundScreen("DL32", "CertPolarizationCurrent");
+			string[] dvm = { "50", "100", "200" };
+			for (int i = 0; i < 3; i++) Type(f, "txtDVM", i, dvm[i]);
+			Next(f);
+			var rows = Utilities.tr.PolarizationCurrentArray.Cast<TitratorReport.PolarizationCurrent>().ToList();
+			Assert.That(rows.Select(r => r.Calculated + r.Result), Is.EqualTo(new[] { "5.00" + Passed, "10.00" + Passed, "20.00" + Passed }));
+		}
+
+		[Test]
+		public void TheKFOptionPolarizationKeepsTheOffsetRowBesideTheFourSlopeRows()
+		{
+			Utilities.tr.Model = "KF Option";
+			Utilities.tr.KFResistor.SensorTxValue = "10000";
+			var f = AsFoundScreen("KF Option", "CertPolarizationOffsetSlope");
+			f.Show();
+			Type(f, "txtActual", "0");
+			for (int i = 0; i < 4; i++) Type(f, "_caActual", i, (Convert.ToDecimal(Text(f, "_caSet", i)) * 10).ToString());
+			Next(f);
+			Assert.That(Utilities.tr.PolarizationOffsetSlopeArray.Cast<TitratorReport.PolarizationOffsetSlope>().Select(p => p.Order + ":" + p.SetValue),
+				Is.EqualTo(new[] { "0:0", "1:10", "2:-10", "3:100", "4:-100" }));
+		}
+
 		/// <summary>Types values into the Equipment form's boxes (record field name, value, ...) and saves.</summary>
 		static void Save(Equipment f, params string[] values)
 		{
