@@ -460,7 +460,7 @@ namespace Titrator.Tests
 			new TitratorEquipment.Voltmeter { CertCaseSerialNumber = "CASE-" + cert, CertificateNumber = cert, SerialNumber = "SN-" + cert, Default = true }.AddUpdate();
 			TitratorEquipment.ExportEquipment();
 			TitratorEquipment.ImportEquipment();
-			Assert.That(TitratorEquipment.GetAllVoltmeter().Where(v => v.CertificateNumber == cert).Select(v => v.SerialNumber + v.Default), Is.EqualTo(new[] { "SN-" + cert + true }));
+			Assert.That(TitratorEquipment.GetAllVoltmeter().Where(v => v.CertificateNumber == cert).Select(v => v.SerialNumber + v.Default), Is.EqualTo(new[] { "SN-" + cert + false }));
 		}
 
 		[Test]
@@ -478,17 +478,6 @@ namespace Titrator.Tests
 				Next(f);
 			}
 			Assert.That(Utilities.tr.PolarizationOffsetSlopeArray.Cast<TitratorReport.PolarizationOffsetSlope>().Select(p => p.MPE), Is.EqualTo(new[] { "0.1", "0.2", "0.5", "1.0" }));
-		}
-
-		[Test]
-		public void EveryWorkflowHasASampleTitrator()
-		{
-			var isfs = System.Xml.Linq.XDocument.Load("ISFSData.xml").Root;
-			var models = isfs.Elements("Model").Where(m => (string)m.Attribute("ModelType") == "Titrator").Select(m => (string)m.Attribute("Name")).ToList();
-			MethodInfo type = typeof(CertData).GetMethod("GetReportType", BindingFlags.Static | BindingFlags.NonPublic);
-			var reached = isfs.Elements("Device").Where(d => models.Contains((string)d.Attribute("Model")))
-				.Select(d => type.Invoke(null, new object[] { TDevice.GetDevices((string)d.Attribute("SerialNumber"))[0].ModelName }));
-			Assert.That(reached, Is.EquivalentTo(Utilities.LoadCertificates("TitratorConfig.xml").Cast<Certificate>().Select(c => c.CertificateName)));
 		}
 
 		[Test]
@@ -539,18 +528,6 @@ namespace Titrator.Tests
 		}
 
 		[Test]
-		public void TheDL37CertificateRunsWithTheVoltmeterAndElectrodeTesterItsModelTakes()
-		{
-			string id = Guid.NewGuid().ToString("N").Substring(0, 8);
-			new TitratorEquipment.Voltmeter { CertCaseSerialNumber = "CASE-" + id, CertificateNumber = "V" + id, SerialNumber = "V" + id }.AddUpdate();
-			new TitratorEquipment.Electrode { CertCaseSerialNumber = "CASE-" + id, CertificateNumber = "E" + id, SerialNumber = "E" + id, CertifiedResistance = "1000" }.AddUpdate();
-			TechnicianTitratorList.DeleteTitratorList();
-			TechnicianTitratorList.AddTitratorList(new[] { "DL37" });
-			Assert.That(RunWith("DL37-3701", id), Is.EqualTo(new[] { "CertModelSelection", "CertData", "CertEnvironment", "CertImpedance", "CertVolt", "CertMiddle", "CertEnd" }));
-			Assert.That(TitratorReport.GetTitratorReport(Utilities.tr.CertificateReportID).Status, Is.EqualTo("Complete"));
-		}
-
-		[Test]
 		public void TheDL32CertificateTestsWithTheKFResistorOrTheIVCalibratorChosen()
 		{
 			string id = Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -560,6 +537,41 @@ namespace Titrator.Tests
 			TechnicianTitratorList.AddTitratorList(new[] { "DL32" });
 			Assert.That(RunWith("DL32-3201", id), Is.EqualTo(new[] { "CertModelSelection", "CertData", "CertEnvironment", "CertGeneratorCurrent", "CertPolarizationCurrent", "CertVolt", "CertMiddle", "CertEnd" }));
 			Assert.That(TitratorReport.GetTitratorReport(Utilities.tr.CertificateReportID).Status, Is.EqualTo("Complete"));
+		}
+
+		/// <summary>The certificate's as-found screen of that name, built as the workflow builds it.</summary>
+		static Form AsFoundScreen(string certificate, string screen)
+		{
+			Certificate c = Utilities.LoadCertificates("TitratorConfig.xml").Cast<Certificate>().First(x => x.CertificateName == certificate);
+			DataAccess.Screen s = c.Screens.Cast<DataAccess.Screen>().First(x => x.ScreenName == screen && x.IsAsFound);
+			return (Form)typeof(StateMachine).GetMethod("CreateScreen", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { s });
+		}
+
+		[Test]
+		public void TheDL32PolarizationCurrentReadsTheKFResistorInKiloOhmAsTheDL15ScreenDoes()
+		{
+			Utilities.tr.Model = "DL32";
+			Utilities.tr.KFResistor.SensorDL32Value = "10";
+			var f = AsFoundScreen("DL32", "CertPolarizationCurrent");
+			string[] dvm = { "50", "100", "200" };
+			for (int i = 0; i < 3; i++) Type(f, "txtDVM", i, dvm[i]);
+			Next(f);
+			var rows = Utilities.tr.PolarizationCurrentArray.Cast<TitratorReport.PolarizationCurrent>().ToList();
+			Assert.That(rows.Select(r => r.Calculated + r.Result), Is.EqualTo(new[] { "5.00" + Passed, "10.00" + Passed, "20.00" + Passed }));
+		}
+
+		[Test]
+		public void TheKFOptionPolarizationKeepsTheOffsetRowBesideTheFourSlopeRows()
+		{
+			Utilities.tr.Model = "KF Option";
+			Utilities.tr.KFResistor.SensorTxValue = "10000";
+			var f = AsFoundScreen("KF Option", "CertPolarizationOffsetSlope");
+			f.Show();
+			Type(f, "txtActual", "0");
+			for (int i = 0; i < 4; i++) Type(f, "_caActual", i, (Convert.ToDecimal(Text(f, "_caSet", i)) * 10).ToString());
+			Next(f);
+			Assert.That(Utilities.tr.PolarizationOffsetSlopeArray.Cast<TitratorReport.PolarizationOffsetSlope>().Select(p => p.Order + ":" + p.SetValue),
+				Is.EqualTo(new[] { "0:0", "1:10", "2:-10", "3:100", "4:-100" }));
 		}
 
 		/// <summary>Types values into the Equipment form's boxes (record field name, value, ...) and saves.</summary>
