@@ -449,5 +449,32 @@ namespace ObdaNex.Tests
 			GC.Collect();
 			GC.WaitForPendingFinalizers();
 		}
+
+		/// <summary>
+		/// A metal-detection certificate edited from the queue: the edit's update stores the visit
+		/// reference but not the platform and branding, so these are locked; the edit reason's pick
+		/// list is disposed once read.
+		/// </summary>
+		[Test]
+		public void MetalDetectionEditLocksWhatItDoesNotStore()
+		{
+			CertificateReport cr = new CertificateReport { ReportType = "MD", DeviceSerialNumber = "MD350-0421", DeviceModel = "MD 350", CustomerLocationNumber = "100500",
+				CustomerName = "Dale Snacks Ltd", CustomerAddress1 = "Mill Road", CalibrationDate = DateTime.Now, NextCalibrationDate = DateTime.Now.AddYears(1) };
+			cr.ReportMetalDetectionFields.Platform = "V3";
+			cr.setCertificateReportID();
+			Assert.IsTrue(cr.add());
+			List<Form> picks = new List<Form>();
+			// The pick list is noted before it is answered.
+			_dialogs.Tick -= AnswerDialogs;
+			_dialogs.Tick += (s, e) => picks.AddRange(Application.OpenForms.Cast<Form>().Where(f => f is Core.PickList).Except(picks).ToList());
+			_dialogs.Tick += AnswerDialogs;
+			((CertQueue)Form1.getForm("CertQueue")).OpenCertificate(cr.CertificateReportID, false);
+			MDCertData data = (MDCertData)Form1.getForm("MDCertData");
+			Assert.IsFalse(Find<TextBox>(data, "txtPlatform").Enabled || Find<TextBox>(data, "txtBranding").Enabled);
+			data["VisitReference"] = "VR-77";
+			Click(data, "btnSave_Click");
+			Assert.AreEqual("VR-77", CertificateReport.getCertificateReport(cr.CertificateReportID).ReportMetalDetectionFields.VisitReferenceNumber);
+			Assert.IsTrue(picks.Single().IsDisposed);
+		}
 	}
 }

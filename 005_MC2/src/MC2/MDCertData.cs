@@ -33,7 +33,8 @@ namespace MC2
 
         /// <summary>
         /// Opens a stored metal-detection report: the fields show what the report recorded, and
-        /// the serial is locked.
+        /// the serial is locked (in Edit status also the platform and branding, which the update
+        /// does not store).
         /// </summary>
         public MDCertData(string certificateReportID)
         {
@@ -49,6 +50,8 @@ namespace MC2
                 _fields[FIELDS[i]].Text = values[i];
             _fields["Serial"].Enabled = false;
             bool edit = Utilities.GetStatus() == "Edit";
+            _fields["Platform"].Enabled = !edit;
+            _fields["Branding"].Enabled = !edit;
             btnSave.Visible = edit;
             btnNext.Visible = !edit;
         }
@@ -372,6 +375,7 @@ namespace MC2
                 Core.PickList pick = new Core.PickList();
                 this.Enabled = false;
                 pick.ShowDialog();
+                pick.Dispose();
                 this.Enabled = true;
             }
             Utilities.UpdateScreenPosition(this.Top, this.Left);
