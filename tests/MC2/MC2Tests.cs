@@ -460,6 +460,7 @@ namespace ObdaNex.Tests
 		{
 			CertificateReport cr = new CertificateReport { ReportType = "MD", DeviceSerialNumber = "MD350-0421", DeviceModel = "MD 350", CustomerLocationNumber = "100500",
 				CustomerName = "Dale Snacks Ltd", CustomerAddress1 = "Mill Road", CalibrationDate = DateTime.Now, NextCalibrationDate = DateTime.Now.AddYears(1) };
+			cr.ReportMetalDetectionFields.Platform = "V3";
 			cr.setCertificateReportID();
 			Assert.IsTrue(cr.add());
 			List<Form> picks = new List<Form>();
