@@ -206,11 +206,12 @@ namespace Core
                 if (txtDifference18.Text != "" && Convert.ToInt32(ddlNumTests.Text) > 17)
                     d.RepeatabilityDifference18 = txtDifference18.Text + " " + lblUoM1.Text;
 
-                // The row holds what the screen shows: standard deviation, allowable error and
-                // the expanded uncertainty, each with its unit.
+                // The row holds the standard deviation and allowable error the screen shows; its
+                // Uncertainty keeps the weights' own uncertainty, which an edit reads back (the
+                // expanded uncertainty is the certificate's RepeatabilityUncertainty).
                 d.StandardDeviation = _standardDeviationText + " " + lblUoM1.Text;
                 d.MaxAllowableError = txtAllowableErrorUoM.Text + " " + lblUoM1.Text;
-                d.Uncertainty = txtUncertainty.Text + " " + lblUoM1.Text;
+                d.Uncertainty = _uncertainty.ToString();
                 //Service Tasks
                 if (cr.ServiceEventReport != null)
                 {

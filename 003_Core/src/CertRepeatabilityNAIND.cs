@@ -446,8 +446,7 @@ namespace Core
                 txtLoaded18.Text = rrep.RepeatabilityLoaded18.Split(' ')[0];
                 txtDifference18.Text = rrep.RepeatabilityDifference18.Split(' ')[0];
             }
-            // The row's Uncertainty is the expanded uncertainty the screen showed (with its unit),
-            // not the weights' own uncertainty, so _uncertainty is not read back from it.
+            _uncertainty = Convert.ToDouble(rrep.Uncertainty);
             // As with the readings, only the number before the first space is kept: "1.5 lb"
             // becomes "1.5".
             txtAllowableErrorUoM.Text = mojo.RepeatabilityMaxAllowableError.Split(' ')[0];
