@@ -206,6 +206,11 @@ namespace Core
                 if (txtDifference18.Text != "" && Convert.ToInt32(ddlNumTests.Text) > 17)
                     d.RepeatabilityDifference18 = txtDifference18.Text + " " + lblUoM1.Text;
 
+                // The row holds the standard deviation and allowable error the screen shows; its
+                // Uncertainty keeps the weights' own uncertainty, which an edit reads back (the
+                // expanded uncertainty is the certificate's RepeatabilityUncertainty).
+                d.StandardDeviation = _standardDeviationText + " " + lblUoM1.Text;
+                d.MaxAllowableError = txtAllowableErrorUoM.Text + " " + lblUoM1.Text;
                 d.Uncertainty = _uncertainty.ToString();
                 //Service Tasks
                 if (cr.ServiceEventReport != null)
@@ -440,6 +445,7 @@ namespace Core
             // count.
             double sd = Calculations.StandardDeviation(arr, false);
             _standardDeviation = sd;
+            _standardDeviationText = sd.ToString(format);
             double u = Calculations.CalculateUncertaintyNAIND(sd, _uncertainty, resolutionD);
             // The uncertainty is shown to two significant figures, whatever the display precision.
             txtUncertainty.Text = Calculations.FormatToSignificantFigures(u, 2, "F"); //string
