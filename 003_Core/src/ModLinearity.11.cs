@@ -547,6 +547,12 @@ namespace Core
                     Core.Calculations.ENACUw[5] = -2M;
                 }
             }
+            // A point past the selected number of points (the sixth of a 5-point linearity) has
+            // no weight and is not written either.
+            for (int i = points; i < 6; i++)
+            {
+                Core.Calculations.ENACUw[i] = -2M;
+            }
             // Weight uncertainties are computed here only while the test-load info is hidden.
             if (!this.lblTestLoadInfo.Visible)
             {

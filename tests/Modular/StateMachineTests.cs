@@ -614,5 +614,50 @@ namespace Modular.Tests
 			Assert.AreEqual(source[0], source[1]);
 			StringAssert.EndsWith("1/2 Cap", source[1]);
 		}
+
+		/// <summary>
+		/// ENAC on an industrial device: the linearity has 5 of the scale's six test weights (35 to
+		/// 175 g of the XPE 205), the middle screen is answered No, and the end of the certificate
+		/// gives the uncertainty of those five points from the two repeatability runs.
+		/// </summary>
+		[Test]
+		public void EnacIndustrialFivePointLinearityEndsWithItsFiveUncertaintyRows()
+		{
+			Start("ENAC");
+			Utilities._workingDevice = new Device { ModelName = "XPE 205", Manufacturer = "Synerex Alnolor", UnitOfMeasure = "g", Capacity1 = 220, Capacity2 = null, Capacity3 = null, Capacity4 = null, D1 = 0.00001m, D2 = null, D3 = null, D4 = null };
+			// As CertData gives them: the range shown, empty d and e for the others.
+			string[] d = { "0.00001", "", "", "" }, e = { "0.001", "", "", "" };
+			double[] capacity = { 220, 0, 0, 0 };
+			Core.Calculations.SetCapacity(d, e, capacity);
+			Calculations.SetCapacity(d, e, capacity);
+			Utilities.SetDeviceType("Industrial");
+			Utilities.cr.ModelMaxCapacity1 = "220";
+			Utilities.cr.WeightSetArray = new[] { new CertificateReport.ReportWeightSet { ClassOIML = "E2" } };
+			// What the eccentricity and repeatability screens passed on leave them.
+			Core.Calculations.ENACEccLoad = 100;
+			Core.Calculations.ENACDeltaEccentricity = 0.00002;
+			for (int run = 1; run <= 2; run++)
+				Utilities.cr.RepeatabilityArray[run - 1] = new CertificateReport.ReportRepeatability { AsFound = true, TestRun = run, ReferenceWeight = "100 g", RepeatabilityLoaded10 = "100.00001 g", UnroundedStandardDeviation = 0.00001 };
+			Action<Form> linearity = f =>
+			{
+				TextBox[] applied = (TextBox[])Get(f, "caApplied");
+				NumericUpDown[] found = (NumericUpDown[])Get(f, "caFound");
+				for (int i = 0; i < 5; i++)
+				{
+					found[i].Value = Convert.ToDecimal(applied[i].Text);
+					foreach (Control box in new Control[] { applied[i], found[i] })
+						typeof(Control).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
+				}
+				Do(f, "lblNext_Click", f, EventArgs.Empty);
+			};
+
+			string result;
+			try { result = Run(() => StateMachine.Launch(true), DialogResult.OK, DialogResult.OK, DialogResult.OK, DialogResult.OK, linearity, "Finish"); }
+			finally { Utilities.SetDeviceType(""); }
+
+			Assert.AreEqual("Complete", result);
+			CollectionAssert.AreEqual(new[] { 35.0, 70, 105, 140, 175 }, Utilities.cr.UncertaintyESArray.Where(u => u != null).Select(u => u.Nominal));
+		}
+
 	}
 }
