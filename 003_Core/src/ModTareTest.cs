@@ -661,6 +661,7 @@ namespace Core
                 newTareTest.NetResult = numNetResult.Text + " " + lblU1.Text;
                 newTareTest.StdWeight = txtStdWeight.Text + " " + lblU1.Text;
                 newTareTest.TareWeight = txtTareWeight.Text + " " + lblU1.Text;
+                newTareTest.AllowableError = txtAllowableError.Text + " " + lblU1.Text;
                 if (_CMV)
                 {
                     newTareTest.CMV = txtCMV.Text + " " + lblU1.Text;

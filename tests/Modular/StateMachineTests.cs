@@ -659,5 +659,34 @@ namespace Modular.Tests
 			CollectionAssert.AreEqual(new[] { 35.0, 70, 105, 140, 175 }, Utilities.cr.UncertaintyESArray.Where(u => u != null).Select(u => u.Nominal));
 		}
 
+		/// <summary>The ENAC tare test: 50 g tare, 100 g standard weight read as 100 g, then Next.</summary>
+		[Test]
+		public void EnacTareTestStoresTheAllowableItShows()
+		{
+			Start("ENAC");
+			Balance();
+			Utilities.cr.ModelClass = "II";
+			Utilities.IsAsLeft = true;
+			Core.ModTareTest screen = new Core.ModTareTest(0, 1, 1);
+			string shown = null;
+			Run(() =>
+			{
+				screen.Show();
+				foreach (string box in new[] { "txtTareWeight", "txtStdWeight", "numNetResult" })
+				{
+					Control c = screen.Controls.Find(box, true).Single();
+					typeof(Control).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+					if (box != "numNetResult")
+						c.Text = box == "txtTareWeight" ? "50" : "100";
+					typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+				}
+				shown = screen.Controls.Find("txtAllowableError", true).Single().Text;
+				Do(screen, "lblNext_Click", screen, EventArgs.Empty);
+				return "";
+			});
+			screen.Dispose();
+
+			Assert.AreEqual(shown + " g", Utilities.cr.TareTestArray.Single(t => t != null && !t.AsFound).AllowableError);
+		}
 	}
 }
