@@ -466,6 +466,10 @@ namespace Modular
 			{
 				cr.UncertaintyESArray = new DataAccess.CertificateReport.ReportUncertaintyES[6];
 			}
+
+			// The table keeps one row per linearity point, so that a 5-point linearity leaves no
+			// empty sixth row (the ENAC chart reads every row of the table).
+			System.Array.Resize(ref cr.UncertaintyESArray, DataAccess.Calculations._ENACWeightsUsed.Length);
 			#endregion
 
 			#region Step 3 - Get Resolution D for Report and and Calculate B

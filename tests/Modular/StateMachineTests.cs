@@ -656,7 +656,7 @@ namespace Modular.Tests
 			finally { Utilities.SetDeviceType(""); }
 
 			Assert.AreEqual("Complete", result);
-			CollectionAssert.AreEqual(new[] { 35.0, 70, 105, 140, 175 }, Utilities.cr.UncertaintyESArray.Where(u => u != null).Select(u => u.Nominal));
+			CollectionAssert.AreEqual(new[] { 35.0, 70, 105, 140, 175 }, Utilities.cr.UncertaintyESArray.Select(u => u.Nominal));
 		}
 
 		/// <summary>The ENAC tare test: 50 g tare, 100 g standard weight read as 100 g, then Next.</summary>
