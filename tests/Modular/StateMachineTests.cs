@@ -607,13 +607,13 @@ namespace Modular.Tests
 				Utilities.cr.RepeatabilityArray[run - 1] = new CertificateReport.ReportRepeatability { AsFound = true, TestRun = run, ReferenceWeight = "100 g", RepeatabilityLoaded10 = "100.00001 g", UnroundedStandardDeviation = 0.00001 };
 			Action<Form> linearity = f =>
 			{
-				TextBox[] applied = (TextBox[])Get(f, "caApplied");
-				NumericUpDown[] found = (NumericUpDown[])Get(f, "caFound");
+				TextBox[] applied = Field<TextBox[]>(f, "caApplied");
+				NumericUpDown[] found = Field<NumericUpDown[]>(f, "caFound");
 				for (int i = 0; i < 5; i++)
 				{
 					found[i].Value = Convert.ToDecimal(applied[i].Text);
 					foreach (Control box in new Control[] { applied[i], found[i] })
-						typeof(Control).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
+						typeof(Control).GetMethod("OnEnter", Any).Invoke(box, new object[] { EventArgs.Empty });
 				}
 				Do(f, "lblNext_Click", f, EventArgs.Empty);
 			};
@@ -642,10 +642,10 @@ namespace Modular.Tests
 				foreach (string box in new[] { "txtTareWeight", "txtStdWeight", "numNetResult" })
 				{
 					Control c = screen.Controls.Find(box, true).Single();
-					typeof(Control).GetMethod("OnEnter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+					typeof(Control).GetMethod("OnEnter", Any).Invoke(c, new object[] { EventArgs.Empty });
 					if (box != "numNetResult")
 						c.Text = box == "txtTareWeight" ? "50" : "100";
-					typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+					typeof(Control).GetMethod("OnLeave", Any).Invoke(c, new object[] { EventArgs.Empty });
 				}
 				shown = screen.Controls.Find("txtAllowableError", true).Single().Text;
 				Do(screen, "lblNext_Click", screen, EventArgs.Empty);
