@@ -323,6 +323,21 @@ namespace Modular.Tests
 		}
 
 		[Test]
+		public void EnacSubIndustrialLinearityHasTheSixPointsOfItsSubstitution()
+		{
+			Start("ENACSub");
+			Balance();
+			Utilities.SetDeviceType("Industrial");
+			string points = null;
+			Action<Form> linearity = f => { points = Text(f, "cbPoints"); Leave(f, DialogResult.Abort); };
+
+			try { Run(() => StateMachine.Launch(true), DialogResult.OK, DialogResult.OK, DialogResult.OK, linearity); }
+			finally { Utilities.SetDeviceType(""); }
+
+			Assert.AreEqual("6", points, "points 5 and 6 are the substituted ones, point 4 their reference");
+		}
+
+		[Test]
 		public void SeaAsLeftRepeatabilityIsTheFirstRunOfItsPass()
 		{
 			List<object> second = new List<object>();
