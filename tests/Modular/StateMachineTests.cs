@@ -380,24 +380,17 @@ namespace Modular.Tests
 			return result;
 		}
 
-		[Test]
-		public void EnacTareTestAllowableFollowsTheTypedStandardWeight()
+		/// <summary>The sample XPE 205 (220 g, d 0.00001 g) as the device under test.</summary>
+		private static void Xpe205()
 		{
-			Start("ENAC");
-			Balance();
-			Utilities.cr.ModelClass = "II";
-			Utilities.IsAsLeft = true;
-
-			string allowable = TypeAndLeave(new Core.ModTareTest(0, 1, 1), "txtStdWeight", "100", "txtAllowableError");
-
-			Assert.AreEqual(Core.Calculations.GetOIMLTolerance(100, Utilities.GetModelClass()).ToString(Core.Calculations.GetPrecisionD(100.0)), allowable);
+			Utilities._workingDevice = new Device { ModelName = "XPE 205", Manufacturer = "Synerex Alnolor", UnitOfMeasure = "g", Capacity1 = 220, Capacity2 = null, Capacity3 = null, Capacity4 = null, D1 = 0.00001m, D2 = null, D3 = null, D4 = null };
 		}
 
 		[Test]
 		public void Daq3EccentricityTakesTheRoundPlatformOfTheModel()
 		{
 			Start("DAQ3");
-			Utilities._workingDevice = new Device { ModelName = "XPE 205", Manufacturer = "Synerex Alnolor", UnitOfMeasure = "g", Capacity1 = 220, Capacity2 = null, Capacity3 = null, Capacity4 = null, D1 = 0.00001m, D2 = null, D3 = null, D4 = null };
+			Xpe205();
 			Core.Calculations.SetCapacity(new[] { "0.00001", "0", "0", "0" }, new[] { "0.001", "0", "0", "0" }, new[] { 220.0, 0, 0, 0 });
 			bool round = false;
 
@@ -639,7 +632,7 @@ namespace Modular.Tests
 		public void EnacIndustrialFivePointLinearityEndsWithItsFiveUncertaintyRows()
 		{
 			Start("ENAC");
-			Utilities._workingDevice = new Device { ModelName = "XPE 205", Manufacturer = "Synerex Alnolor", UnitOfMeasure = "g", Capacity1 = 220, Capacity2 = null, Capacity3 = null, Capacity4 = null, D1 = 0.00001m, D2 = null, D3 = null, D4 = null };
+			Xpe205();
 			// As CertData gives them: the range shown, empty d and e for the others.
 			string[] d = { "0.00001", "", "", "" }, e = { "0.001", "", "", "" };
 			double[] capacity = { 220, 0, 0, 0 };
@@ -663,7 +656,7 @@ namespace Modular.Tests
 					foreach (Control box in new Control[] { applied[i], found[i] })
 						typeof(Control).GetMethod("OnEnter", Any).Invoke(box, new object[] { EventArgs.Empty });
 				}
-				Do(f, "lblNext_Click", f, EventArgs.Empty);
+				Click(f, "lblNext_Click");
 			};
 
 			string result;
@@ -674,9 +667,12 @@ namespace Modular.Tests
 			CollectionAssert.AreEqual(new[] { 35.0, 70, 105, 140, 175 }, Utilities.cr.UncertaintyESArray.Select(u => u.Nominal));
 		}
 
-		/// <summary>The ENAC tare test: 50 g tare, 100 g standard weight read as 100 g, then Next.</summary>
+		/// <summary>
+		/// The ENAC tare test: 50 g tare, 100 g standard weight read as 100 g, then Next. The
+		/// allowable follows the typed standard weight, and the one shown is stored.
+		/// </summary>
 		[Test]
-		public void EnacTareTestStoresTheAllowableItShows()
+		public void EnacTareTestStoresTheAllowableOfTheTypedStandardWeight()
 		{
 			Start("ENAC");
 			Balance();
@@ -684,23 +680,20 @@ namespace Modular.Tests
 			Utilities.IsAsLeft = true;
 			Core.ModTareTest screen = new Core.ModTareTest(0, 1, 1);
 			string shown = null;
-			Run(() =>
+			OnScreen(screen, () =>
 			{
-				screen.Show();
 				foreach (string box in new[] { "txtTareWeight", "txtStdWeight", "numNetResult" })
 				{
-					Control c = screen.Controls.Find(box, true).Single();
-					typeof(Control).GetMethod("OnEnter", Any).Invoke(c, new object[] { EventArgs.Empty });
+					typeof(Control).GetMethod("OnEnter", Any).Invoke(Ctl(screen, box), new object[] { EventArgs.Empty });
 					if (box != "numNetResult")
-						c.Text = box == "txtTareWeight" ? "50" : "100";
-					typeof(Control).GetMethod("OnLeave", Any).Invoke(c, new object[] { EventArgs.Empty });
+						Type(screen, box, box == "txtTareWeight" ? "50" : "100");
+					typeof(Control).GetMethod("OnLeave", Any).Invoke(Ctl(screen, box), new object[] { EventArgs.Empty });
 				}
-				shown = screen.Controls.Find("txtAllowableError", true).Single().Text;
-				Do(screen, "lblNext_Click", screen, EventArgs.Empty);
-				return "";
+				shown = Text(screen, "txtAllowableError");
+				Click(screen, "lblNext_Click");
 			});
-			screen.Dispose();
 
+			Assert.AreEqual(Core.Calculations.GetOIMLTolerance(100, Utilities.GetModelClass()).ToString(Core.Calculations.GetPrecisionD(100.0)), shown);
 			Assert.AreEqual(shown + " g", Utilities.cr.TareTestArray.Single(t => t != null && !t.AsFound).AllowableError);
 		}
 	}
