@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -442,12 +443,11 @@ namespace Titrator.Tests
 		[Test]
 		public void AnAsLeftBuretteSummaryReplacesTheAsFoundResult()
 		{
-			MethodInfo create = typeof(StateMachine).GetMethod("CreateScreen", BindingFlags.Static | BindingFlags.NonPublic);
 			foreach (bool asFound in new[] { true, false })
 			{
 				Utilities.tr.BuretteArray.Clear();
 				Utilities.tr.BuretteArray.Add(new TitratorReport.ReportBuretteTest { SerialNumber = Utilities.tr.SerialNumber, Percent = 100, SetValueAvg = "20.000", ActualValueAvg = asFound ? "21.000" : "20.000" });
-				Next((Form)create.Invoke(null, new object[] { new DataAccess.Screen { ScreenName = "CertBuretteSummary", IsAsFound = asFound, Variable1 = "10", Variable2 = "1" } }));
+				Next(CreateScreen(new DataAccess.Screen { ScreenName = "CertBuretteSummary", IsAsFound = asFound, Variable1 = "10", Variable2 = "1" }));
 			}
 			Assert.That(StateMachine.GetOverallAssessment(), Is.True);
 		}
@@ -468,11 +468,8 @@ namespace Titrator.Tests
 		{
 			Utilities.tr.Model = "DL15";
 			Utilities.tr.KFResistor.SensorDL32Value = "10";
-			MethodInfo create = typeof(StateMachine).GetMethod("CreateScreen", BindingFlags.Static | BindingFlags.NonPublic);
-			Certificate dl15 = Utilities.LoadCertificates("TitratorConfig.xml").Cast<Certificate>().First(c => c.CertificateName == "DL15");
-			foreach (DataAccess.Screen s in dl15.Screens.Cast<DataAccess.Screen>().Where(s => s.ScreenName == "CertPolarizationOffsetSlope" && s.IsAsFound))
+			foreach (Form f in AsFoundScreens("DL15", "CertPolarizationOffsetSlope"))
 			{
-				var f = (Form)create.Invoke(null, new object[] { s });
 				f.Show();
 				for (int i = 0; i < 4; i++) if (Ctl(f, "_caActual", i).Visible) Type(f, "_caActual", i, "1.0");
 				Next(f);
@@ -539,12 +536,17 @@ namespace Titrator.Tests
 			Assert.That(TitratorReport.GetTitratorReport(Utilities.tr.CertificateReportID).Status, Is.EqualTo("Complete"));
 		}
 
-		/// <summary>The certificate's as-found screen of that name, built as the workflow builds it.</summary>
-		static Form AsFoundScreen(string certificate, string screen)
+		/// <summary>The screen built as the workflow builds it.</summary>
+		static Form CreateScreen(DataAccess.Screen s)
+		{
+			return (Form)typeof(StateMachine).GetMethod("CreateScreen", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { s });
+		}
+
+		/// <summary>The certificate's as-found screens of that name, each built when it is reached.</summary>
+		static IEnumerable<Form> AsFoundScreens(string certificate, string screen)
 		{
 			Certificate c = Utilities.LoadCertificates("TitratorConfig.xml").Cast<Certificate>().First(x => x.CertificateName == certificate);
-			DataAccess.Screen s = c.Screens.Cast<DataAccess.Screen>().First(x => x.ScreenName == screen && x.IsAsFound);
-			return (Form)typeof(StateMachine).GetMethod("CreateScreen", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { s });
+			return c.Screens.Cast<DataAccess.Screen>().Where(x => x.ScreenName == screen && x.IsAsFound).Select(CreateScreen);
 		}
 
 		[Test]
@@ -552,7 +554,7 @@ namespace Titrator.Tests
 		{
 			Utilities.tr.Model = "DL32";
 			Utilities.tr.KFResistor.SensorDL32Value = "10";
-			var f = AsFoundScreen("DL32", "CertPolarizationCurrent");
+			var f = AsFoundScreens("DL32", "CertPolarizationCurrent").First();
 			string[] dvm = { "50", "100", "200" };
 			for (int i = 0; i < 3; i++) Type(f, "txtDVM", i, dvm[i]);
 			Next(f);
@@ -565,7 +567,7 @@ namespace Titrator.Tests
 		{
 			Utilities.tr.Model = "KF Option";
 			Utilities.tr.KFResistor.SensorTxValue = "10000";
-			var f = AsFoundScreen("KF Option", "CertPolarizationOffsetSlope");
+			var f = AsFoundScreens("KF Option", "CertPolarizationOffsetSlope").First();
 			f.Show();
 			Type(f, "txtActual", "0");
 			for (int i = 0; i < 4; i++) Type(f, "_caActual", i, (Convert.ToDecimal(Text(f, "_caSet", i)) * 10).ToString());
