@@ -170,8 +170,10 @@ namespace Core
                 _asLeft = true;
             else
                 _asLeft = false;
-            // The screens read as-left from DataAccess; a certificate before may have left it set.
+            // The screens read as-left and the as-found lock from DataAccess; a certificate before
+            // may have left them set.
             DataAccess.Utilities.IsAsLeft = false;
+            DataAccess.Utilities.LockKeyAsFoundFields = false;
 
             //note: for testing purposes - set the state machine here.
             fsm.SetStateMachine();
@@ -439,6 +441,7 @@ namespace Core
 
             _asLeft = false;
             DataAccess.Utilities.IsAsLeft = false;
+            DataAccess.Utilities.LockKeyAsFoundFields = false;
 
             //note: for testing purposes - set the state machine here.
             fsm.SetStateMachine();

@@ -286,20 +286,23 @@ namespace Modular.Tests
 			CollectionAssert.AreEqual(expected.Select(n => "AF " + n), _shown);
 		}
 
-		[TestCase("ENAC")]
-		[TestCase("SCC")]
-		public void EnacRepeatabilityShowsARowForEachOfItsPoints(string type)
+		[TestCase("ENAC", "Laboratory", 10)]
+		[TestCase("SCC", "Laboratory", 10)]
+		[TestCase("ENAC", "Industrial", 5)]
+		public void EnacRepeatabilityShowsARowForEachOfItsPoints(string type, string deviceType, int expected)
 		{
 			Start(type);
 			Balance();
+			Utilities.SetDeviceType(deviceType);
 			int rows = 0;
 			string points = null;
-			Action<Form> repeatability = f => { points = Text(f, "ddlPoints"); rows = Ctl(f, "numLoaded10").Visible ? 10 : 9; Leave(f, DialogResult.Abort); };
+			Action<Form> repeatability = f => { points = Text(f, "ddlPoints"); rows = Enumerable.Range(1, 10).Count(i => Ctl(f, "numLoaded" + i).Visible); Leave(f, DialogResult.Abort); };
 
-			Run(() => StateMachine.Launch(true), DialogResult.OK, DialogResult.OK, repeatability);
+			try { Run(() => StateMachine.Launch(true), DialogResult.OK, DialogResult.OK, repeatability); }
+			finally { Utilities.SetDeviceType(""); }
 
-			Assert.AreEqual("10", points);
-			Assert.AreEqual(10, rows, "the tenth reading row is shown");
+			Assert.AreEqual(expected.ToString(), points);
+			Assert.AreEqual(expected, rows, "a reading row for each point");
 		}
 
 		/// <summary>Notes whether each repeatability screen runs as the second run, and goes on.</summary>
