@@ -62,9 +62,8 @@ namespace DSMInterface
             if (modelWeighingConfiguration == null)
                 return;
 
-            // Any failure while mapping or fetching is swallowed. Fields assigned before the
-            // failing step keep their values, and the later ones stay at their defaults. Callers
-            // can therefore get a partly filled object and no error.
+            // Any failure while mapping or fetching is passed on to the caller, so no partly
+            // filled object is returned.
             try
             {
                 // The cast to int assumes the service identifier fits in an int. Each test-setting
@@ -84,7 +83,7 @@ namespace DSMInterface
                 e3                      = modelWeighingConfiguration.E3;
                 e4                      = modelWeighingConfiguration.E4;
                 // A null RangeType, Class or UnitOfMeasure throws here and ends the mapping.
-                // Because of the catch above, no test settings are loaded after that.
+                // The exception reaches the caller, and no test settings are loaded after that.
                 RangeType               = modelWeighingConfiguration.RangeType.Name;
                 Class                   = modelWeighingConfiguration.Class.Name;
                 UnitOfMeasure           = modelWeighingConfiguration.UnitOfMeasure.Name;
@@ -105,6 +104,7 @@ namespace DSMInterface
             }
             catch (Exception)
             {
+                throw;
             }
         }
 

@@ -24,7 +24,7 @@ namespace DSMInterface
             ReferenceWeight = eccentricity.ReferenceWeight;
             Tolerance       = eccentricity.Tolerance;
             // A null PlatterShape throws here. From the ConfigurationWeighing constructor that
-            // exception is swallowed, and no later settings are loaded.
+            // exception reaches its caller, and no later settings are loaded.
             PlatterShape    = eccentricity.PlatterShape.Name;
         }
 

@@ -37,9 +37,8 @@ namespace DSMInterface
             var temperatureList =
                 pxy.Call(x => x.GetTemperatureByConfiguration(new Identifier<IModelWeighingConfiguration>(configurationID)));
 
-            // Unlike the other lookups, this one has no null check. A null result throws, and in
-            // the ConfigurationWeighing constructor that exception is swallowed, leaving
-            // TemperatureList null.
+            // Unlike the other lookups, this one has no null check. A null result throws, and
+            // the ConfigurationWeighing constructor passes that exception on to its caller.
             return temperatureList.Select(x => new Temperature(x)).ToList();
         }
 
