@@ -440,14 +440,13 @@ namespace DSMInterface
         }
 
         /// <summary>
-        /// Success here means any non-empty reply. This differs from the numeric test used by the
-        /// sign-in paths.
+        /// Success here means a numeric reply, the same test used by the sign-in paths.
         /// </summary>
         public bool ForgotPassword(string technicianID, string code, string newPassword, ServiceTools serviceTool)
         {
             _sessionHash[serviceTool] = _dsm.ForgotPasswordDRM(technicianID, code,
                                                                Encryption.Encrypt(newPassword));
-            bool success = _sessionHash[serviceTool].ToString().Length != 0;
+            bool success = DetermineAuthenticationSuccess(_sessionHash[serviceTool].ToString());
             if (success)
             {
                 DownloadDRMDataIfAvailable(technicianID);
@@ -848,7 +847,7 @@ namespace DSMInterface
 
         /// <summary>
         /// Setup for a non-Synerex user, using the reset code sent to them. Here ForgotPasswordDRM
-        /// is called on the perimeter proxy and its reply must be numeric, unlike in
+        /// is called on the perimeter proxy and its reply must be numeric, as in
         /// ForgotPassword.
         /// </summary>
         public bool SetupNonSynerexUser(string technicianID, string password, string code)
@@ -1223,8 +1222,14 @@ namespace DSMInterface
             else if (m.Label == "TimeOut")
             {
                 // On timeout this takes a message off the request queue, presumably the unanswered
-                // 1. The parameterless Receive blocks until a message is there.
-                m = requestQ.Receive();
+                // 1. It waits at most one second for a message to be there.
+                try
+                {
+                    m = requestQ.Receive(new TimeSpan(0, 0, 1));
+                }
+                catch (MessageQueueException)
+                {
+                }
             }
 
             connected = status == "connected";
@@ -1272,7 +1277,13 @@ namespace DSMInterface
             }
             else if (m.Label == "TimeOut")
             {
-                m = requestQ.Receive();
+                try
+                {
+                    m = requestQ.Receive(new TimeSpan(0, 0, 1));
+                }
+                catch (MessageQueueException)
+                {
+                }
             }
 
             connected = status == "success";
@@ -1688,11 +1699,11 @@ namespace DSMInterface
             
             string fullPath = Path.Combine(destinationFile, fileName);
 
-            // If that name already exists, the file is deleted and nothing is copied or recorded.
-            // The method still returns true.
+            // If that name already exists, the existing file is kept, nothing is copied or
+            // recorded, and the method returns false.
             if (System.IO.File.Exists(fullPath))
             {
-                System.IO.File.Delete(fullPath);
+                return false;
             }
             else
             {
@@ -1704,6 +1715,7 @@ namespace DSMInterface
                 catch(Exception e)
                 {
                     _swsLogger.Call(x => x.LogError("Unable to copy input service file to destination (" + serviceFileLocation + ") -> (" + fullPath + ") :" + e.StackTrace));
+                    return false;
                 }
 
                 
