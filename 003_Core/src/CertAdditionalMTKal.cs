@@ -92,6 +92,7 @@ namespace Core
 		{						
 			this.Top = Utilities.top;
 			this.Left = Utilities.left;
+			_cancelled = false;
 			LoadHeader();
 			// Defaults and device values load only once, so showing the step again does not
 			// overwrite what the technician already typed.
