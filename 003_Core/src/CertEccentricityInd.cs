@@ -2131,7 +2131,7 @@ namespace Core
             {
                 lblNext_Click(sender, e);
             }
-            else if (e.KeyCode == Keys.S && e.Alt)
+            else if (e.KeyCode == Keys.S && e.Alt && lblSave.Visible)
             {
                 lblSave_Click(sender,e);
             }
@@ -2272,7 +2272,7 @@ namespace Core
 			{	
 				// This picks the stored record for the current range and pass, where AsFound is
 				// true for the As Found pass. If none matches, st remains a newly created record.
-				if (cr.ShiftTestArray[i].ShiftRange == Utilities.GetRange() && cr.ShiftTestArray[i].AsFound == !Utilities.IsAsLeft)
+				if (cr.ShiftTestArray[i] != null && cr.ShiftTestArray[i].ShiftRange == Utilities.GetRange() && cr.ShiftTestArray[i].AsFound == !Utilities.IsAsLeft)
 				{
 					st = cr.ShiftTestArray[i];
 					break;
@@ -2295,52 +2295,52 @@ namespace Core
             // comparing with the box text. Example: "10.002 kg" is compared as "10.002". EditTable
             // receives the old value with its unit; EditRemarks receives the old and new values
             // without it.
-            if (txtWeightsApplied.Text != st.ShiftWeightsApplied.Split(' ')[0])
+            if (txtWeightsApplied.Text != StripUnit(st.ShiftWeightsApplied))
             {
                 EditTable.AddEditTable(cr.CertificateReportID, "EC Weights Applied", st.ShiftWeightsApplied);
-                Utilities.EditRemarks(prepend + "EC Weights Applied", st.ShiftWeightsApplied.Split(' ')[0], txtWeightsApplied.Text, false);
+                Utilities.EditRemarks(prepend + "EC Weights Applied", StripUnit(st.ShiftWeightsApplied), txtWeightsApplied.Text, false);
             }
 
-            if (numCenter.Text != st.ShiftCenter1.Split(' ')[0])
+            if (numCenter.Text != StripUnit(st.ShiftCenter1))
 			{
                 EditTable.AddEditTable(cr.CertificateReportID, "EC Center 1", st.ShiftCenter1);
-                Utilities.EditRemarks(prepend + "EC Center 1", st.ShiftCenter1.Split(' ')[0], numCenter.Text, false);
+                Utilities.EditRemarks(prepend + "EC Center 1", StripUnit(st.ShiftCenter1), numCenter.Text, false);
             }
 
-            if (txtMaxError.Text != st.ShiftMaxError.Split(' ')[0])
+            if (txtMaxError.Text != StripUnit(st.ShiftMaxError))
             {
                 EditTable.AddEditTable(cr.CertificateReportID, "EC Max Error", st.ShiftMaxError);
-                Utilities.EditRemarks(prepend + "EC Max Error", st.ShiftMaxError.Split(' ')[0], txtMaxError.Text, true);
+                Utilities.EditRemarks(prepend + "EC Max Error", StripUnit(st.ShiftMaxError), txtMaxError.Text, true);
             }
 
-            if (numPoint1.Text != st.ShiftLeftFront.Split(' ')[0])
+            if (numPoint1.Text != StripUnit(st.ShiftLeftFront))
             {
                 EditTable.AddEditTable(cr.CertificateReportID, "EC Left Front", st.ShiftLeftFront);
-                Utilities.EditRemarks(prepend + "EC Left Front", st.ShiftLeftFront.Split(' ')[0], numPoint1.Text, false);
+                Utilities.EditRemarks(prepend + "EC Left Front", StripUnit(st.ShiftLeftFront), numPoint1.Text, false);
             }
 
-            if (numPoint2.Text != st.ShiftLeftRear.Split(' ')[0])
+            if (numPoint2.Text != StripUnit(st.ShiftLeftRear))
             {
                 EditTable.AddEditTable(cr.CertificateReportID, "EC Left Rear", st.ShiftLeftRear);
-                Utilities.EditRemarks(prepend + "EC Left Rear", st.ShiftLeftRear.Split(' ')[0], numPoint2.Text, false);
+                Utilities.EditRemarks(prepend + "EC Left Rear", StripUnit(st.ShiftLeftRear), numPoint2.Text, false);
             }
 
-            if (numPoint3.Text != st.ShiftRightRear.Split(' ')[0])
+            if (numPoint3.Text != StripUnit(st.ShiftRightRear))
             {
                 EditTable.AddEditTable(cr.CertificateReportID, "EC Right Rear", st.ShiftRightRear);
-                Utilities.EditRemarks(prepend + "EC Right Rear", st.ShiftRightRear.Split(' ')[0], numPoint3.Text, false);
+                Utilities.EditRemarks(prepend + "EC Right Rear", StripUnit(st.ShiftRightRear), numPoint3.Text, false);
             }
 
-            if (numPoint4.Text != st.ShiftRightFront.Split(' ')[0])
+            if (numPoint4.Text != StripUnit(st.ShiftRightFront))
             {
                 EditTable.AddEditTable(cr.CertificateReportID, "EC Right Front", st.ShiftRightFront);
-                Utilities.EditRemarks(prepend + "EC Right Front", st.ShiftRightFront.Split(' ')[0], numPoint4.Text, false);
+                Utilities.EditRemarks(prepend + "EC Right Front", StripUnit(st.ShiftRightFront), numPoint4.Text, false);
             }
 
-            if (txtAllowableErrorUoM.Text != st.ShiftAllowableError.Split(' ')[0])
+            if (txtAllowableErrorUoM.Text != StripUnit(st.ShiftAllowableError))
             {
                 EditTable.AddEditTable(cr.CertificateReportID, "EC Allowable Error", st.ShiftAllowableError);
-                Utilities.EditRemarks(prepend + "EC Allowable Error", st.ShiftAllowableError.Split(' ')[0], txtAllowableErrorUoM.Text, false);
+                Utilities.EditRemarks(prepend + "EC Allowable Error", StripUnit(st.ShiftAllowableError), txtAllowableErrorUoM.Text, false);
             }
 
             if (lblWithin.Text == Utilities.GetGlobalText("TXT_YES") && st.ShiftWithinSpecs == false)
@@ -2444,6 +2444,11 @@ namespace Core
                 this.Hide();
                 password.ShowDialog();
             }
+        }
+
+        private static String StripUnit(String stored)
+        {
+            return stored == null ? "" : stored.Split(' ')[0];
         }
 
         private void lblSave_Click(object sender, System.EventArgs e)
