@@ -2053,7 +2053,7 @@ namespace Core
                 // Stored values are "value unit", so Split(' ')[0] keeps the number or "N/A".
                 for(int i = 0; i < Utilities.cr.ShiftTestArray.Length; i++)
                 {
-                    if(Utilities.cr.ShiftTestArray[i] != null && Utilities.cr.ShiftTestArray[i].AsFound == true)
+                    if(Utilities.cr.ShiftTestArray[i] != null && Utilities.cr.ShiftTestArray[i].AsFound == true && Utilities.cr.ShiftTestArray[i].ShiftRange == Utilities.GetRange())
                     {
                         findAsFoundWeightsApplied = Utilities.cr.ShiftTestArray[i].ShiftWeightsApplied.Split(' ')[0];
                         findAsFoundAllowableError = Utilities.cr.ShiftTestArray[i].ShiftAllowableError.Split(' ')[0];
@@ -2358,7 +2358,7 @@ namespace Core
                     this.txtAllowableErrorUoM.Text = allowableErrorUoM.ToString(Calculations.GetPrecisionD(load), CultureInfo.CurrentCulture);
                 }
 
-                if(Utilities.GetToleranceType() == Utilities.ToleranceType.Full && !_isAsLeft)
+                if(Utilities.GetToleranceType() == Utilities.ToleranceType.Full && !_isAsLeft && !(dev.LastTimeShiftTestMaxAllowError != 0d && _isFirstLoad == true))
                 {
                     double tempd = Convert.ToDouble(txtAllowableErrorD.Text, CultureInfo.CurrentCulture);
                     double tempUOM = Convert.ToDouble(txtAllowableErrorUoM.Text, CultureInfo.CurrentCulture);
@@ -3556,7 +3556,7 @@ namespace Core
                 //Back (Alt+Left Arrow)
                 lblBack_Click(sender, e);
             }
-            else if (lblBack.Visible && e.KeyCode == Keys.S && e.Alt)
+            else if (lblSave.Visible && e.KeyCode == Keys.S && e.Alt)
             {
                 //Save & Close (Alt+S)
                 lblSave_Click(sender, e);
