@@ -165,9 +165,9 @@ namespace Core
         {
             _cancelled = false;
 
-            // This runs on every load, before the _visited guard, so the lock is applied again
-            // each time the form is shown, not only on the first entry.
-            if (!Utilities.IsAsLeft && Utilities.LockKeyAsFoundFields)
+            // On later shows this runs before the _visited guard; the first show applies the lock
+            // once the control arrays are filled, so the lock is applied each time the form is shown.
+            if (_visited && !Utilities.IsAsLeft && Utilities.LockKeyAsFoundFields)
             {
                 LockKeyFields();
             }
@@ -253,6 +253,11 @@ namespace Core
                 caTestPoint[5] = txtTestPoint6;
                 caTestPoint[6] = txtTestPoint7;
                 caTestPoint[7] = txtTestPoint8;
+
+                if (!Utilities.IsAsLeft && Utilities.LockKeyAsFoundFields)
+                {
+                    LockKeyFields();
+                }
 
                 // Every unit label shows the same unit of measure, taken from the current job.
                 lblUoM1.Text = Utilities.GetUoM();
@@ -455,14 +460,15 @@ namespace Core
                             for (int i = 0; i < caFound.Length; i++)
                             {
                                 // Non-numeric deviations leave that point's found value untouched.
-                                if (Utilities.IsNumeric(caTestPoint[i].Text))
+                                if (Utilities.IsNumeric(caTestPoint[i].Text)
+                                    && (!rdoSubstitution.Checked || Utilities.IsNumeric(txtTestWeight.Text)))
                                 {
                                     decimal found = Convert.ToDecimal(
-                                                    caTestPoint[i].Text);
+                                                    caTestPoint[i].Text, ci);
 
                                     if (rdoSubstitution.Checked)
                                     {
-                                        found += Convert.ToDecimal(txtTestWeight.Text);
+                                        found += Convert.ToDecimal(txtTestWeight.Text, ci);
                                     }
                                     caFound[i].Value = found;
                                 }
@@ -481,12 +487,12 @@ namespace Core
                         // only after txtPoints has been set above.
                         UpdateControls(Convert.ToInt32(txtPoints.Text,ci));
                     }
-                    // For these two sources the allowable error stays editable. It is filled from
-                    // the last saved value only when one exists, so a value set earlier is not
-                    // cleared.
+                    // For these two sources the allowable error stays editable, except on a locked
+                    // as-found test. It is filled from the last saved value only when one exists,
+                    // so a value set earlier is not cleared.
                     if (Utilities.GetSourceOfSpecs() == "Other" || Utilities.GetSourceOfSpecs() == "Customer Specification")
                     {
-                        txtAllowable.Enabled = true;
+                        txtAllowable.Enabled = Utilities.IsAsLeft || !Utilities.LockKeyAsFoundFields;
                         if (cd.LastTimeLinearityAllowableError1 != "")
                         {
                             txtAllowable.Text = cd.LastTimeLinearityAllowableError1;
@@ -616,7 +622,8 @@ namespace Core
                             int pos = 0;
                             for (int i = 0; i < Utilities.cr.LinearityArray.Length; i++)
                             {
-                                if (Utilities.cr.LinearityArray[i].AsFound)
+                                if (Utilities.cr.LinearityArray[i].AsFound
+                                    && Utilities.cr.LinearityArray[i].Range == Utilities.GetRange())
                                 {
                                     pos = i;
                                     break;
