@@ -148,7 +148,7 @@ namespace Core
                 {
                     // Parsing uses the form's culture, ci, so the decimal separator matches the
                     // stored values.
-                    testWeight = System.Convert.ToDouble(this.caApplied[c].Value, ci);
+                    testWeight = System.Convert.ToDouble(this.caFound[c].Value, ci);
                     this.caFound[c].Text = testWeight.ToString(Calculations.GetPrecisionD(testWeight),ci);
                 }
                 catch (FormatException)
