@@ -422,7 +422,7 @@ namespace Core
             double maxErr = 0;
             for (int i = 0; i < Convert.ToInt32(txtPoints.Text); i++)
             {
-                if (Utilities.IsNumeric(Convert.ToDouble(caError[i].Text)))
+                if (Utilities.IsNumeric(caError[i].Text))
                 {
                     double thisVal = Math.Abs(Convert.ToDouble(caError[i].Text));
                     if (thisVal > maxErr)
