@@ -206,6 +206,11 @@ namespace Core
                     CalculateAllowable();
                 }
             }
+            // A locked as-found test keeps its tolerance boxes disabled whatever the source.
+            if ((DataAccess.Utilities.IsAsLeft == false) && (DataAccess.Utilities.LockKeyAsFoundFields == true))
+            {
+                LockKeyFields();
+            }
             // Reformats each numeric weight to range 1 precision. Blank or non-numeric text is
             // left as it is.
             AddPrecision(txtWtsApp1);
