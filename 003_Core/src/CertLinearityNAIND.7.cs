@@ -287,117 +287,117 @@ namespace Core
 				// opposite of what the label now shows. This matches the other fields, which also
 				// store the old value. The final true passed to EditRemarks sets the tolerance
 				// rows apart from the value rows, which pass false.
-				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_NO"));
+				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text + " 1", Utilities.GetGlobalText("TXT_NO"));
 				// The remarks get the old verdict first and the new verdict second, the same order
 				// as the value rows.
-				Utilities.EditRemarks(Text + Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_NO"), Utilities.GetGlobalText("TXT_YES"), true);
+				Utilities.EditRemarks(Text + Text2 + " " + label52.Text + " 1", Utilities.GetGlobalText("TXT_NO"), Utilities.GetGlobalText("TXT_YES"), true);
 			}
 			if ((lblWithin1.Text == Utilities.GetGlobalText("TXT_NO")) && result.LinearityWithinTolerance1)
 			{
-				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_YES"));
-				Utilities.EditRemarks(Text + Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_YES"), Utilities.GetGlobalText("TXT_NO"), true);
+				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text + " 1", Utilities.GetGlobalText("TXT_YES"));
+				Utilities.EditRemarks(Text + Text2 + " " + label52.Text + " 1", Utilities.GetGlobalText("TXT_YES"), Utilities.GetGlobalText("TXT_NO"), true);
 			}
 			if ((lblWithin2.Text == Utilities.GetGlobalText("TXT_YES")) && !result.LinearityWithinTolerance2)
 			{
-				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_NO"));
-				Utilities.EditRemarks(Text + Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_NO"), Utilities.GetGlobalText("TXT_YES"), true);
+				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text + " 2", Utilities.GetGlobalText("TXT_NO"));
+				Utilities.EditRemarks(Text + Text2 + " " + label52.Text + " 2", Utilities.GetGlobalText("TXT_NO"), Utilities.GetGlobalText("TXT_YES"), true);
 			}
 			if ((lblWithin2.Text == Utilities.GetGlobalText("TXT_NO")) && result.LinearityWithinTolerance2)
 			{
-				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_YES"));
-				Utilities.EditRemarks(Text + Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_YES"), Utilities.GetGlobalText("TXT_NO"), true);
+				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text + " 2", Utilities.GetGlobalText("TXT_YES"));
+				Utilities.EditRemarks(Text + Text2 + " " + label52.Text + " 2", Utilities.GetGlobalText("TXT_YES"), Utilities.GetGlobalText("TXT_NO"), true);
 			}
 			if ((lblWithin3.Text == Utilities.GetGlobalText("TXT_YES")) && !result.LinearityWithinTolerance3)
 			{
-				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_NO"));
-				Utilities.EditRemarks(Text + Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_NO"), Utilities.GetGlobalText("TXT_YES"), true);
+				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text + " 3", Utilities.GetGlobalText("TXT_NO"));
+				Utilities.EditRemarks(Text + Text2 + " " + label52.Text + " 3", Utilities.GetGlobalText("TXT_NO"), Utilities.GetGlobalText("TXT_YES"), true);
 			}
 			if ((lblWithin3.Text == Utilities.GetGlobalText("TXT_NO")) && result.LinearityWithinTolerance3)
 			{
-				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_YES"));
-				Utilities.EditRemarks(Text + Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_YES"), Utilities.GetGlobalText("TXT_NO"), true);
+				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text + " 3", Utilities.GetGlobalText("TXT_YES"));
+				Utilities.EditRemarks(Text + Text2 + " " + label52.Text + " 3", Utilities.GetGlobalText("TXT_YES"), Utilities.GetGlobalText("TXT_NO"), true);
 			}
 			// From row 4 on, Visible is tested first, so a hidden verdict label is skipped before
 			// its text is read. This is the reverse of the order used for the value fields.
 			if (((lblWithin4.Visible && (lblWithin4.Text == Utilities.GetGlobalText("TXT_YES"))) && !result.LinearityWithinTolerance4))
 			{
-				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_NO"));
-				Utilities.EditRemarks(Text + Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_NO"), Utilities.GetGlobalText("TXT_YES"), true);
+				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text + " 4", Utilities.GetGlobalText("TXT_NO"));
+				Utilities.EditRemarks(Text + Text2 + " " + label52.Text + " 4", Utilities.GetGlobalText("TXT_NO"), Utilities.GetGlobalText("TXT_YES"), true);
 			}
 			if (((lblWithin4.Visible && (lblWithin4.Text == Utilities.GetGlobalText("TXT_NO"))) && result.LinearityWithinTolerance4))
 			{
-				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_YES"));
-				Utilities.EditRemarks(Text + Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_YES"), Utilities.GetGlobalText("TXT_NO"), true);
+				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text + " 4", Utilities.GetGlobalText("TXT_YES"));
+				Utilities.EditRemarks(Text + Text2 + " " + label52.Text + " 4", Utilities.GetGlobalText("TXT_YES"), Utilities.GetGlobalText("TXT_NO"), true);
 			}
 			if (((lblWithin5.Visible && (lblWithin5.Text == Utilities.GetGlobalText("TXT_YES"))) && !result.LinearityWithinTolerance5))
 			{
-				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_NO"));
-				Utilities.EditRemarks(Text + Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_NO"), Utilities.GetGlobalText("TXT_YES"), true);
+				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text + " 5", Utilities.GetGlobalText("TXT_NO"));
+				Utilities.EditRemarks(Text + Text2 + " " + label52.Text + " 5", Utilities.GetGlobalText("TXT_NO"), Utilities.GetGlobalText("TXT_YES"), true);
 			}
 			if (((lblWithin5.Visible && (lblWithin5.Text == Utilities.GetGlobalText("TXT_NO"))) && result.LinearityWithinTolerance5))
 			{
-				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_YES"));
-				Utilities.EditRemarks(Text + Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_YES"), Utilities.GetGlobalText("TXT_NO"), true);
+				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text + " 5", Utilities.GetGlobalText("TXT_YES"));
+				Utilities.EditRemarks(Text + Text2 + " " + label52.Text + " 5", Utilities.GetGlobalText("TXT_YES"), Utilities.GetGlobalText("TXT_NO"), true);
 			}
 			if (((lblWithin6.Visible && (lblWithin6.Text == Utilities.GetGlobalText("TXT_YES"))) && !result.LinearityWithinTolerance6))
 			{
-				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_NO"));
-				Utilities.EditRemarks(Text + Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_NO"), Utilities.GetGlobalText("TXT_YES"), true);
+				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text + " 6", Utilities.GetGlobalText("TXT_NO"));
+				Utilities.EditRemarks(Text + Text2 + " " + label52.Text + " 6", Utilities.GetGlobalText("TXT_NO"), Utilities.GetGlobalText("TXT_YES"), true);
 			}
 			if (((lblWithin6.Visible && (lblWithin6.Text == Utilities.GetGlobalText("TXT_NO"))) && result.LinearityWithinTolerance6))
 			{
-				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_YES"));
-				Utilities.EditRemarks(Text + Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_YES"), Utilities.GetGlobalText("TXT_NO"), true);
+				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text + " 6", Utilities.GetGlobalText("TXT_YES"));
+				Utilities.EditRemarks(Text + Text2 + " " + label52.Text + " 6", Utilities.GetGlobalText("TXT_YES"), Utilities.GetGlobalText("TXT_NO"), true);
 			}
 			if (((lblWithin7.Visible && (lblWithin7.Text == Utilities.GetGlobalText("TXT_YES"))) && !result.LinearityWithinTolerance7))
 			{
-				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_NO"));
-				Utilities.EditRemarks(Text + Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_NO"), Utilities.GetGlobalText("TXT_YES"), true);
+				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text + " 7", Utilities.GetGlobalText("TXT_NO"));
+				Utilities.EditRemarks(Text + Text2 + " " + label52.Text + " 7", Utilities.GetGlobalText("TXT_NO"), Utilities.GetGlobalText("TXT_YES"), true);
 			}
 			if (((lblWithin7.Visible && (lblWithin7.Text == Utilities.GetGlobalText("TXT_NO"))) && result.LinearityWithinTolerance7))
 			{
-				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_YES"));
-				Utilities.EditRemarks(Text + Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_YES"), Utilities.GetGlobalText("TXT_NO"), true);
+				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text + " 7", Utilities.GetGlobalText("TXT_YES"));
+				Utilities.EditRemarks(Text + Text2 + " " + label52.Text + " 7", Utilities.GetGlobalText("TXT_YES"), Utilities.GetGlobalText("TXT_NO"), true);
 			}
 			if (((lblWithin8.Visible && (lblWithin8.Text == Utilities.GetGlobalText("TXT_YES"))) && !result.LinearityWithinTolerance8))
 			{
-				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_NO"));
-				Utilities.EditRemarks(Text + Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_NO"), Utilities.GetGlobalText("TXT_YES"), true);
+				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text + " 8", Utilities.GetGlobalText("TXT_NO"));
+				Utilities.EditRemarks(Text + Text2 + " " + label52.Text + " 8", Utilities.GetGlobalText("TXT_NO"), Utilities.GetGlobalText("TXT_YES"), true);
 			}
 			if (((lblWithin8.Visible && (lblWithin8.Text == Utilities.GetGlobalText("TXT_NO"))) && result.LinearityWithinTolerance8))
 			{
-				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_YES"));
-				Utilities.EditRemarks(Text + Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_YES"), Utilities.GetGlobalText("TXT_NO"), true);
+				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text + " 8", Utilities.GetGlobalText("TXT_YES"));
+				Utilities.EditRemarks(Text + Text2 + " " + label52.Text + " 8", Utilities.GetGlobalText("TXT_YES"), Utilities.GetGlobalText("TXT_NO"), true);
 			}
 			if (((lblWithin9.Visible && (lblWithin9.Text == Utilities.GetGlobalText("TXT_YES"))) && !result.LinearityWithinTolerance9))
 			{
-				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_NO"));
-				Utilities.EditRemarks(Text + Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_NO"), Utilities.GetGlobalText("TXT_YES"), true);
+				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text + " 9", Utilities.GetGlobalText("TXT_NO"));
+				Utilities.EditRemarks(Text + Text2 + " " + label52.Text + " 9", Utilities.GetGlobalText("TXT_NO"), Utilities.GetGlobalText("TXT_YES"), true);
 			}
 			if (((lblWithin9.Visible && (lblWithin9.Text == Utilities.GetGlobalText("TXT_NO"))) && result.LinearityWithinTolerance9))
 			{
-				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_YES"));
-				Utilities.EditRemarks(Text + Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_YES"), Utilities.GetGlobalText("TXT_NO"), true);
+				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text + " 9", Utilities.GetGlobalText("TXT_YES"));
+				Utilities.EditRemarks(Text + Text2 + " " + label52.Text + " 9", Utilities.GetGlobalText("TXT_YES"), Utilities.GetGlobalText("TXT_NO"), true);
 			}
 			if (((lblWithin10.Visible && (lblWithin10.Text == Utilities.GetGlobalText("TXT_YES"))) && !result.LinearityWithinTolerance10))
 			{
-				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_NO"));
-				Utilities.EditRemarks(Text + Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_NO"), Utilities.GetGlobalText("TXT_YES"), true);
+				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text + " 10", Utilities.GetGlobalText("TXT_NO"));
+				Utilities.EditRemarks(Text + Text2 + " " + label52.Text + " 10", Utilities.GetGlobalText("TXT_NO"), Utilities.GetGlobalText("TXT_YES"), true);
 			}
 			if (((lblWithin10.Visible && (lblWithin10.Text == Utilities.GetGlobalText("TXT_NO"))) && result.LinearityWithinTolerance10))
 			{
-				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_YES"));
-				Utilities.EditRemarks(Text + Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_YES"), Utilities.GetGlobalText("TXT_NO"), true);
+				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text + " 10", Utilities.GetGlobalText("TXT_YES"));
+				Utilities.EditRemarks(Text + Text2 + " " + label52.Text + " 10", Utilities.GetGlobalText("TXT_YES"), Utilities.GetGlobalText("TXT_NO"), true);
 			}
 			if (((lblWithin11.Visible && (lblWithin11.Text == Utilities.GetGlobalText("TXT_YES"))) && !result.LinearityWithinTolerance11))
 			{
-				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_NO"));
-				Utilities.EditRemarks(Text + Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_NO"), Utilities.GetGlobalText("TXT_YES"), true);
+				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text + " 11", Utilities.GetGlobalText("TXT_NO"));
+				Utilities.EditRemarks(Text + Text2 + " " + label52.Text + " 11", Utilities.GetGlobalText("TXT_NO"), Utilities.GetGlobalText("TXT_YES"), true);
 			}
 			if (((lblWithin11.Visible && (lblWithin11.Text == Utilities.GetGlobalText("TXT_NO"))) && result.LinearityWithinTolerance11))
 			{
-				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_YES"));
-				Utilities.EditRemarks(Text + Text2 + " " + label52.Text, Utilities.GetGlobalText("TXT_YES"), Utilities.GetGlobalText("TXT_NO"), true);
+				EditTable.AddEditTable(cr.CertificateReportID, Text2 + " " + label52.Text + " 11", Utilities.GetGlobalText("TXT_YES"));
+				Utilities.EditRemarks(Text + Text2 + " " + label52.Text + " 11", Utilities.GetGlobalText("TXT_YES"), Utilities.GetGlobalText("TXT_NO"), true);
 			}
 			// Once edit remarks exist for this certificate, the "None." placeholder is cleared so
 			// that it is not shown beside them. The exact string "None." is matched
