@@ -150,8 +150,8 @@ namespace Core
                 }
                 else        //not supposed to happen, but just in case
                 {
-                    // Otherwise the step is recomputed from the current resolution and the old
-                    // reading is restored without raising the event.
+                    // Otherwise the step is recomputed from the current resolution and Text is
+                    // updated to the new reading without raising the event.
                     double resd = Convert.ToDouble(Calculations.GetResolutionD(Convert.ToDouble(sbox.Value)));
                     int decimalPlaces = 0;
                     string[] parts = Utilities.ConvertScientific(resd).Split(
@@ -161,7 +161,7 @@ namespace Core
                     sbox.Increment = Convert.ToDecimal(resd);
                     sbox.DecimalPlaces = decimalPlaces;
                     sbox.ValueChanged -= new System.EventHandler(NumericValueChanged);
-                    sbox.Value = Convert.ToDecimal(sbox.Text);
+                    sbox.Text = sbox.Value.ToString ();
                     sbox.ValueChanged += new System.EventHandler(NumericValueChanged);
                 }
             }
