@@ -1946,6 +1946,8 @@ namespace Core
 					for(int i = 0; i < (Val - 1); i++)
 					{ 
 						TextBox txtAllow = caAllow[i];
+						if(txtAllow.Text == "N/A")
+							continue;
 						double dErrorValue = Convert.ToDouble(txtAllow.Text);
 						if(dErrorValue < 0)
 						{
@@ -2808,15 +2810,15 @@ namespace Core
 		}
 		private void CertLinearityInd_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			// Alt+C cancels and Alt+Right goes next. Alt+Left and Alt+S work only while Back is
-			// visible.
+			// Alt+C cancels and Alt+Right goes next. Alt+Left works only while Back is visible,
+			// Alt+S only while Save is visible.
 			if(e.KeyCode == Keys.C && e.Alt)
 				lblCancel_Click(sender, e);
 			else if(e.KeyCode == Keys.Right && e.Alt)
 				lblNext_Click(sender, e);
 			else if(lblBack.Visible && e.KeyCode == Keys.Left && e.Alt)
 				lblBack_Click(sender, e);
-			else if(lblBack.Visible && e.KeyCode == Keys.S && e.Alt)
+			else if(lblSave.Visible && e.KeyCode == Keys.S && e.Alt)
 				lblSave_Click(sender, e);
 		}
 		#region IsLegalPrecision()
@@ -2830,6 +2832,12 @@ namespace Core
 			for(int i = 0; i < (Val - 1); i++)
 			{
 				TextBox txt = caApplied[i];
+				if(txt.Text.Trim().Length == 0)
+				{
+					MessageBox.Show(getText("MSGBOX_VALIDATION_TEXT"), getText("MSGBOX_VALIDATION_HEADER"));
+					txt.Focus();
+					return false;
+				}
                 double dRes = Calculations.GetDoubleResolutionD(Convert.ToDouble(txt.Text, CultureInfo.CurrentCulture));
 				if(!Utilities.IsLegalPrecision(txt.Text, dRes))
 				{
@@ -3246,7 +3254,7 @@ namespace Core
 					lblNext_Click(sender, e);
 				else if(lblBack.Visible && e.KeyCode == Keys.Left && e.Alt)
 					lblBack_Click(sender, e);
-				else if(lblBack.Visible && e.KeyCode == Keys.S && e.Alt)
+				else if(lblSave.Visible && e.KeyCode == Keys.S && e.Alt)
 					lblSave_Click(sender, e);
 			}
 		}
@@ -3408,12 +3416,12 @@ namespace Core
 		{
 			if(Utilities.IsAsLeft)
 			{
-				//As Left
-				for(int i = 100; i < Utilities.cr.LinearityArrayRows.Length; i++)
+				//As Left: rows sit at 100 and up on a new pass but packed from 0 in a stored report
+				for(int i = 0; i < Utilities.cr.LinearityArrayRows.Length; i++)
 				{
 					if(Utilities.cr.LinearityArrayRows[i] == null)
 					{
-						break;
+						continue;
 					}
 					if(Utilities.cr.LinearityArrayRows[i].Order >= 100 && Utilities.cr.LinearityArrayRows[i].TotalWeight == Utilities.GetGlobalText("TXT_NO"))
 					{
