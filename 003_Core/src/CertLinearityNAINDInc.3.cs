@@ -141,6 +141,8 @@ namespace Core
                     for (int i = 0; i < numberOfPoints; i++)
                     {
                         TextBox txtbox = caAllow[i];
+                        if (txtbox.Text == "N/A")
+                            continue;
                         double tolerance = Convert.ToDouble(txtbox.Text, CultureInfo.CurrentCulture);
                         if (tolerance < 0)
                         {
