@@ -125,7 +125,7 @@ namespace Core
 
             for (int i = 0; i < caApplied.Length; i++)
             {
-                _currweigthsapplied[i] = sourceTxt.ToString();
+                _currweigthsapplied[i] = caApplied[i].Text;
                 _currasfound[i] = caFound[i].Text;
 
                 //cut off if we lolled to the point where we changed it
@@ -197,7 +197,7 @@ namespace Core
             {
                 lblBack_Click(sender, e);
             }
-            else if (lblBack.Visible && e.KeyCode == Keys.S && e.Alt)
+            else if (lblSave.Visible && e.KeyCode == Keys.S && e.Alt)
             {
                 lblSave_Click(sender, e);
             }
@@ -207,8 +207,8 @@ namespace Core
 
         #region\\Buttons
         /// <summary>
-        /// Only the active points are checked; the applied text is parsed without a numeric check,
-        /// so callers validate the weights first.
+        /// Only the active points are checked; an empty applied box is reported, other applied
+        /// text is parsed without a numeric check, so callers validate the weights first.
         /// </summary>
         private bool IsLegalPrecision()
         {
@@ -220,6 +220,12 @@ namespace Core
             for (int i = 0; i < pts; i++)
             {
                 appliedTxt = caApplied[i];
+                if (appliedTxt.Text.Trim().Length == 0)
+                {
+                    System.Windows.Forms.MessageBox.Show(getText("MSGBOX_VALIDATION_TEXT"), getText("MSGBOX_VALIDATION_HEADER"));
+                    appliedTxt.Focus();
+                    return false;
+                }
                 resolution = Calculations.GetDoubleResolutionD(Convert.ToDouble(appliedTxt.Text, CultureInfo.CurrentCulture));
                 if (!Utilities.IsLegalPrecision(appliedTxt.Text, resolution))
                 {
@@ -703,7 +709,7 @@ namespace Core
             {
                 lblBack_Click(sender, e);
             }
-            else if (lblBack.Visible && e.KeyCode == Keys.S && e.Alt)
+            else if (lblSave.Visible && e.KeyCode == Keys.S && e.Alt)
             {
                 lblSave_Click(sender, e);
             }
@@ -826,19 +832,20 @@ namespace Core
         }
         /// <summary>
         /// Each pass checks only its own rows (order 100 and up for as-left, below 100 for
-        /// as-found) and stops at the first empty slot.
+        /// as-found); the as-found scan stops at the first empty slot.
         /// </summary>
         private bool? IsTestPassed()
         {
             if (Utilities.IsAsLeft)
             {
-                // The as-left scan starts at array index 100, so this assumes as-left rows are
-                // stored from index 100 onward.
-                for (int i = 100; i < Utilities.cr.LinearityArrayRows.Length; i++)
+                // The as-left scan covers the whole array, since as-left rows sit at index 100 and
+                // up on a new pass but packed from index 0 in a stored report; they are picked
+                // out by their order of 100 and up.
+                for (int i = 0; i < Utilities.cr.LinearityArrayRows.Length; i++)
                 {
                     if (Utilities.cr.LinearityArrayRows[i] == null)
                     {
-                        break;
+                        continue;
                     }
                     if (Utilities.cr.LinearityArrayRows[i].Order >= 100 &&
                         Utilities.cr.LinearityArrayRows[i].TotalWeight ==
