@@ -356,8 +356,8 @@ namespace Core
 					// Rows restored from the report count as validated.
 					caLoad[GlobalPosition].BackColor = System.Drawing.Color.Chartreuse;
 					
-					caLoad[GlobalPosition].Text = DataAccess.Utilities.cr.LinearityArrayRows[i].Load.Split(' ')[0];
 					caCMV[GlobalPosition].Text = DataAccess.Utilities.cr.LinearityArrayRows[i].CMV.Split(' ')[0];
+					caLoad[GlobalPosition].Text = DataAccess.Utilities.cr.LinearityArrayRows[i].Load.Split(' ')[0];
 					caReading[GlobalPosition].Text = DataAccess.Utilities.cr.LinearityArrayRows[i].Reading.Split(' ')[0];
 				}
 			}
@@ -1907,8 +1907,8 @@ namespace Core
 		}
 
 		/// <summary>
-		/// Computes one block from `reps` readings starting at position. The load and CMV at
-		/// position must hold numbers. For readings 100.02, 100.04 and 100.03 with CMV 100.01 and
+		/// Computes one block from `reps` readings starting at position. Nothing is computed while
+		/// the load or CMV at position is not a number. For readings 100.02, 100.04 and 100.03 with CMV 100.01 and
 		/// load 100: average 100.03, error 0.02, final value 100.02.
 		/// </summary>
 		private void PerformCalculations(int position)
@@ -1928,6 +1928,11 @@ namespace Core
 				{
 					anyOverload = true;
 				}
+			}
+
+			if (!DataAccess.Utilities.IsNumeric(caLoad[position].Text) || !DataAccess.Utilities.IsNumeric(caCMV[position].Text))
+			{
+				return;
 			}
 
 			double nominal = Convert.ToDouble(caLoad[position].Text);
