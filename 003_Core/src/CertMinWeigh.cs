@@ -43,8 +43,7 @@ namespace Core
         private const double ACCURACY_MAXIMUM = 999;
         
         /// <summary>
-        /// A fixed culture with a comma decimal separator, used only by GetReferenceWeight and
-        /// GetAccuracyPercent.
+        /// A fixed culture with a comma decimal separator, used only by GetAccuracyPercent.
         /// </summary>
         System.Globalization.CultureInfo ci = new System.Globalization.CultureInfo("de-DE");
 
@@ -2263,6 +2262,7 @@ namespace Core
             // The shared position keeps consecutive screens in the same place.
             Top = DataAccess.Utilities.top;
             Left = DataAccess.Utilities.left;
+            _cancelled = false;
 
             for (int i = 0; i < cboShelfDraftShield.Items.Count; i++)
                 cboShelfDraftShield.Items[i] = cboShelfDraftShield.Items[i].ToString().Replace(".", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator);
@@ -2457,9 +2457,9 @@ namespace Core
             else if (MWReport.ReadabilityFine == getText("RDO_10DF")) rdoReadabilityFine4.Checked = true;
             else if (MWReport.ReadabilityFine == getText("RDO_NA")) rdoReadabilityFine5.Checked = true;
 
-            if (MWReport.Readabilityd == "0.1") rdoReadabilityd1.Checked = true;
-            else if (MWReport.Readabilityd == "0.2") rdoReadabilityd2.Checked = true;
-            else if (MWReport.Readabilityd == "0.5") rdoReadabilityd3.Checked = true;
+            if (MWReport.Readabilityd == rdoReadabilityd1.Text) rdoReadabilityd1.Checked = true;
+            else if (MWReport.Readabilityd == rdoReadabilityd2.Text) rdoReadabilityd2.Checked = true;
+            else if (MWReport.Readabilityd == rdoReadabilityd3.Text) rdoReadabilityd3.Checked = true;
             else if (MWReport.Readabilityd == "1") rdoReadabilityd4.Checked = true;
             else if (MWReport.Readabilityd == "2") rdoReadabilityd5.Checked = true;
             else if (MWReport.Readabilityd == "5") rdoReadabilityd6.Checked = true;
@@ -2482,7 +2482,7 @@ namespace Core
             else if (MWReport.Doorway == "100%") rdoDoorway4.Checked = true;
             else if (MWReport.Doorway == getText("RDO_NA")) rdoDoorway5.Checked = true;
 
-            cboShelfDraftShield.SelectedText = MWReport.ShelfDraftShield;
+            cboShelfDraftShield.Text = MWReport.ShelfDraftShield;
             
             // All runs of a certificate share cr.AsLeftTest. From run 2 on the radio buttons are
             // locked, so only the first run can choose As Found or As Left.
@@ -2591,9 +2591,9 @@ namespace Core
             else if (USPReport.ReadabilityFine == getText("RDO_10DF")) rdoReadabilityFine4.Checked = true;
             else if (USPReport.ReadabilityFine == getText("RDO_NA")) rdoReadabilityFine5.Checked = true;
 
-            if (USPReport.Readabilityd == "0.1") rdoReadabilityd1.Checked = true;
-            else if (USPReport.Readabilityd == "0.2") rdoReadabilityd2.Checked = true;
-            else if (USPReport.Readabilityd == "0.5") rdoReadabilityd3.Checked = true;
+            if (USPReport.Readabilityd == rdoReadabilityd1.Text) rdoReadabilityd1.Checked = true;
+            else if (USPReport.Readabilityd == rdoReadabilityd2.Text) rdoReadabilityd2.Checked = true;
+            else if (USPReport.Readabilityd == rdoReadabilityd3.Text) rdoReadabilityd3.Checked = true;
             else if (USPReport.Readabilityd == "1") rdoReadabilityd4.Checked = true;
             else if (USPReport.Readabilityd == "2") rdoReadabilityd5.Checked = true;
             else if (USPReport.Readabilityd == "5") rdoReadabilityd6.Checked = true;
@@ -2616,7 +2616,7 @@ namespace Core
             else if (USPReport.Doorway == "100%") rdoDoorway4.Checked = true;
             else if (USPReport.Doorway == getText("RDO_NA")) rdoDoorway5.Checked = true;
 
-            cboShelfDraftShield.SelectedText = USPReport.ShelfDraftShield;
+            cboShelfDraftShield.Text = USPReport.ShelfDraftShield;
 
             // Same rule as for MinWeigh: the test type comes from the report and can be changed
             // only on run 1.
@@ -2671,10 +2671,10 @@ namespace Core
                     }
                 }
 
-                // A non-empty InnerDraftShield is taken as the sign that this run was saved
+                // A non-empty TareWeight is taken as the sign that this run was saved
                 // before. In that case _back makes UpdateReport overwrite the entry instead of
                 // filling a new slot.
-                if (dummyMW.InnerDraftShield != "")
+                if (dummyMW.TareWeight != "")
                 {
                     _back = true;
 
@@ -2772,9 +2772,8 @@ namespace Core
 
         public double GetReferenceWeight()
         {
-            // Parses with the fixed de-DE rules held in ci, whatever the current culture is, so a
-            // comma is the decimal separator here.
-            return Convert.ToDouble(txtReferenceWeight.Text, ci);
+            // Parses with the current culture, like the other weight conversions on this screen.
+            return Convert.ToDouble(txtReferenceWeight.Text);
         }
 
         public string GetStringReferenceWeight()
@@ -2806,7 +2805,7 @@ namespace Core
 
             try
             {
-                // Like GetReferenceWeight, this parses with the fixed de-DE rules in ci.
+                // This parses with the fixed de-DE rules in ci.
                 accuracyPercent = Convert.ToDouble(cboAccuracy.Text, ci);
             }
             catch (FormatException)
@@ -3284,10 +3283,10 @@ namespace Core
                     USP.Range = GetRange();
                     USP.ShelfDraftShield = GetShelfDraftShield();
 
-                    // Here a new or resumed run only fills the first empty slot. An existing entry
-                    // for this run is replaced only by the branch below, when returning or
-                    // editing.
-                    if ((DataAccess.Utilities.GetStatus() == "" && !_back) || DataAccess.Utilities.GetStatus() == "Resume")
+                    // Here a new or resumed run without stored data only fills the first empty
+                    // slot. An existing entry for this run is replaced only by the branch below,
+                    // when returning or editing.
+                    if (!_back && (DataAccess.Utilities.GetStatus() == "" || DataAccess.Utilities.GetStatus() == "Resume"))
                     {
                         for (i = 0; i < cr.USPArray.Length; i++)
                         {
