@@ -288,7 +288,7 @@ namespace Core
 			cr.MinWeighSEArray[iMinWeighIndex].StandardDeviation = this._standardDeviation.ToString("0.00E+00") + " " + lblAverageWeightUoM.Text;
 			// The displayed text is reformatted to scientific notation, so "0.200" becomes
 			// "2.00E-01%".
-			cr.MinWeighSEArray[iMinWeighIndex].RelativeErrorCalculated = Convert.ToDouble(this.txtRelativeError.Text).ToString("0.00E+00") + "%";
+			cr.MinWeighSEArray[iMinWeighIndex].RelativeErrorCalculated = (this.txtRelativeError.Text == "N/A") ? "N/A" : Convert.ToDouble(this.txtRelativeError.Text).ToString("0.00E+00") + "%";
 			cr.MinWeighSEArray[iMinWeighIndex].Uncertainty = this.txtUncertainty.Text + " " + this.lblUncertaintyUoM.Text;
 			// The stored result depends on the label text. The strings set in UpdateCalculations
 			// must stay "PASSED" and "FAILED".
