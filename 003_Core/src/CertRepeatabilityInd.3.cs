@@ -108,6 +108,7 @@ namespace Core
             Left = Utilities.left;
 
             LoadHeader();
+            _cancelled = false;
             
             if (!Utilities.IsAsLeft && Utilities.LockKeyAsFoundFields)
             {
@@ -559,9 +560,9 @@ namespace Core
                             break;
                         }
 
-                        if (Utilities.cr.RepeatabilityArray[i].AsFound)
+                        if (Utilities.cr.RepeatabilityArray[i].AsFound && Utilities.cr.RepeatabilityArray[i].Range == Utilities.GetRange())
                         {
-                            // If an as-found record already exists, it is kept, and the form stays
+                            // If an as-found record for this range already exists, it is kept, and the form stays
                             // open instead of being closed.
                             return;
                         }
