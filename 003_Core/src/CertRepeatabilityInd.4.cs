@@ -33,7 +33,7 @@ namespace Core
 
             // For this spec source the point count and tolerance come from the loaded limits, and
             // the point selector is hidden.
-            if (Utilities.GetSourceOfSpecs() == "Synerex Alnolor")
+            if (Utilities.GetSourceOfSpecs() == "Synerex Alnolor" && r is not null)
             {
                 UpdateControls(r.Points);
                 grpPoints.Visible = false;
@@ -94,7 +94,7 @@ namespace Core
 
             // This runs after the saved-weight fallback so the spec-source reference weight
             // overrides any saved value. The field is then locked and skipped by Tab.
-            if (Utilities.GetSourceOfSpecs() == "Synerex Alnolor")
+            if (Utilities.GetSourceOfSpecs() == "Synerex Alnolor" && r is not null)
             {
                 txtReference.Text = r.RefWt.ToString();
                 txtReference.ReadOnly = true;
@@ -123,7 +123,8 @@ namespace Core
             {
                 // Only the first saved entry whose as-found flag and range match the current pass
                 // is refilled, and the return skips every later entry.
-                if (Utilities.cr.RepeatabilityArray[i] is not null && Utilities.cr.RepeatabilityArray[i].AsFound == !Utilities.IsAsLeft && Utilities.cr.RepeatabilityArray[i].Range == Utilities.GetRange())
+                if (Utilities.cr.RepeatabilityArray[i] is not null && Utilities.cr.RepeatabilityArray[i].AsFound == !Utilities.IsAsLeft && Utilities.cr.RepeatabilityArray[i].Range == Utilities.GetRange()
+                    && (!(_testType == "MW" || _testType == "USP") || Utilities.cr.RepeatabilityArray[i].TestRun == StateMachine.GetTestRun()))
                 {
                     var rr = new CertificateReport.ReportRepeatability();
                     rr = Utilities.cr.RepeatabilityArray[i];
@@ -550,16 +551,23 @@ namespace Core
                 {
                     // In Edit mode an empty array is first given ten slots. Unlike the branch
                     // above, the loop keeps going after a replacement, so every matching entry
-                    // before the first free slot is overwritten.
+                    // before the first free slot is overwritten. The first free slot is filled
+                    // only when no entry matched.
                     if (cr.RepeatabilityArray.Length == 0)
                     {
                         cr.RepeatabilityArray = new CertificateReport.ReportRepeatability[10];
                     }
 
+                    bool replaced = false;
                     for (int i = 0; i < cr.RepeatabilityArray.Length; i++)
                     {
                         if (cr.RepeatabilityArray[i] is null)
                         {
+                            if (replaced)
+                            {
+                                break;
+                            }
+
                             cr.RepeatabilityArray[i] = new CertificateReport.ReportRepeatability();
                             cr.RepeatabilityArray[i] = rr;
                             break;
@@ -569,6 +577,7 @@ namespace Core
                             && cr.RepeatabilityArray[i].Range == rr.Range && cr.RepeatabilityArray[i].TestRun == rr.TestRun)
                         {
                             cr.RepeatabilityArray[i] = rr;
+                            replaced = true;
                         }
                     }
                 }
@@ -653,7 +662,7 @@ namespace Core
                     // written into slot 0.
                     for (int i = 0; i < Utilities.cr.USPArray.Length; i++)
                     {
-                        if (Utilities.cr.USPArray[i].TestRun == StateMachine.GetTestRun())
+                        if (Utilities.cr.USPArray[i] is not null && Utilities.cr.USPArray[i].TestRun == StateMachine.GetTestRun())
                         {
                             uspIndex = i;
                             u = Utilities.cr.USPArray[i];
