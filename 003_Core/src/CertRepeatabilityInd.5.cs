@@ -391,7 +391,7 @@ namespace Core
                     // The comparison is done in decimal. A result larger than the maximum capacity
                     // cannot be weighed, so "N/A" is shown. Convert.ToDecimal throws
                     // OverflowException for Infinity or very large values, for example when
-                    // accuracy is zero, and only FormatException is caught here.
+                    // accuracy is zero, and that case also shows "N/A".
                     if (Convert.ToDecimal(result) > Convert.ToDecimal(Calculations.GetMaxCapacity()))
                     {
                         txtMinWeight.Text = "N/A";
@@ -402,6 +402,10 @@ namespace Core
                     }
                 }
                 catch (FormatException) { }
+                catch (OverflowException)
+                {
+                    txtMinWeight.Text = "N/A";
+                }
             }
             else if (_testType == "USP")
             {
