@@ -254,8 +254,9 @@ namespace Core
                 // The minimum-weight rule: a standard deviation below 0.4 times the resolution
                 // flags point4dRule and warns, but does not block the step. Example: resolution
                 // 0.001 gives a limit of 0.0004, so a std dev of 0.0003 sets point4dRule true.
-                // Convert.ToDecimal throws on text that is not a number.
-                if (Convert.ToDecimal(txtStdDev.Text) < Convert.ToDecimal(0.4 * resolution))
+                // Text that is not a number does not set the flag.
+                decimal stdDev;
+                if (decimal.TryParse(txtStdDev.Text, out stdDev) && stdDev < Convert.ToDecimal(0.4 * resolution))
                 {
                     mw.point4dRule = true;
                     mw.point4dResolution = Calculations.GetCorrectMWUSPResolutionFormatted(mw.numericReferenceWeight, mw.numericTareWeight);
@@ -498,6 +499,7 @@ namespace Core
                 Password p = new Password();
                 Hide();
                 p.ShowDialog();
+                Show();
             }//if
         }
 
