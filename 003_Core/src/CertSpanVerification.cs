@@ -1361,6 +1361,7 @@ namespace Core
 		private void CertSpanVerification_Load(object sender, System.EventArgs e)
 		{
 			LoadHeader();
+			_cancelled = false;
 			
 			if(_alreadyLoaded)
 				return;
@@ -2015,7 +2016,8 @@ namespace Core
 			}
 			if(e.KeyCode == Keys.S && e.Alt)
 			{
-				lblSave_Click(sender, e);
+				if(lblSave.Visible)
+					lblSave_Click(sender, e);
 				return;
 			}
 			if(e.KeyCode == Keys.Left && e.Alt)
@@ -2066,6 +2068,7 @@ namespace Core
 				Password passPrompt = new Password();
 				this.Hide();
 				passPrompt.ShowDialog();
+				this.Show();
 			}
 		}
 
