@@ -316,10 +316,10 @@ namespace Core
 		            }
 		        }
 
-		        // The comparison is against the literal "NO", whereas the check above uses the
-		        // localised TXT_YES text. Only this literal clears EnvironmentHasBeenVerified, and
+		        // The comparison is against the localised TXT_NO text, as the check above uses the
+		        // localised TXT_YES text. Only this text clears EnvironmentHasBeenVerified, and
 		        // nothing here sets it back to true.
-		        if (this.lblManuSpecs.Text == "NO")
+		        if (this.lblManuSpecs.Text == Utilities.GetGlobalText("TXT_NO"))
 		            cr.EnvironmentHasBeenVerified = false;
 
 		        // Start Service Task Record Management
