@@ -459,7 +459,10 @@ namespace Core
                                 minValue = caPoint[i].Value;
                         }
                     }
-                    eccMUnc = Convert.ToDecimal(Convert.ToDouble(maxValue - minValue) / Wref / Math.Sqrt(12));
+                    if (Math.Abs(Wref) > 0)
+                    {
+                        eccMUnc = Convert.ToDecimal(Convert.ToDouble(maxValue - minValue) / Wref / Math.Sqrt(12));
+                    }
                 }
             }
             // This is written on every Next, so it resets to 0 for report types that do not set
