@@ -743,6 +743,7 @@ namespace Core
                 Password pwForm = new Password();
                 this.Hide();
                 pwForm.ShowDialog();
+                this.Show();
             }
         }
 
