@@ -1386,7 +1386,7 @@ namespace Core
 
             DataAccess.Utilities.LblFlash(lblNext, DataAccess.Utilities.ButtonType.Next);
 
-            if (!IsDataValid())
+            if (!IsDataValid() || !FieldValidation())
             {
 
                 return;
@@ -1802,7 +1802,7 @@ namespace Core
 
             DataAccess.Utilities.SetBack(false);
 
-            if (!FieldValidation())
+            if (!IsDataValid() || !FieldValidation())
             {
 
                 return;
