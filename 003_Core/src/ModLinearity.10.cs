@@ -232,8 +232,8 @@ namespace Core
                 EditTable.AddEditTable(cr.CertificateReportID, strLabel + " " + lblDeviation.Text + " 11", CRLin.LinearityErrorUOM11);
                 Utilities.EditRemarks(strDB + strLabel + " " + lblDeviation.Text + " 11", CRLin.LinearityErrorUOM11.Split(' ')[0], txtErrorUoM11.Text, true);
             }
-            // Allowable errors have no visibility check. All eleven are compared whether or not
-            // their box is shown.
+            // Allowable errors for points 1 to 3 are always compared, and points 4 to 11 only
+            // while their box is shown.
             if (txtAllow1.Text != CRLin.LinearityAllowableErrorDivision1.Split(' ')[0])
             {
                 EditTable.AddEditTable(cr.CertificateReportID, strLabel + " " + lblAllowable.Text + " 1", CRLin.LinearityAllowableErrorDivision1);
@@ -250,42 +250,42 @@ namespace Core
                 EditTable.AddEditTable(cr.CertificateReportID, strLabel + " " + lblAllowable.Text + " 3", CRLin.LinearityAllowableErrorDivision3);
                 Utilities.EditRemarks(strDB + strLabel + " " + lblAllowable.Text + " 3", CRLin.LinearityAllowableErrorDivision3.Split(' ')[0], txtAllow3.Text, false);
             }
-            if (txtAllow4.Text != CRLin.LinearityAllowableErrorDivision4.Split(' ')[0])
+            if (txtAllow4.Text != CRLin.LinearityAllowableErrorDivision4.Split(' ')[0] && txtAllow4.Visible)
             {
                 EditTable.AddEditTable(cr.CertificateReportID, strLabel + " " + lblAllowable.Text + " 4", CRLin.LinearityAllowableErrorDivision4);
                 Utilities.EditRemarks(strDB + strLabel + " " + lblAllowable.Text + " 4", CRLin.LinearityAllowableErrorDivision4.Split(' ')[0], txtAllow4.Text, false);
             }
-            if (txtAllow5.Text != CRLin.LinearityAllowableErrorDivision5.Split(' ')[0])
+            if (txtAllow5.Text != CRLin.LinearityAllowableErrorDivision5.Split(' ')[0] && txtAllow5.Visible)
             {
                 EditTable.AddEditTable(cr.CertificateReportID, strLabel + " " + lblAllowable.Text + " 5", CRLin.LinearityAllowableErrorDivision5);
                 Utilities.EditRemarks(strDB + strLabel + " " + lblAllowable.Text + " 5", CRLin.LinearityAllowableErrorDivision5.Split(' ')[0], txtAllow5.Text, false);
             }
-            if (txtAllow6.Text != CRLin.LinearityAllowableErrorDivision6.Split(' ')[0])
+            if (txtAllow6.Text != CRLin.LinearityAllowableErrorDivision6.Split(' ')[0] && txtAllow6.Visible)
             {
                 EditTable.AddEditTable(cr.CertificateReportID, strLabel + " " + lblAllowable.Text + " 6", CRLin.LinearityAllowableErrorDivision6);
                 Utilities.EditRemarks(strDB + strLabel + " " + lblAllowable.Text + " 6", CRLin.LinearityAllowableErrorDivision6.Split(' ')[0], txtAllow6.Text, false);
             }
-            if (txtAllow7.Text != CRLin.LinearityAllowableErrorDivision7.Split(' ')[0])
+            if (txtAllow7.Text != CRLin.LinearityAllowableErrorDivision7.Split(' ')[0] && txtAllow7.Visible)
             {
                 EditTable.AddEditTable(cr.CertificateReportID, strLabel + " " + lblAllowable.Text + " 7", CRLin.LinearityAllowableErrorDivision7);
                 Utilities.EditRemarks(strDB + strLabel + " " + lblAllowable.Text + " 7", CRLin.LinearityAllowableErrorDivision7.Split(' ')[0], txtAllow7.Text, false);
             }
-            if (txtAllow8.Text != CRLin.LinearityAllowableErrorDivision8.Split(' ')[0])
+            if (txtAllow8.Text != CRLin.LinearityAllowableErrorDivision8.Split(' ')[0] && txtAllow8.Visible)
             {
                 EditTable.AddEditTable(cr.CertificateReportID, strLabel + " " + lblAllowable.Text + " 8", CRLin.LinearityAllowableErrorDivision8);
                 Utilities.EditRemarks(strDB + strLabel + " " + lblAllowable.Text + " 8", CRLin.LinearityAllowableErrorDivision8.Split(' ')[0], txtAllow8.Text, false);
             }
-            if (txtAllow9.Text != CRLin.LinearityAllowableErrorDivision9.Split(' ')[0])
+            if (txtAllow9.Text != CRLin.LinearityAllowableErrorDivision9.Split(' ')[0] && txtAllow9.Visible)
             {
                 EditTable.AddEditTable(cr.CertificateReportID, strLabel + " " + lblAllowable.Text + " 9", CRLin.LinearityAllowableErrorDivision9);
                 Utilities.EditRemarks(strDB + strLabel + " " + lblAllowable.Text + " 9", CRLin.LinearityAllowableErrorDivision9.Split(' ')[0], txtAllow9.Text, false);
             }
-            if (txtAllow10.Text != CRLin.LinearityAllowableErrorDivision10.Split(' ')[0])
+            if (txtAllow10.Text != CRLin.LinearityAllowableErrorDivision10.Split(' ')[0] && txtAllow10.Visible)
             {
                 EditTable.AddEditTable(cr.CertificateReportID, strLabel + " " + lblAllowable.Text + " 10", CRLin.LinearityAllowableErrorDivision10);
                 Utilities.EditRemarks(strDB + strLabel + " " + lblAllowable.Text + " 10", CRLin.LinearityAllowableErrorDivision10.Split(' ')[0], txtAllow10.Text, false);
             }
-            if (txtAllow11.Text != CRLin.LinearityAllowableErrorDivision11.Split(' ')[0])
+            if (txtAllow11.Text != CRLin.LinearityAllowableErrorDivision11.Split(' ')[0] && txtAllow11.Visible)
             {
                 EditTable.AddEditTable(cr.CertificateReportID, strLabel + " " + lblAllowable.Text + " 11", CRLin.LinearityAllowableErrorDivision11);
                 Utilities.EditRemarks(strDB + strLabel + " " + lblAllowable.Text + " 11", CRLin.LinearityAllowableErrorDivision11.Split(' ')[0], txtAllow11.Text, false);
