@@ -406,6 +406,7 @@ namespace Core
                                 }
                                 Core.Calculations.Uncertainty.Sweden._nominalNominals1 = new List<List<double>>();
                                 Core.Calculations.Uncertainty.Sweden._nominalWeightClasses1 = new List<List<string>>();
+                                Core.Calculations.Uncertainty.Sweden._nominalBuoyancy1.Clear();
                                 for (int i = 0; i < this._listNominalNominals.Length; i++)
                                 {
                                     if (this._listNominalNominals[i] != null)
