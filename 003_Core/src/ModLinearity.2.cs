@@ -1587,6 +1587,7 @@ namespace Core
 			this.numFound11.Size = new System.Drawing.Size(95, 20);
 			this.numFound11.TabIndex = 46;
 			this.numFound11.Enter += new System.EventHandler(this.EnterFound);
+			this.numFound11.ValueChanged += new System.EventHandler(this.CalculateErrors);
 			this.numFound11.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ReadingKeyDown);
 			// 
 			// numFound10
@@ -1601,6 +1602,7 @@ namespace Core
 			this.numFound10.Size = new System.Drawing.Size(95, 20);
 			this.numFound10.TabIndex = 45;
 			this.numFound10.Enter += new System.EventHandler(this.EnterFound);
+			this.numFound10.ValueChanged += new System.EventHandler(this.CalculateErrors);
 			this.numFound10.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ReadingKeyDown);
 			// 
 			// txtAllow11
@@ -2277,6 +2279,7 @@ namespace Core
 			this.numFound12.Size = new System.Drawing.Size(95, 20);
 			this.numFound12.TabIndex = 47;
 			this.numFound12.Enter += new System.EventHandler(this.EnterFound);
+			this.numFound12.ValueChanged += new System.EventHandler(this.CalculateErrors);
 			this.numFound12.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ReadingKeyDown);
 			// 
 			// txtAllow12
