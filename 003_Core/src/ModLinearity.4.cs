@@ -434,7 +434,8 @@ namespace Core
                             {
                                 CertificateReport.ReportLinearity linearity = new CertificateReport.ReportLinearity();
                                 for (int x = 0; x < Utilities.cr.LinearityArray.Length; x++)
-                                    if (Utilities.cr.LinearityArray[x].AsFound)
+                                    if (Utilities.cr.LinearityArray[x].Range == Utilities.GetRange() &&
+                                        Utilities.cr.LinearityArray[x].AsFound)
                                     {
                                         linearity = Utilities.cr.LinearityArray[x];
                                         break;
@@ -466,7 +467,8 @@ namespace Core
                                     CertificateReport.ReportLinearity linearity =
                                         new CertificateReport.ReportLinearity();
                                     for (int x = 0; x < Utilities.cr.LinearityArray.Length; x++)
-                                        if (Utilities.cr.LinearityArray[x].AsFound)
+                                        if (Utilities.cr.LinearityArray[x].Range == Utilities.GetRange() &&
+                                            Utilities.cr.LinearityArray[x].AsFound)
                                         {
                                             linearity = Utilities.cr.LinearityArray[x];
                                             break;
