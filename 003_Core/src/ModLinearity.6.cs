@@ -304,7 +304,7 @@ namespace Core
 					_workingTestWeights[swap] = "";
 				}
 				caApplied[5].Text = "0";
-				_workingTestWeights[3] = "0";
+				_workingTestWeights[5] = "0";
 				caFound[5].Value = 0;
 				caFound[5].Text = "0";
 				return;
