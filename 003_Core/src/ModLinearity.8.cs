@@ -460,6 +460,7 @@ namespace Core
                     MessageBox.Show(getText("MSGBOX_INVALIDAPPLIED_TEXT"), getText("MSGBOX_INVALIDAPPLIED_HEADER"));
                     caApplied[point].Focus();
                     caApplied[point].SelectAll();
+                    _workingTestWeights[point] = null;
                     failed = true;
                 }
                 catch (FormatException) { }
