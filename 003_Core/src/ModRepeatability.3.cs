@@ -360,7 +360,7 @@ namespace Core
             {
                 // The reference comes from the last filled linearity row; "----" as its sixth
                 // reading means that point was not taken, so the maximum capacity is used instead.
-                int lastIndex = 0;
+                int lastIndex = cr.LinearityArray.Length - 1;
                 for (int i = 0; i < cr.LinearityArray.Length; i++)
                 {
                     if (cr.LinearityArray[i] == null)
@@ -370,7 +370,7 @@ namespace Core
                     }
                 }
 
-                if (cr.LinearityArray[lastIndex].LinearityReading6 == "----")
+                if (lastIndex < 0 || cr.LinearityArray[lastIndex].LinearityReading6 == "----")
                 {
                     txtReference.Text = Calculations.GetMaxCapacity().ToString();
                     txtReference_Leave(txtReference, new EventArgs());
