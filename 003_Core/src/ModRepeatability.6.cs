@@ -41,11 +41,11 @@ namespace Core
             }
             else if (_configureDeviationCalc == 1)
             {
-                // dMax starts at 0, so when every difference is negative the range is measured
-                // from 0. For example, -3 and -1 give 0 - (-3) = 3.
-                double dMax = 0;
+                // dMax starts at Double.MinValue so all-negative differences are measured between
+                // themselves. For example, -3 and -1 give -1 - (-3) = 2.
+                double dMax = Double.MinValue;
                 // dMin starts at Double.MaxValue so the first numeric difference always replaces
-                // it. If no difference is numeric it is reset to 0, giving a range of 0 instead of
+                // it. If no difference is numeric both are reset to 0, giving a range of 0 instead of
                 // a huge negative number.
                 double dMin = Double.MaxValue;
 
@@ -67,6 +67,7 @@ namespace Core
                 if (dMin == Double.MaxValue)
                 {
                     dMin = 0;
+                    dMax = 0;
                 }
                 // Range of the differences, for example 0.4 and -0.2 give 0.6.
                 dDeviation = dMax - dMin;
@@ -74,7 +75,7 @@ namespace Core
             else if (_configureDeviationCalc == 2)
             {
                 // Largest absolute gap between each loaded reading and the reference, checked over
-                // every loaded field whatever the ddlPoints count.
+                // the first ddlPoints loaded fields.
                 double dMax = 0;
                 double dReference = 0;
 
@@ -83,7 +84,7 @@ namespace Core
                     dReference = Convert.ToDouble(txtReference.Text);
                 }
 
-                for (int i = 0; i < caLoaded.Length; i++)
+                for (int i = 0; i < Convert.ToInt16(ddlPoints.Text); i++)
                 {
                     double dInst = Convert.ToDouble(caLoaded[i].Value);
                     double dDiff = System.Math.Abs(dInst - dReference);
