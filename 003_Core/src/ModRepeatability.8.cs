@@ -168,7 +168,7 @@ namespace Core
                         else
                         {
                            decimal first = Calculations._SCCUncArray[2];
-                           if (Convert.ToDecimal(txtDeviation.Text) > first) { first = Convert.ToDecimal(Math.Sqrt(Convert.ToDouble(txtDeviation.Text))); }
+                           if (Convert.ToDecimal(txtDeviation.Text) > first) { first = Convert.ToDecimal(txtDeviation.Text); }
                            Calculations._SCCUncArray[3] = Convert.ToDecimal(Math.Sqrt(Convert.ToDouble(first)));
                         }
                     }
