@@ -230,7 +230,7 @@ namespace Core
             }
             else
             {
-                _workingRepeatability = DataAccess.Repeatability.GetRepeatability(DataAccess.Utilities._workingModel);
+                _workingRepeatability = DataAccess.Repeatability.GetRepeatability(_workingModel);
             }
 
             _isSecondRepeatability = isSecondRepeatability;
