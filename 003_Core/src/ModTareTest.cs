@@ -186,6 +186,7 @@ namespace Core
 
                 case 2:
                     // ALWAYS
+                    _CMV = true;
                     break;
 
             }
@@ -210,6 +211,7 @@ namespace Core
             this.Top = Utilities.top;
             this.Left = Utilities.left;
             LoadHeader();
+            _cancelled = false;
             if (!Utilities.IsAsLeft)
             {
                 if (Utilities.LockKeyAsFoundFields)
@@ -511,7 +513,10 @@ namespace Core
 
             txtTareWeight.Text = rTareTest.TareWeight.Split(' ')[0];
             txtStdWeight.Text = rTareTest.StdWeight.Split(' ')[0];
-            numNetResult.Value = Convert.ToDecimal(rTareTest.NetResult.Split(' ')[0]);
+            if (Utilities.IsNumeric(rTareTest.NetResult.Split(' ')[0]))
+            {
+                numNetResult.Value = Convert.ToDecimal(rTareTest.NetResult.Split(' ')[0]);
+            }
             if (rTareTest.CMV != "")
             {
 
@@ -591,14 +596,14 @@ namespace Core
             bool valid = true;
 
             // Each editable field must have received focus at least once before Next or Save is
-            // accepted. A disabled tare field does not block.
+            // accepted. A disabled tare or standard weight field does not block.
             if (txtTareWeight.Visible && !txtTareWeight.ReadOnly && txtTareWeight.Enabled && !_tareWeightEntered)
             {
                 txtTareWeight.Focus();
                 return false;
             }
 
-            if (txtStdWeight.Visible && !txtStdWeight.ReadOnly && !_standardWeightEntered)
+            if (txtStdWeight.Visible && !txtStdWeight.ReadOnly && txtStdWeight.Enabled && !_standardWeightEntered)
             {
                 txtStdWeight.Focus();
                 return false;
@@ -943,6 +948,7 @@ namespace Core
                 Password p = new Password();
                 this.Hide();
                 p.ShowDialog();
+                this.Show();
             }
         }
         private void PerformEdits(DataAccess.CertificateReport cr)
