@@ -67,13 +67,14 @@ namespace Core.NATA
         }
 
         /// <summary>
-        /// The position is applied on every Load, but the rest runs only once, so readings entered
+        /// The position and close flag are reset on every Load, but the rest runs only once, so readings entered
         /// earlier survive a second showing.
         /// </summary>
         private void PreTest_Load(object sender, EventArgs e)
         {
             Top = Utilities.top;
             Left = Utilities.left;
+            _cancelled = false;
 
             if (_alreadyLoaded)
                 return;
