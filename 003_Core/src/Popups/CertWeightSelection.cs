@@ -264,12 +264,12 @@ namespace Core.Popups
                 }
             }
             // For 17025 and HB44 in lb or oz, GetTolerance already works in the display unit and
-            // those rows were summed straight into exactTolerance, so the gram conversion below
-            // must not run. Every other case sums grams in tolerance and converts once here. For
+            // those rows were summed straight into exactTolerance, so only the cart tolerances held
+            // in grams are converted and added. Every other case sums grams in tolerance and converts once here. For
             // example, 3 weights at 1 g each give 3 g, shown as 0.003 when the unit is kg.
             if ((DataAccess.Utilities.cr.ReportType == "17025" || DataAccess.Utilities.cr.ReportType == "HB44") && (DataAccess.Utilities.GetUoM() == "lb" || DataAccess.Utilities.GetUoM() == "oz"))
             {
-                // leave it alone.
+                exactTolerance += Convert.ToDouble(DataAccess.Utilities.ConvertFromGrams(Convert.ToDecimal(tolerance), DataAccess.Utilities.GetUoM()));
             } else {
                 exactTolerance = Convert.ToDouble(DataAccess.Utilities.ConvertFromGrams(Convert.ToDecimal(tolerance), DataAccess.Utilities.GetUoM()));
             }
@@ -410,7 +410,7 @@ namespace Core.Popups
                     double rowUncertainty;
                     if (dtgWeightSets[1, a].Value.ToString().StartsWith("Weight Cart"))
                     {
-                        rowUncertainty = (numOfWeights) * DataAccess.Utilities.ConvertFromGramsDouble(DataAccess.ConventionalMassLookup.GetAllCMV(dtgWeightSets[1, a].Value.ToString().Split('-')[1].Trim())[0].Uncertainty, DataAccess.Utilities.GetUoM());
+                        rowUncertainty = (numOfWeights) * DataAccess.ConventionalMassLookup.GetAllCMV(dtgWeightSets[1, a].Value.ToString().Split('-')[1].Trim())[0].Uncertainty;
                     }
                     else
                     {
@@ -506,7 +506,7 @@ namespace Core.Popups
         /// </summary>
         private void dtgWeightSets_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
-            string val = dtgWeightSets[2, 0].Value.ToString();
+            string val = Convert.ToString(dtgWeightSets[2, 0].Value);
             DataGridViewComboBoxCell.ObjectCollection check = clmNominal.Items;
             List<string> free = new List<string>();
             for(int a = 0; a < check.Count; a++)
