@@ -76,7 +76,7 @@ namespace Core.Popups
             // The list is refreshed before the radio button is checked, because an empty result
             // disables and unchecks that button.
             RefreshManufacturerList(manufacturer);
-            rdoManufacturerSelected.Checked = true;
+            rdoManufacturerSelected.Checked = rdoManufacturerSelected.Enabled;
             LoadStrings();
             DisplayStrings();
             ToggleTab(tabType);
@@ -89,7 +89,7 @@ namespace Core.Popups
             _manufacturer = manufacturer;
             txtManufacturer.Text = manufacturer;
             RefreshManufacturerList(manufacturer);
-            rdoManufacturerSelected.Checked = true;
+            rdoManufacturerSelected.Checked = rdoManufacturerSelected.Enabled;
             LoadStrings();
             DisplayStrings();
             ToggleTab(tabType);
@@ -103,10 +103,10 @@ namespace Core.Popups
             _modelName = modelName;
             txtManufacturer.Text = manufacturer;
             RefreshManufacturerList(manufacturer);
-            rdoManufacturerSelected.Checked = true;
+            rdoManufacturerSelected.Checked = rdoManufacturerSelected.Enabled;
             txtModel.Text = modelName;
             RefreshModelList(modelName);
-            rdoModelSelected.Checked = true;
+            rdoModelSelected.Checked = rdoModelSelected.Enabled;
             RefreshConfigurationList(modelName, manufacturer);
             LoadStrings();
             DisplayStrings();
@@ -121,10 +121,10 @@ namespace Core.Popups
             _modelName = modelName;
             txtManufacturer.Text = manufacturer;
             RefreshManufacturerList(manufacturer);
-            rdoManufacturerSelected.Checked = true;
+            rdoManufacturerSelected.Checked = rdoManufacturerSelected.Enabled;
             txtModel.Text = modelName;
             RefreshModelList(modelName);
-            rdoModelSelected.Checked = true;
+            rdoModelSelected.Checked = rdoModelSelected.Enabled;
             RefreshConfigurationList(modelName, manufacturer);
             LoadStrings();
             DisplayStrings();
@@ -646,7 +646,7 @@ namespace Core.Popups
                 _configuration = _configuration + " " + _unitOfMeasure;
 
                 // Create Model
-                List<Model> models = Model.GetModels(_modelName, _manufacturer);
+                List<Model> models = Model.GetModels(_manufacturer, _modelName);
 
                 // If no model is found, a new Model is built. Otherwise the first model returned
                 // is reused and all its configuration fields are overwritten below.
@@ -668,12 +668,11 @@ namespace Core.Popups
                 _model.d2 = ((!txtD2.Visible) ? new decimal?() : Convert.ToDecimal(txtD2.Text));
                 _model.d3 = ((!txtD3.Visible) ? new decimal?() : Convert.ToDecimal(txtD3.Text));
                 _model.d4 = ((!txtD4.Visible) ? new decimal?() : Convert.ToDecimal(txtD4.Text));
-                // The E values are taken whenever the text is numeric, regardless of whether the
-                // row is visible.
+                // The E values are taken whenever the text is numeric and the row is visible.
                 _model.e1 = ((!Utilities.IsNumeric(txtE1.Text)) ? new decimal?() : Convert.ToDecimal(txtE1.Text));
-                _model.e2 = ((!Utilities.IsNumeric(txtE2.Text)) ? new decimal?() : Convert.ToDecimal(txtE2.Text));
-                _model.e3 = ((!Utilities.IsNumeric(txtE3.Text)) ? new decimal?() : Convert.ToDecimal(txtE3.Text));
-                _model.e4 = ((!Utilities.IsNumeric(txtE4.Text)) ? new decimal?() : Convert.ToDecimal(txtE4.Text));
+                _model.e2 = ((!txtE2.Visible || !Utilities.IsNumeric(txtE2.Text)) ? new decimal?() : Convert.ToDecimal(txtE2.Text));
+                _model.e3 = ((!txtE3.Visible || !Utilities.IsNumeric(txtE3.Text)) ? new decimal?() : Convert.ToDecimal(txtE3.Text));
+                _model.e4 = ((!txtE4.Visible || !Utilities.IsNumeric(txtE4.Text)) ? new decimal?() : Convert.ToDecimal(txtE4.Text));
                 _model.Class = _class;
                 _model.UnitOfMeasure = _unitOfMeasure;
                 _model.Range = _rangeType;
@@ -727,7 +726,10 @@ namespace Core.Popups
                         RefreshModelList("");
                     }
                     if(_completedManufacturer && _manufacturer != txtManufacturer.Text)
+                    {
+                        _manufacturer = txtManufacturer.Text;
                         RefreshModelList("");
+                    }
                     else
                     {
                         _manufacturer = txtManufacturer.Text;
