@@ -98,6 +98,7 @@ namespace Core.Popups
         /// <param name="e"></param>
         private void btnOK_Click(object sender, EventArgs e)
         {
+            _selectedLocationNumber = "";
             for (int _iCtr = 0; _iCtr < dtgCompany.Rows.Count; _iCtr++)
             {
                 // Column 0 is the checkbox column, and it always holds a bool because rows are
