@@ -140,7 +140,7 @@ namespace Core.Popups
         private void PopulateDevices()
         {
             grdDevices.Rows.Clear();
-            if (_items.Count > 0)
+            if (_items != null && _items.Count > 0)
             {
                 foreach (var d in _items)
                 {
