@@ -207,8 +207,8 @@ namespace Core.Popups
         {
             bool returnValue = true;
 
-            // Only an empty result list fails this check.
-            if (grdModels.Rows.Count == 0)
+            // An empty result list or no selected row fails this check.
+            if (grdModels.Rows.Count == 0 || grdModels.SelectedRows.Count == 0)
             {
                 returnValue = false;
             }
