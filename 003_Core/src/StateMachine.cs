@@ -230,6 +230,10 @@ namespace Core
                         beginFromState = true;
                     }
                 }
+                else if (_currentState == 0)
+                {
+                    beginFromState = true;
+                }
             }
             //Load up the min weigh
             DataAccess.CertificateTemplate certTemp = DataAccess.CertificateTemplate.getCertificateTemplate(DataAccess.Utilities.GetTemplateID());
@@ -508,6 +512,10 @@ namespace Core
                         beginFromState = true;
                     }
                 }
+                else if (_currentState == 0)
+                {
+                    beginFromState = true;
+                }
             }
             //Load up the min weigh
             DataAccess.CertificateTemplate certTemp = DataAccess.CertificateTemplate.getCertificateTemplate(DataAccess.Utilities.GetTemplateID());
@@ -582,7 +590,7 @@ namespace Core
                     {
                         counter++;
                     }
-                    else
+                    else if (counter > 0)
                     {
                         counter--;
                     }
