@@ -520,14 +520,14 @@ namespace Titrator
 			{
 				if(ddlModel.Text != "Stromboli")
 				{
-					// SelectedItem is dereferenced here, so a burette type, volume and titrator
-					// type must be chosen from the lists, not just typed.
+					// SelectedItem is dereferenced here, so a burette type and volume must be
+					// chosen from the lists, not just typed.
 					device.BuretteType = ddlBuretteType.SelectedItem.ToString();
 					device.BuretteSpecifiedVolume = ddlSpecifiedVolume.SelectedItem.ToString();
 					device.BuretteGlassNumber = rdoBuretteSerialYes.Checked;
 				}
 
-				device.BuretteTitratorType = ddlBuretteTitratorType.SelectedItem.ToString();
+				device.BuretteTitratorType = (ddlBuretteTitratorType.SelectedItem == null) ? ddlBuretteTitratorType.Text : ddlBuretteTitratorType.SelectedItem.ToString();
 				device.BuretteSoftwareVersion = txtBuretteSoftwareVersion.Text;
 				device.BuretteSoftwareSerial = txtBuretteSoftwareSerial.Text;
 				device.BuretteDrive = txtBuretteBuretteDrive.Text;
