@@ -1211,7 +1211,7 @@ namespace Titrator {
             this.ddlModel.Size = new System.Drawing.Size(221, 24);
             this.ddlModel.TabIndex = 5;
             this.ddlModel.SelectedIndexChanged += new System.EventHandler(this.ddlModel_SelectedIndexChanged);
-            this.ddlModel.Enabled = false;
+            this.ddlModel.Enabled = true;
             // 
             // lblModel
             // 
