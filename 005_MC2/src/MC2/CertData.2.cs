@@ -456,9 +456,9 @@ namespace MC2
                 {
                     _configurationInProgress = false;
                 }
-                // The customer is reloaded by the form's location just before saving, so the
+                // The customer is reloaded by its location number just before saving, so the
                 // device links to the stored location number.
-                _cs = Customer.getCustomerByLocation(txtLocation.Text);
+                _cs = Customer.getCustomerByLocation(_cs.LocationNumber);
                 // Set this values just before saving to make sure we get a legit number.
                 _dv.CustomerLocationNumber = _cs.LocationNumber;
 				// The device is saved last, after the customer update and the working model and
