@@ -429,23 +429,26 @@ namespace MC2
                 // Ranges 2 to 4 add their leading zero with += rather than replacing r, because r
                 // already holds the earlier ranges. Capacity and resolution for range n are only
                 // appended when the count exceeds n-1, so "1000 g/2000 g" has two entries.
+                r += "/";
                 if ((Convert.ToDouble(txtd2.Text, ci) < 1) && (!txtd2.Text.StartsWith("0")))
                     r += "0";
-                r = r + "/" + txtd2.Text + " " + getUoM();
+                r = r + txtd2.Text + " " + getUoM();
             }
             if (rCount > 2)
             {
                 c = c + "/" + txtCapacity3.Text + " " + getUoM();
+                r += "/";
                 if ((Convert.ToDouble(txtd3.Text, ci) < 1) && (!txtd3.Text.StartsWith("0")))
                     r += "0";
-                r = r + "/" + txtd3.Text + " " + getUoM();
+                r = r + txtd3.Text + " " + getUoM();
             }
             if (rCount > 3)
             {
                 c = c + "/" + txtCapacity4.Text + " " + getUoM();
+                r += "/";
                 if ((Convert.ToDouble(txtd4.Text, ci) < 1) && (!txtd4.Text.StartsWith("0")))
                     r += "0";
-                r = r + "/" + txtd4.Text + " " + getUoM();
+                r = r + txtd4.Text + " " + getUoM();
             }
 
             header._capacity1Header = c;
@@ -491,11 +494,13 @@ namespace MC2
             else
                 _dv = devices.Count == 0 ? null : devices[0];
             // A null _dv covers both no match and a selection dialog closed without a choice. This
-            // return leaves _dataLoading and _populatingData set to true.
+            // return clears _dataLoading and _populatingData.
             if (_dv == null)
             {
 								MessageBox.Show(getText("MSGBOX_MISSINGSERIALNUMBER_TEXT"));
                 txtSerial.Focus();
+                _dataLoading = false;
+                _populatingData = false;
                 return;
             }
 
@@ -533,8 +538,8 @@ namespace MC2
             List<DataAccess.Model> ms = DataAccess.Model.GetModels(_dv.Manufacturer, _dv.ModelName);
             // The device is rejected when no model matches or when the first match is not a
             // weighing model. Both cases clear the form and _oldSerial so the next serial is
-            // looked up fresh. These returns also leave the loading flags set.
-            if (ms.Count <= 0)
+            // looked up fresh. These returns also clear the loading flags.
+            if (ms == null || ms.Count <= 0)
             {
 								MessageBox.Show(getText("MSGBOX_INVALIDSERIALTYPE_TEXT"));
                 ClearFields();
@@ -542,6 +547,8 @@ namespace MC2
                 txtProposedSerial.Text = "";
                 _oldSerial = "";
                 txtSerial.Focus();
+                _dataLoading = false;
+                _populatingData = false;
                 return;
             }
             else
@@ -555,6 +562,8 @@ namespace MC2
                     txtProposedSerial.Text = "";
                     _oldSerial = "";
                     txtSerial.Focus();
+                    _dataLoading = false;
+                    _populatingData = false;
                     return;
                 }
             }
