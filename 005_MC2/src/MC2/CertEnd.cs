@@ -590,7 +590,7 @@ namespace MC2
             {
                 //	read, split, and store each line on the screen's .dat file in the hash.
                 fileName = "CertEnd.dat";
-                TextReader tr = new StreamReader("SVECertEnd.dat", Encoding.Default);
+                TextReader tr = null;
                 if (CultureInfo.CurrentCulture.ThreeLetterWindowsLanguageName.ToUpper() == "SVE")
                 {
                     tr = new StreamReader("ENUCertEnd.dat", Encoding.Default);
@@ -1576,6 +1576,8 @@ namespace MC2
                     return;
                 }
 
+                this.Show();
+
                 string crID = DataAccess.Utilities.cr.CertificateReportID;
                 string cer = DataAccess.CertificateReport.getCertificateReport(crID).ReportType;
                 logger.Info("Cert Save and Close: CertID-" + crID + " Language-" + DataAccess.Utilities.GetLanguageTranslation(CultureInfo.CurrentCulture.ThreeLetterWindowsLanguageName.ToUpper()) + " Cert Type-" + cer);
@@ -1725,12 +1727,17 @@ namespace MC2
             // txtDate holds a date only, so the comparison uses the stored date without its time.
             // The next calibration date is stored without adding a time, so it is compared in
             // full.
-            if (Convert.ToDateTime(txtDate.Text, ci) != certificateReport.CalibrationDate.Date)
+            DateTime calDate, nextDate;
+            if (!DateTime.TryParse(txtDate.Text, ci, DateTimeStyles.None, out calDate) || !DateTime.TryParse(txtNextDate.Text, ci, DateTimeStyles.None, out nextDate))
+            {
+                return;
+            }
+            if (calDate != certificateReport.CalibrationDate.Date)
             {
                 DataAccess.EditTable.AddEditTable(certificateReport.CertificateReportID, "Calibration Date", certificateReport.CalibrationDate.ToShortDateString());
                 DataAccess.Utilities.EditRemarks("CalibrationDate", certificateReport.CalibrationDate.ToShortDateString(), txtDate.Text, false);
             }
-            if (Convert.ToDateTime(txtNextDate.Text, ci) != certificateReport.NextCalibrationDate)
+            if (nextDate != certificateReport.NextCalibrationDate)
             {
                 DataAccess.EditTable.AddEditTable(certificateReport.CertificateReportID, "Next Calibration Date", certificateReport.NextCalibrationDate.ToShortDateString());
                 DataAccess.Utilities.EditRemarks("NextCalibrationDate", certificateReport.NextCalibrationDate.ToShortDateString(), txtNextDate.Text, false);
