@@ -925,7 +925,7 @@ namespace MC2
 			bool incrementDeviceOrder = true;
 			// The start order is captured only on the first Next. After Back and Next again, the
 			// same rows reuse the same orders and overwrite their earlier entries instead of
-			// appending, and _deviceOrder is not advanced a second time.
+			// appending, and _deviceOrder advances only for rows beyond the earlier ones.
 			if (_deviceOrderStart == -1)
 			{
 				_deviceOrderStart = MetBillStates._deviceOrder;
@@ -951,7 +951,7 @@ namespace MC2
 					dev.Order = deviceOrder;
 
 					// Move on to the next position.
-					if (incrementDeviceOrder)
+					if (incrementDeviceOrder || deviceOrder == MetBillStates._deviceOrder)
 					{
 						MetBillStates._deviceOrder++;
 					}
@@ -1060,9 +1060,8 @@ namespace MC2
 		{
 			// Get the dataset of selected devices.
 			Device[] devices = DataAccess.Utilities.GetMetBillDevices();
-			// With no selected devices, the excess fill and the position update below are both
-			// skipped.
-			if (devices == null) return;
+			// With no selected devices, the first screen skips the position update below.
+			if (devices == null && !_isSecondScreen) return;
 
 			// Set the position to where we should start storing the Device Info.
 			int devicePosition = DataAccess.Utilities.GetMetBillDevicePosition();
