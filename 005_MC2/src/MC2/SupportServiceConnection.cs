@@ -236,7 +236,15 @@ namespace MC2
             //Load the service territories from the customer
             DSMInterface.Customer cust = DSMInterface.ARM.GetCustomerByID(device.CustomerLocationID);
 
-            sws.SendTitratorDevice(sessionID, device, cust.ServiceTerritories[0].ServiceTerritory,cust.ServiceTerritories[0].ServiceProviderID);
+            if (cust.ServiceTerritories == null)
+            {
+                List<DSMUtilities.Utilities.ServiceProvider> campuses = DataAccess.Utilities.GetTechnicianServiceProviders();
+                sws.SendTitratorDevice(sessionID, device, campuses[0].ServiceTerritory, campuses[0].ServiceProviderID);
+            }
+            else
+            {
+                sws.SendTitratorDevice(sessionID, device, cust.ServiceTerritories[0].ServiceTerritory,cust.ServiceTerritories[0].ServiceProviderID);
+            }
             
             return true;
         }
@@ -283,9 +291,12 @@ namespace MC2
                         
             bool returnStatus = sws.SendMetCal2Mapping(sessionID, sendMetCalMapping);
 
-            for (int j = 0; j < completedMappings.Length; j++)
+            if (returnStatus)
             {
-                completedMappings[j].Delete();
+                for (int j = 0; j < completedMappings.Length; j++)
+                {
+                    completedMappings[j].Delete();
+                }
             }
             
             return returnStatus;
@@ -1946,7 +1957,9 @@ namespace MC2
                 Microsoft.Samples.AppUpdater.WebFileLoader.CopyDirectory(url, tempDir);
             }
             catch
-            { }
+            {
+                returnStatus = false;
+            }
 
             return returnStatus;
         }
