@@ -1612,7 +1612,7 @@ namespace MC2.Thermal
 
                 // Only the first model returned for the manufacturer and model name decides the
                 // type check.
-                if (_models[0].ModelType != "Thermal")
+                if (_models != null && _models.Count > 0 && _models[0].ModelType != "Thermal")
                 {
                     MessageBox.Show("This serial number is assigned to another device type and cannot be used on this certificate. You may cancel this certificate or enter a different serial number for the device.");
                     txtSerial.Text = "";
@@ -1625,7 +1625,7 @@ namespace MC2.Thermal
 
                 // A generic model hides Next, so the certificate cannot proceed until another
                 // serial is entered.
-                if (_models[0].IsGeneric == true)
+                if (_models != null && _models.Count > 0 && _models[0].IsGeneric == true)
                 {
                     MessageBox.Show(getText("MSGBOX_MODELISGENERIC_TEXT"), getText("MSGBOX_MODELISGENERIC_HEADER"));
                     this.lblNext.Visible = false;
