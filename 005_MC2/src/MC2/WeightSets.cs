@@ -1336,7 +1336,7 @@ namespace MC2
 			if (System.Windows.Forms.MessageBox.Show(getText("MSGBOX_CONFIRM_TEXT"), getText("MSGBOX_CONFIRM_HEADER"), MessageBoxButtons.YesNo) == DialogResult.Yes)
 			{
 				// This list is read before inactivate, so it still holds the set being removed.
-				// pos steps back one but never goes below 0.
+				// pos steps back one. From the first set it moves on to the next set instead.
 				DataAccess.WeightSet[] list = DataAccess.WeightSet.getActiveWeightSets();
 
 				bool found = false;
@@ -1362,7 +1362,7 @@ namespace MC2
 				pos -=1;
 				if (pos <0)
 				{
-					pos = 0;
+					pos = 1;
 				}
 				// With only one set left before deletion, no set remains to show, so the form is
 				// blanked.
