@@ -29,7 +29,10 @@ namespace DataAccess
             Microsoft.Office.Interop.Excel.Application xlsApp = new Microsoft.Office.Interop.Excel.ApplicationClass();                      
             
             // Open Workbook & get active sheet.
-            Microsoft.Office.Interop.Excel.Workbook graphWorkBook = (Microsoft.Office.Interop.Excel.Workbook)xlsApp.Workbooks.Open(Directory.GetCurrentDirectory() + "\\Graph_SEA.xls", 0, false, 5, "", "", true, XlPlatform.xlWindows, "\t", true, false, 0, true, true, true);
+            Microsoft.Office.Interop.Excel.Workbook graphWorkBook = null;
+            try
+            {
+            graphWorkBook = (Microsoft.Office.Interop.Excel.Workbook)xlsApp.Workbooks.Open(Directory.GetCurrentDirectory() + "\\Graph_SEA.xls", 0, false, 5, "", "", true, XlPlatform.xlWindows, "\t", true, false, 0, true, true, true);
             // Only the first worksheet is filled. The cell addresses below assume the template's
             // layout on that sheet, so moving rows or columns in Graph_SEA.xls means changing
             // every address here.
@@ -529,6 +532,14 @@ namespace DataAccess
             RunMacro(xlsApp, new Object[] { "CreateChart" });
             // close graph_sea and continue execution!
             graphWorkBook.Close(false, (object)System.Reflection.Missing.Value, (object)System.Reflection.Missing.Value);
+            graphWorkBook = null;
+            }
+            finally
+            {
+                if (graphWorkBook != null)
+                    graphWorkBook.Close(false, (object)System.Reflection.Missing.Value, (object)System.Reflection.Missing.Value);
+                xlsApp.Quit();
+            }
 
             // remove old SCC chart from database
             DeleteReportImage(CertificateReportID, 0);
