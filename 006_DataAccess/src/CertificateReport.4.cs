@@ -177,7 +177,7 @@ namespace DataAccess
             {
                 if (this.LinearityArrayRows[i] == null)
                     break;
-                else if ( this.LinearityArrayRows[i].Order >= 0 && this.LinearityArrayRows[i].Range == 0
+                else if ( this.LinearityArrayRows[i].Order >= 0 && this.LinearityArrayRows[i].Range == range
                     && this.LinearityArrayRows[i].AsFound == asFound )
                     ++reps;
             }
