@@ -22,6 +22,8 @@ namespace DataAccess
             Excel.Application xl = new Excel.ApplicationClass();
             Excel.Workbook xlworkbook = null;
             Excel.Worksheet xlworksheet = null;
+            try
+            {
 
             // The template path is built from the process working directory, not the assembly
             // location. So the result depends on the directory the application was started from.
@@ -459,6 +461,12 @@ namespace DataAccess
             AddReportImage(CertificateReportID, "C:\\ObdaNex\\MC_ENAC_Chart.jpg", 0);
 
             return true;
+            }
+            finally
+            {
+                xl.DisplayAlerts = false;
+                xl.Quit();
+            }
         }
     }
 }

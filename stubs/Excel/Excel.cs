@@ -17,6 +17,8 @@ namespace Microsoft.Office.Interop.Excel
     public interface Application
     {
         Workbooks Workbooks { get; }
+        bool DisplayAlerts { get; set; }
+        void Quit();
     }
 
     public class ApplicationClass : Application
@@ -29,6 +31,16 @@ namespace Microsoft.Office.Interop.Excel
         public Workbooks Workbooks
         {
             get { return _workbooks; }
+        }
+
+        public bool DisplayAlerts { get; set; }
+
+        /// <summary>Closes the workbooks still open, as quitting Excel does.</summary>
+        public void Quit()
+        {
+            foreach (Workbook book in _workbooks.Opened)
+                if (!book.Closed)
+                    book.Close(false, null, null);
         }
 
         public object Run(object macro)
