@@ -267,13 +267,13 @@ namespace DataAccess
                     }
 
                 }
-                else if (decimalIndex + decimalPlacesToMove + 1 < 0)
+                else if (decimalIndex + decimalPlacesToMove < 0)
                 {
                     int oldLength = returnStr.Length;
                     //remove decimal point
-                    returnStr = returnStr.Remove(decimalIndex);
+                    returnStr = returnStr.Remove(decimalIndex, 1);
                     string tempStr = decimalSeparator;
-                    for (int i = 0; i < decimalIndex + decimalPlacesToMove + 1 + oldLength; i++)
+                    for (int i = 0; i < -(decimalIndex + decimalPlacesToMove); i++)
                     {
                         tempStr = tempStr + "0";
                     }
