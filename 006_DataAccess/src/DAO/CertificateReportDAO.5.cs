@@ -784,7 +784,7 @@ namespace DataAccess.DAO {
 
                                 // Aborted is read last, so every other USP field is set before
                                 // this cast runs.
-                                if (dr["Aborted"] != null) {
+                                if (dr["Aborted"] != DBNull.Value) {
                                     properties.USPArray[i].isAborted = (bool)dr["Aborted"];
                                 }
                             }
@@ -840,7 +840,7 @@ namespace DataAccess.DAO {
                                 properties.MinWeighArray[i].point4dResolution = (string)dr["fourDResolution"];
 
 
-                                if (dr["Aborted"] != null) {
+                                if (dr["Aborted"] != DBNull.Value) {
                                     properties.MinWeighArray[i].isAborted = (bool)dr["Aborted"];
                                 }
                             }
