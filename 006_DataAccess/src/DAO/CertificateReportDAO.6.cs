@@ -65,7 +65,7 @@ namespace DataAccess.DAO
                 "thisDevice.udf_string_7, thisDevice.udf_string_8, thisDevice.udf_string_9, thisDevice.udf_string_10, " +
                 "CalibrationDateLocalized, ServiceProviderID, ServicesByCompany, ServicesByAddress1, ServicesByAddress2, ServicesByCity, " +
                 "ServicesByState, ServicesByZip, ServicesByPhone, IsIndirect, NextCalibrationDateLocalized, ISOYear) " +
-                " VALUES ('" + cr.CertificateReportID + "', '" + cr.ReportType + "', N'" + cr.DeviceSerialNumber.Replace("'", "''") + "', N'" + 
+                " VALUES ('" + cr.CertificateReportID + "', '" + cr.ReportType.Replace("'", "''") + "', N'" + cr.DeviceSerialNumber.Replace("'", "''") + "', N'" + 
                 cr.DeviceSerialNumber2.Replace("'", "''") + "', N'" + cr.DeviceModel.Replace("'", "''") + "', N'" + 
                 cr.DeviceDeptRoom.Replace("'", "''") + "', N'" + cr.DeviceAssetNumber.Replace("'", "''") + "', N'" + 
                 cr.DeviceManufacturer.Replace("'", "''") + "', '" + cr.DeviceMTComparableModel.Replace("'", "''") + "', '" + 
@@ -86,8 +86,8 @@ namespace DataAccess.DAO
                 ", '" + 
                 Utilities.GetFormattedSQLDateTime(cr.CalibrationDate) + "', " + "'" +
                 Utilities.GetFormattedSQLDateTime(cr.NextCalibrationDate) + "', N'" + 
-                cr.ServiceTechnician.Replace("'", "''") + "', '" + cr.SoftwareVersion + "', N'" + 
-                cr.Remarks.Replace("'", "''") + "', N'" + cr.CertificateTemplateUsed + "', " + cr.TimesPrinted + ", '" + cr.TicketNumber + "', '" +
+                cr.ServiceTechnician.Replace("'", "''") + "', '" + (cr.SoftwareVersion ?? "").Replace("'", "''") + "', N'" + 
+                cr.Remarks.Replace("'", "''") + "', N'" + cr.CertificateTemplateUsed.Replace("'", "''") + "', " + cr.TimesPrinted + ", '" + (cr.TicketNumber ?? "").Replace("'", "''") + "', '" +
                 cr.SourceOfSpecification + "', " + (cr.AsLeftTest ? "1" : "0") + 
                 ", " + (cr.CustomerSignoffRequired ? "1" : "0") + ", '" + cr.LocalizedCalibrationDate + "', " +
                 (cr.Definitive ? "1" : "0") + ", " +
@@ -459,7 +459,7 @@ namespace DataAccess.DAO
                     CertificateReport.ReportChart rchart = cr.ChartArray[i];
                     if (rchart != null)
                     {
-                        SQL += "INSERT INTO ReportChart (CertificateReportID, WeighingRange, Uncertainty, [Order]) VALUES ('" + cr.CertificateReportID + "', " + rchart.WeighingRange + ", " + rchart.Uncertainty + ", " + rchart.Order + ");";
+                        SQL += "INSERT INTO ReportChart (CertificateReportID, WeighingRange, Uncertainty, [Order]) VALUES ('" + cr.CertificateReportID + "', " + rchart.WeighingRange.ToString().Replace(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToString(), ".") + ", " + rchart.Uncertainty.ToString().Replace(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToString(), ".") + ", " + rchart.Order + ");";
                     }
                 }
 
@@ -598,10 +598,10 @@ namespace DataAccess.DAO
                     {
                         SQL += "INSERT INTO ReportWeightSet " +
                             "(CertificateReportID, WeightSetNumber, WeightClassType, NISTTraceabilityNumber, CalibrationDate, CalibratedBy, CalibrationDueDate, CertificateNumber, LocalizedCalibrationDate, Description1, Description2, Description3, ClassOIML, CalibrationDateLocalized, CalibrationDateDueLocalized) " +
-                            " VALUES ('" + cr.CertificateReportID + "', N'" + rws.WeightSetNumber + "', '" +
+                            " VALUES ('" + cr.CertificateReportID + "', N'" + (rws.WeightSetNumber ?? "").Replace("'", "''") + "', '" +
                             rws.WeightClassType + "', N'" + rws.NISTTraceabilityNumber.Replace("'", "''") + "', '" + 
-                            Utilities.GetFormattedSQLDateTime(rws.CalibrationDate) + "', '" + rws.CalibratedBy + "', '" + 
-                            Utilities.GetFormattedSQLDateTime(rws.CalibrationDueDate) + "', '" + rws.CertificateNumber + "', '" +
+                            Utilities.GetFormattedSQLDateTime(rws.CalibrationDate) + "', '" + (rws.CalibratedBy ?? "").Replace("'", "''") + "', '" + 
+                            Utilities.GetFormattedSQLDateTime(rws.CalibrationDueDate) + "', '" + (rws.CertificateNumber ?? "").Replace("'", "''") + "', '" +
                             rws.LocalizedCalibrationDate + "', N'" + 
                             rws.Description1.Replace("'","''") + "', N'" + 
                             rws.Description2.Replace("'", "''") + "', N'" + 
@@ -666,7 +666,7 @@ namespace DataAccess.DAO
                         cr.ReportThermalFields.Test2StandardDeviation + "', " + "'" + cr.ReportThermalFields.Test2Uncertainty + "', " + "'" + cr.ReportThermalFields.Test2Average + "', " + "'" +
                         cr.ReportThermalFields.Test2Result + "', " + "'" + cr.ReportThermalFields.Test3StandardDeviation + "', " + "'" + cr.ReportThermalFields.Test3Uncertainty + "', " + "'" +
                         cr.ReportThermalFields.Test3Average + "', " + "'" + cr.ReportThermalFields.Test3Result + "', " + "'" + cr.ReportThermalFields.ReferenceWeight + "', " + "'" +
-                        cr.ReportThermalFields.WeighingSystemStandardDeviation + "', " + "'" + cr.ReportThermalFields.WeighingSystemUncertainty + "', " + "'" + cr.ReportThermalFields.Material + "', " + "'" +
+                        cr.ReportThermalFields.WeighingSystemStandardDeviation + "', " + "'" + cr.ReportThermalFields.WeighingSystemUncertainty + "', " + "'" + (cr.ReportThermalFields.Material ?? "").Replace("'", "''") + "', " + "'" +
                         cr.ReportThermalFields.MaterialExpirationDate + "', " + "'" + cr.ReportThermalFields.MaterialHeatFlow + "', " + "'" + cr.ReportThermalFields.MaterialLotNumber.Replace("'", "''") + "', " + "'" +
                         cr.ReportThermalFields.MaterialMeltingPoint + "', " + "'" + cr.ReportThermalFields.HeatFlowTolerance + "', " + "'" + cr.ReportThermalFields.FurnaceTolerance + "', " + "'" +
                         cr.ReportThermalFields.SampleTolerance + "'); ";
@@ -730,6 +730,7 @@ namespace DataAccess.DAO
             }
             catch (Exception ex)
             {
+                SQL = "";
                 string texto = "Error 702: " + ex.ToString();
                 new AuditLog() { Message = texto, MessageNumber = 702 }.add("CertificateReportDAO", true);
                 MessageBox.Show(texto, "Error");
