@@ -25,7 +25,7 @@ namespace DataAccess.DAO
 
             string sql = Utilities.GetDateFormat() +
                 "UPDATE CertificateReport SET " +
-                "ReportType = '" + cr.ReportType + "', " +
+                "ReportType = '" + cr.ReportType.Replace("'", "''") + "', " +
                 "DeviceSerialNumber = N'" + cr.DeviceSerialNumber.Replace("'", "''") + "', " +
                 "DeviceSerialNumber2 = N'" + cr.DeviceSerialNumber2.Replace("'", "''") + "', " +
                 "DeviceModel = N'" + cr.DeviceModel.Replace("'", "''") + "', " +
@@ -72,11 +72,11 @@ namespace DataAccess.DAO
                 "CalibrationDate = '" + Utilities.GetFormattedSQLDateTime(cr.CalibrationDate) + "', " +
                 "NextCalibrationDate = '" + Utilities.GetFormattedSQLDateTime(cr.NextCalibrationDate) + "', " +
                 "ServiceTechnician = N'" + cr.ServiceTechnician.Replace("'","''") + "', " +
-                "SoftwareVersion = '" + cr.SoftwareVersion + "', " +
+                "SoftwareVersion = '" + cr.SoftwareVersion.Replace("'", "''") + "', " +
                 "Remarks = N'" + cr.Remarks.Replace("'", "''") + "', " +
-                "CertificateTemplateUsed = N'" + cr.CertificateTemplateUsed + "', " +
+                "CertificateTemplateUsed = N'" + cr.CertificateTemplateUsed.Replace("'", "''") + "', " +
                 "TimesPrinted = " + cr.TimesPrinted + ", " +
-                "TicketNumber = '" + cr.TicketNumber + "', " +
+                "TicketNumber = '" + cr.TicketNumber.Replace("'", "''") + "', " +
                 "SourceOfSpecification = '" + cr.SourceOfSpecification + "', " +
                 "ExpansionCoefficient = '" + cr.ExpansionCoefficient + "', " +
                 "AsLeftTest = " + (cr.AsLeftTest ? "1" : "0") + ", " +
@@ -256,7 +256,9 @@ namespace DataAccess.DAO
                         {
                             sql = sql + "INSERT INTO ReportShiftTest (CertificateReportID, AsFound, ShiftRange, ShiftTestType, ShiftCenter1, ShiftLeftFront, ShiftLeftRear, ShiftRightRear, ShiftRightFront, ShiftCenter2, ShiftMaxError, ShiftAllowableError, ShiftWithinSpecs, " + 
                                 "ShiftNotApplicable, ShiftComments, ShiftWeightsApplied, ShiftRoundPlatform, Position5, Position6, Position7, Position8, Position9, Position10, Deviation1, Deviation2, Deviation3, Deviation4, Deviation5, Deviation6, Deviation7, Deviation8, Deviation9, Deviation10, " +
-                                "Error1, Error2, Error3, Error4, Error5, Error6, Error7, Error8, Error9, Error10, ShiftMaxDeviation, CMV, PreTareReading, PlatterFrontPosition, CenterError) " +
+                                "Error1, Error2, Error3, Error4, Error5, Error6, Error7, Error8, Error9, Error10, " +
+                                "CorrectedReading1, CorrectedReading2, CorrectedReading3, CorrectedReading4, CorrectedReading5, CorrectedReading6, CorrectedReading7, CorrectedReading8, CorrectedReading9, CorrectedReading10, " +
+                                "ShiftMaxDeviation, CMV, PreTareReading, PlatterFrontPosition, CenterError) " +
                             " VALUES ('" + cr.CertificateReportID + "', " + (shift.AsFound ? "1" : "0") + ", " + shift.ShiftRange + ", '" + shift.ShiftTestType + "'" +
                             ", '" + shift.ShiftCenter1 +  "', '" + shift.ShiftLeftFront + "', '" + shift.ShiftLeftRear + "', '" + shift.ShiftRightRear + "', '" +
                             shift.ShiftRightFront + "', '" + shift.ShiftCenter2 + "', '" + shift.ShiftMaxError + "', '" + shift.ShiftAllowableError + "', " + (shift.ShiftWithinSpecs ? "1" : "0") +
@@ -264,6 +266,7 @@ namespace DataAccess.DAO
                             ", '" + shift.Position5 + "', '" + shift.Position6 + "', '" + shift.Position7 + "', '" + shift.Position8 + "', '" + shift.Position9 + "', '" + shift.Position10 + "', '" + shift.Deviation1 + "', '" + shift.Deviation2 + "', '" +
                             shift.Deviation3 + "', '" + shift.Deviation4 + "', '" + shift.Deviation5 + "', '" + shift.Deviation6 + "', '" + shift.Deviation7 + "', '" + shift.Deviation8 + "', '" + shift.Deviation9 + "', '" + shift.Deviation10 + "', '" + 
                             shift.Error1 + "', '" + shift.Error2 + "', '" + shift.Error3 + "', '" + shift.Error4 + "', '" + shift.Error5 + "', '" + shift.Error6 + "', '" + shift.Error7 + "', '" + shift.Error8 + "', '" + shift.Error9 + "', '" + shift.Error10 + "', '" +
+                            shift.CorrectedReading1 + "', '" + shift.CorrectedReading2 + "', '" + shift.CorrectedReading3 + "', '" + shift.CorrectedReading4 + "', '" + shift.CorrectedReading5 + "', '" + shift.CorrectedReading6 + "', '" + shift.CorrectedReading7 + "', '" + shift.CorrectedReading8 + "', '" + shift.CorrectedReading9 + "', '" + shift.CorrectedReading10 + "', '" +
                             shift.ShiftMaxDeviation + "', '" + shift.CMV + "', '" + shift.PreTareReading + "', '" + shift.PlatterFrontPosition + "', '" + shift.CenterError + "'); ";
                         }
                     }
@@ -516,7 +519,7 @@ namespace DataAccess.DAO
                 if (repeat != null)
                 {
 
-                    string sqlTest = "SELECT * FROM ReportRepeatability WHERE CertificateReportID = '" + cr.CertificateReportID + "' AND AsFound = " + (repeat.AsFound ? "1":"0") + ";";
+                    string sqlTest = "SELECT * FROM ReportRepeatability WHERE CertificateReportID = '" + cr.CertificateReportID + "' AND AsFound = " + (repeat.AsFound ? "1":"0") + " AND Range = " + repeat.Range + " AND TestRun = " + repeat.TestRun + ";";
                     DataSet ds = DAO.MC2DAO.GetMC2DAO().RunCommand(sqlTest);
                     if (ds.Tables.Count > 0)
                     {
@@ -679,6 +682,7 @@ namespace DataAccess.DAO
                             "TargetTemp4 = '" + temp21.TargetTemp4 + "', " +
                             "TargetTemp5 = '" + temp21.TargetTemp5 + "', " +
                             "ToleranceAbove = '" + temp21.ToleranceAbove + "', " +
+                            "ToleranceBelow = '" + temp21.ToleranceBelow + "', " +
                             "WithinSpecs = " + (temp21.WithinSpecs ? "1" : "0") + ", " +
                             "DisplayedValue1 = '" + temp21.DisplayedValue1 + "', " +
                             "DisplayedValue2 = '" + temp21.DisplayedValue2 + "', " +
@@ -714,7 +718,7 @@ namespace DataAccess.DAO
                 btc = cr.BTCArray[l];
                 if (btc != null)
                 {
-                    string sqlTest = "SELECT * FROM ReportBTC WHERE CertificateReportID = '" + cr.CertificateReportID + "' ORDER BY [Order];";
+                    string sqlTest = "SELECT * FROM ReportBTC WHERE CertificateReportID = '" + cr.CertificateReportID + "' AND [Order] = " + btc.Order + " ORDER BY [Order];";
                     DataSet ds = DAO.MC2DAO.GetMC2DAO().RunCommand(sqlTest);
                     if (ds.Tables.Count > 0)
                     {
@@ -777,7 +781,7 @@ namespace DataAccess.DAO
                         {
                             // update
                             sql = sql + "UPDATE ReportUSP SET InnerDraftShield = N'" + usp.InnerDraftShield + "', AutoZero = N'" + usp.AutoZero + "', StabilityDetector = N'" + usp.StabilityDetector +
-                            "', VibrationAdapter = N'" + usp.VibrationAdapter + "', RepeatabilityAdapter = N'" + usp.RepeatabilityAdapter + "', IntegrationTime = N'" +
+                            "', VibrationAdapter = N'" + usp.VibrationAdapter + "', WeighingProcessAdapter = N'" + usp.WeighingProcessAdapter + "', RepeatabilityAdapter = N'" + usp.RepeatabilityAdapter + "', IntegrationTime = N'" +
                             usp.IntegrationTime + "', WeighingMode = N'" + usp.WeighingMode + "', ValueRelease = N'" + usp.ValueRelease + "', Environment = N'" + usp.Environment +
                             "', Waag = N'" + usp.Waag + "', DeltaDisplay = N'" + usp.DeltaDisplay + "', Doorway = N'" + usp.Doorway + "', Range = N'" + usp.Range + "', ReadabilityFine = N'" + usp.ReadabilityFine +
                             "', Readabilityd = N'" + usp.Readabilityd + "', ReadabilityAdapter = N'" + usp.Readability + "', ShelfDraftShield = N'" + usp.ShelfDraftShield + "', Luftung = '" + usp.Luftung +
@@ -813,7 +817,7 @@ namespace DataAccess.DAO
                         {
                             // update
                             sql = sql + "UPDATE ReportMinWeigh SET InnerDraftShield = N'" + minweigh.InnerDraftShield + "', AutoZero = N'" + minweigh.AutoZero + "', StabilityDetector = N'" + minweigh.StabilityDetector +
-                            "', VibrationAdapter = N'" + minweigh.VibrationAdapter + "', RepeatabilityAdapter = N'" + minweigh.RepeatabilityAdapter + "', IntegrationTime = N'" +
+                            "', VibrationAdapter = N'" + minweigh.VibrationAdapter + "', WeighingProcessAdapter = N'" + minweigh.WeighingProcessAdapter + "', RepeatabilityAdapter = N'" + minweigh.RepeatabilityAdapter + "', IntegrationTime = N'" +
                             minweigh.IntegrationTime + "', WeighingMode = N'" + minweigh.WeighingMode + "', ValueRelease = N'" + minweigh.ValueRelease + "', Environment = N'" + minweigh.Environment +
                             "', Waag = N'" + minweigh.Waag + "', DeltaDisplay = N'" + minweigh.DeltaDisplay + "', Doorway = N'" + minweigh.Doorway + "', Range = N'" + minweigh.Range + "', ReadabilityFine = N'" + minweigh.ReadabilityFine +
                             "', Readabilityd = N'" + minweigh.Readabilityd + "', ReadabilityAdapter = N'" + minweigh.Readability + "', ShelfDraftShield = N'" + minweigh.ShelfDraftShield + "', Luftung = '" + minweigh.Luftung +
@@ -939,7 +943,7 @@ namespace DataAccess.DAO
                 if (chart != null)
                 {
                     sql = sql + "INSERT INTO ReportChart (CertificateReportID, WeighingRange, Uncertainty, [Order]) " +
-                    " VALUES ('" + cr.CertificateReportID + "', " + chart.WeighingRange + ", " + chart.Uncertainty + ", " + chart.Order + ");";
+                    " VALUES ('" + cr.CertificateReportID + "', " + chart.WeighingRange.ToString().Replace(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, ".") + ", " + chart.Uncertainty.ToString().Replace(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, ".") + ", " + chart.Order + ");";
                 }
             }
 
@@ -1050,9 +1054,9 @@ namespace DataAccess.DAO
                 weightSet = cr.WeightSetArray[x];
                 if (weightSet != null)
                 {
-                    sql = sql + "UPDATE ReportWeightSet SET WeightSetNumber = N'" + weightSet.WeightSetNumber + "', WeightClassType = '" + weightSet.WeightClassType + "', NISTTraceabilityNumber = N'" + weightSet.NISTTraceabilityNumber.Replace("'", "''") + "', CalibrationDate = '" + Utilities.GetFormattedSQLDateTime(weightSet.CalibrationDate) + "', CalibratedBy = '" + weightSet.CalibratedBy + "', CalibrationDueDate = '" + Utilities.GetFormattedSQLDateTime(weightSet.CalibrationDueDate) 
+                    sql = sql + "UPDATE ReportWeightSet SET WeightSetNumber = N'" + weightSet.WeightSetNumber.Replace("'", "''") + "', WeightClassType = '" + weightSet.WeightClassType + "', NISTTraceabilityNumber = N'" + weightSet.NISTTraceabilityNumber.Replace("'", "''") + "', CalibrationDate = '" + Utilities.GetFormattedSQLDateTime(weightSet.CalibrationDate) + "', CalibratedBy = '" + weightSet.CalibratedBy.Replace("'", "''") + "', CalibrationDueDate = '" + Utilities.GetFormattedSQLDateTime(weightSet.CalibrationDueDate) 
                     + "', LocalizedCalibrationDate = '" + weightSet.LocalizedCalibrationDate + "', Description1 = N'" + weightSet.Description1.Replace("'", "''") + "', Description2 = N'" + weightSet.Description2.Replace("'", "''") + "', Description3 = N'" + weightSet.Description3.Replace("'", "''") + "', ClassOIML = N'" + weightSet.ClassOIML + "', CalibrationDateLocalized = N'" + Utilities.GetLocalizedDateTime(weightSet.CalibrationDate) + "', CalibrationDateDueLocalized = N'" + Utilities.GetLocalizedDateTime(weightSet.CalibrationDueDate) + "'" +
-                        "  WHERE CertificateReportID = '" + cr.CertificateReportID + "' AND WeightSetNumber = '" + weightSet.WeightSetNumber + "'; ";
+                        "  WHERE CertificateReportID = '" + cr.CertificateReportID + "' AND WeightSetNumber = '" + weightSet.WeightSetNumber.Replace("'", "''") + "'; ";
                 }
             }
 
@@ -1105,7 +1109,7 @@ namespace DataAccess.DAO
                     + cr.ReportThermalFields.Test2StandardDeviation + "', Test2Uncertainty = '" + cr.ReportThermalFields.Test2Uncertainty + "', Test2Average = '" + cr.ReportThermalFields.Test2Average + "', Test2Result = '"
                     + cr.ReportThermalFields.Test2Result + "', Test3StandardDeviation = '" + cr.ReportThermalFields.Test3StandardDeviation + "', Test3Uncertainty = '" + cr.ReportThermalFields.Test3Uncertainty + "', Test3Average = '"
                     + cr.ReportThermalFields.Test3Average + "', Test3Result = '" + cr.ReportThermalFields.Test3Result + "', WeighingSystemStandardDeviation = '" + cr.ReportThermalFields.WeighingSystemStandardDeviation + "', WeighingSystemUncertainty = '"
-                    + cr.ReportThermalFields.WeighingSystemUncertainty + "', ReferenceWeight = '" + cr.ReportThermalFields.ReferenceWeight + "', Material = '" + cr.ReportThermalFields.Material + "', MaterialExpirationDate = '" 
+                    + cr.ReportThermalFields.WeighingSystemUncertainty + "', ReferenceWeight = '" + cr.ReportThermalFields.ReferenceWeight + "', Material = '" + cr.ReportThermalFields.Material.Replace("'", "''") + "', MaterialExpirationDate = '" 
                     + cr.ReportThermalFields.MaterialExpirationDate + "', MaterialHeatFlow = '" + cr.ReportThermalFields.MaterialHeatFlow + "', MaterialLotNumber = '" + cr.ReportThermalFields.MaterialLotNumber.Replace("'", "''") + "', "
                     + "MaterialMeltingPoint = '" + cr.ReportThermalFields.MaterialMeltingPoint + "', HeatFlowTolerance = '" + cr.ReportThermalFields.HeatFlowTolerance + "', FurnaceTolerance = '" + cr.ReportThermalFields.FurnaceTolerance + "', "
                     + "SampleTolerance = '" + cr.ReportThermalFields.SampleTolerance + "' WHERE CertificateReportID = '" + cr.CertificateReportID + "'; ";
@@ -1115,7 +1119,7 @@ namespace DataAccess.DAO
             // ReportMetalDetection
             if (cr.ReportType == "MD")
             {
-                sql = sql + "UPDATE ReportMetalDetection SET VisitReferenceNumber = '" + cr.ReportMetalDetectionFields.VisitReferenceNumber
+                sql = sql + "UPDATE ReportMetalDetection SET VisitReferenceNumber = '" + cr.ReportMetalDetectionFields.VisitReferenceNumber.Replace("'", "''")
                     + "'  WHERE CertificateReportID = '" + cr.CertificateReportID + "'; ";
             }
 
