@@ -139,7 +139,7 @@ namespace DataAccess.DAO
                 sql += "DELETE FROM ReportAdjustments WHERE CertificateReportID = @CertificateReportID;";
                 sql += "DELETE FROM ReportUncertaintyES WHERE CertificateReportID = @CertificateReportID;";
                 sql += "DELETE FROM ReportTareTest WHERE CertificateReportID = @CertificateReportID;";
-                sql += "DELETE FROM TempReportUncertaintySCC WHERE CertificateReportID = @CertificateReportID;";
+                sql += "DELETE FROM ReportUncertaintySCC WHERE CertificateReportID = @CertificateReportID;";
 
                 // Thermal rows are removed from the detail tables before ReportThermal itself.
                 sql += "DELETE FROM ReportThermalUncertaintyData WHERE CertificateReportID = @CertificateReportID;";
