@@ -96,6 +96,7 @@ namespace DataAccess.DAO
                 AL.add("CertificateTemplateDAO", true);
                 MessageBox.Show(m, "Error");
             }
+            loct = Array.FindAll(loct, t => t != null);
             // count the number of unique report names in the database
             int TCount = 0;
             // A template counts only if no later row has the same ReportName, so the last
