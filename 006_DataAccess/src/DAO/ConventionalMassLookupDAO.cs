@@ -124,6 +124,7 @@ namespace DataAccess.DAO
                     al.MessageNumber = 505;
                     al.add("CMVLookupDAO", true);
                     MessageBox.Show(errTxt, "Error");
+                    return -1.0;
                 }
 
             }
@@ -187,6 +188,7 @@ namespace DataAccess.DAO
                     al.MessageNumber = 505;
                     al.add("CMVLookupDAO", true);
                     MessageBox.Show(errTxt, "Error");
+                    return -1.0;
                 }
             }
 
@@ -250,6 +252,7 @@ namespace DataAccess.DAO
                     al.MessageNumber = 505;
                     al.add("CMVLookupDAO", true);
                     MessageBox.Show(errTxt, "Error");
+                    return -1.0;
                 }
             }
 
@@ -324,6 +327,7 @@ namespace DataAccess.DAO
                     al.MessageNumber = 505;
                     al.add("CMVLookupDAO", true);
                     MessageBox.Show(errTxt, "Error");
+                    return "";
                 }
 
             }
