@@ -82,9 +82,9 @@ namespace DataAccess.DAO
                     if (dt.Rows.Count > 0)
                     {
                         DataRow dr = dt.Rows[0];
-                        thisObdaNexCustomer.Phone = (string)dr["Phone"];
-                        thisObdaNexCustomer.Contact = (string)dr["Contact"];
-                        thisObdaNexCustomer.Email = (string)dr["Email"];
+                        thisObdaNexCustomer.Phone = DSMUtilities.Utilities.ConvertNullableToString(dr["Phone"]);
+                        thisObdaNexCustomer.Contact = DSMUtilities.Utilities.ConvertNullableToString(dr["Contact"]);
+                        thisObdaNexCustomer.Email = DSMUtilities.Utilities.ConvertNullableToString(dr["Email"]);
                         thisObdaNexCustomer.CustomerDataChanged = (bool)dr["CustomerDataChanged"];
                     }
                 }
@@ -283,7 +283,7 @@ namespace DataAccess.DAO
             string mySQL = "SELECT Contact FROM Customer WHERE LocationNumber = '" + LocationNumber.Replace("'", "''") + "'";
             DataSet ds = MC2DAO.GetMC2DAO().RunCommand(mySQL);
 
-            if (ds.Tables.Count > 0)
+            if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 return true;
 
             return false;
