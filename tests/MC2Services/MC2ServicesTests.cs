@@ -77,7 +77,7 @@ namespace ObdaNex.Tests
 			string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
 			Device device = Device.GetDeviceBySerialNumberAndCustomer("X555001", "100300", "", "", false);
 			device.DeptRoom = "Room " + tag;
-			device.DeviceDataHasChanged = true;
+			device.DeviceObdaNexDataHasChanged = true;
 			Assert.IsTrue(device.AddUpdate(), "device saved");
 			Customer customer = Customer.getCustomerByLocation("100300");
 			customer.Contact = "Contact " + tag;

@@ -443,7 +443,7 @@ namespace DataAccess.DAO {
 
                 // ToList runs the whole query before the finally block closes the session. A lazy
                 // sequence would make its service calls after the session is closed.
-                return devices.Where(x => x.Model.ModelType.Name == modelType).Select(device => AppendObdaNexDeviceData(device, includeSpecificationData, specification, certificateType, false)).ToList();
+                return devices.Where(x => x.Model != null && x.Model.ModelType.Name == modelType).Select(device => AppendObdaNexDeviceData(device, includeSpecificationData, specification, certificateType, false)).ToList();
             } finally {
                 extendedSessionProxy.Call(x => x.CloseSession());
             }
@@ -1055,7 +1055,7 @@ namespace DataAccess.DAO {
                 + "udf_string_3 = '"+ (String.IsNullOrEmpty(thisDevice.udf_string_3) ? "" : thisDevice.udf_string_3.Replace("'", "''")) +"', udf_string_4 = N'"+ (String.IsNullOrEmpty(thisDevice.udf_string_4) ? "" : thisDevice.udf_string_4.Replace("'", "''")) +"', "
                 + "udf_string_5 = N'"+ (String.IsNullOrEmpty(thisDevice.udf_string_5) ? "" : thisDevice.udf_string_5.Replace("'", "''")) +"', udf_string_6 = N'"+ (String.IsNullOrEmpty(thisDevice.udf_string_6) ? "" : thisDevice.udf_string_6.Replace("'", "''")) +"', udf_string_7 = N'"+ (String.IsNullOrEmpty(thisDevice.udf_string_7) ? "" : thisDevice.udf_string_7.Replace("'", "''")) +"', udf_string_8 = N'"+ (String.IsNullOrEmpty(thisDevice.udf_string_8) ? "" : thisDevice.udf_string_8.Replace("'", "''")) +"', udf_string_9 = N'"+ (String.IsNullOrEmpty(thisDevice.udf_string_9) ? "" : thisDevice.udf_string_9.Replace("'", "''")) +"', udf_string_10 = N'"+ (String.IsNullOrEmpty(thisDevice.udf_string_10) ? "" : thisDevice.udf_string_10.Replace("'", "''")) +"', "
                 + "LastTimeShiftPlatterPosition = '" + EscapeSql(thisDevice.LastTimeShiftPlatterPosition) + "', Class = '" + EscapeSql(thisDevice.Class) + "', Memo = N'" + (thisDevice.Memo == null ? "" : Utilities.ReplaceForDb(thisDevice.Memo)) + "', LastTimeCLRConfiguration = '" + EscapeSql(thisDevice.LastTimeCLRConfiguration) + "', "
-                + "ReportType = '" + EscapeSql(thisDevice.ReportType) + "', Specification = '" + EscapeSql(thisDevice.Specification) + "', ProductDescription = '" + Utilities.ReplaceForDb(thisDevice.ProductDescription) + "', ProductID = '" + Utilities.ReplaceForDb(thisDevice.ProductID) + "', DeviceDataHasChanged = " + (thisDevice.DeviceDataHasChanged ? "1" : "0") + ", SubstitutionUsed = " + (thisDevice.SubstitutionUsed ? "1" : "0") + " " 
+                + "ReportType = '" + EscapeSql(thisDevice.ReportType) + "', Specification = '" + EscapeSql(thisDevice.Specification) + "', ProductDescription = '" + Utilities.ReplaceForDb(thisDevice.ProductDescription) + "', ProductID = '" + Utilities.ReplaceForDb(thisDevice.ProductID) + "', DeviceDataHasChanged = " + (thisDevice.DeviceObdaNexDataHasChanged ? "1" : "0") + ", SubstitutionUsed = " + (thisDevice.SubstitutionUsed ? "1" : "0") + " " 
                 + "WHERE SerialNumber = '" + Utilities.ReplaceForDb(thisDevice.SerialNumber) + "' AND Specification = '"+ EscapeSql(thisDevice.Specification) +"' AND ReportType='" + EscapeSql(thisDevice.ReportType) + "' AND CustomerLocationNumber = '" + Utilities.ReplaceForDb(thisDevice.CustomerLocationNumber) + "';";
 
             MC2DAO.GetMC2DAO().RunCommand(sqlCommand);
