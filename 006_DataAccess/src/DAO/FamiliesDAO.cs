@@ -100,8 +100,8 @@ namespace DataAccess.DAO
         }
 
         /// <summary>
-        /// Booleans are written as 1 and 0 for bit columns. The Family name is not part of this
-        /// insert.
+        /// Booleans are written as 1 and 0 for bit columns. The Family name is inserted with the
+        /// options.
         /// </summary>
         public static bool addFamily(Families thisFamily)
         {
@@ -109,9 +109,10 @@ namespace DataAccess.DAO
 
             try
             {
-                string sql = "INSERT INTO Families (ASD, Autozero, DeltaDisplay, Doorway, Environment, InnerDraftShield, IntegrationTime, Range, " +
+                string sql = "INSERT INTO Families (Family, ASD, Autozero, DeltaDisplay, Doorway, Environment, InnerDraftShield, IntegrationTime, Range, " +
                 "RepeatabilityAdapter, Readabilityd, ReadabilityFine, Readability, ScalesPan, ShelfDraftShield, ValueRelease, Vibration, WeighingMode, WeighingProcess) " +
-                "VALUES (" + (thisFamily.StabilityDetector ? "1" : "0") + ", " +
+                "VALUES ('" + (thisFamily.Family ?? "").Replace("'", "''") + "', " +
+                (thisFamily.StabilityDetector ? "1" : "0") + ", " +
                 (thisFamily.AutoZero ? "1" : "0") + ", " +
                 (thisFamily.DeltaDisplay ? "1" : "0") + ", " +
                 (thisFamily.Doorway ? "1" : "0") + ", " +
@@ -152,27 +153,26 @@ namespace DataAccess.DAO
 
             try
             {
-                // Booleans are concatenated as "True" and "False", some quoted and some bare. The
-                // SQL parsing of these values depends on the server.
+                // Booleans are written as 1 and 0 for bit columns.
                 string sql = "UPDATE Families SET " +
-                "ASD = '" + thisFamily.StabilityDetector +
-                "', AutoZero = " + thisFamily.AutoZero +
-                ", DeltaDisplay = '" + thisFamily.DeltaDisplay +
-                "', Doorway = '" + thisFamily.Doorway +
-                "', Environment = " + thisFamily.Environment +
-                ", InnerDraftShield = " + thisFamily.InnerDraftShield +
-                ", IntegrationTime = " + thisFamily.IntegrationTime +
-                ", Range = " + thisFamily.Range +
-                ", Readability = " + thisFamily.Readability +
-                ", ReadabilityFine = " + thisFamily.ReadabilityFine +
-                ", Readabilityd = " + thisFamily.Readabilityd +
-                ", RepeatabilityAdapter = " + thisFamily.RepeatabilityAdapter +
-                ", ScalesPan = " + thisFamily.Waag +
-                ", ShelfDraftShield = " + thisFamily.ShelfDraftShield +
-                ", ValueRelease = " + thisFamily.ValueRelease +
-                ", Vibration = " + thisFamily.VibrationAdapter +
-                ", WeighingMode = " + thisFamily.WeighingMode +
-                ", WeighingProcess = " + thisFamily.WeighingProcessAdapter +
+                "ASD = " + (thisFamily.StabilityDetector ? "1" : "0") +
+                ", AutoZero = " + (thisFamily.AutoZero ? "1" : "0") +
+                ", DeltaDisplay = " + (thisFamily.DeltaDisplay ? "1" : "0") +
+                ", Doorway = " + (thisFamily.Doorway ? "1" : "0") +
+                ", Environment = " + (thisFamily.Environment ? "1" : "0") +
+                ", InnerDraftShield = " + (thisFamily.InnerDraftShield ? "1" : "0") +
+                ", IntegrationTime = " + (thisFamily.IntegrationTime ? "1" : "0") +
+                ", Range = " + (thisFamily.Range ? "1" : "0") +
+                ", Readability = " + (thisFamily.Readability ? "1" : "0") +
+                ", ReadabilityFine = " + (thisFamily.ReadabilityFine ? "1" : "0") +
+                ", Readabilityd = " + (thisFamily.Readabilityd ? "1" : "0") +
+                ", RepeatabilityAdapter = " + (thisFamily.RepeatabilityAdapter ? "1" : "0") +
+                ", ScalesPan = " + (thisFamily.Waag ? "1" : "0") +
+                ", ShelfDraftShield = " + (thisFamily.ShelfDraftShield ? "1" : "0") +
+                ", ValueRelease = " + (thisFamily.ValueRelease ? "1" : "0") +
+                ", Vibration = " + (thisFamily.VibrationAdapter ? "1" : "0") +
+                ", WeighingMode = " + (thisFamily.WeighingMode ? "1" : "0") +
+                ", WeighingProcess = " + (thisFamily.WeighingProcessAdapter ? "1" : "0") +
                 " WHERE Family = '" + (thisFamily.Family ?? "").Replace("'", "''") + "'";
 
                 MC2DAO.GetMC2DAO().RunCommand(sql);
