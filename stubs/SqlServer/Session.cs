@@ -31,6 +31,7 @@ sealed class Session
 	int packetSize = 4096;
 	byte packetId;
 	string loginDb, db, dateFormat = "mdy";
+	bool xactAbort;
 
 	public Session(TcpClient client, Store store)
 	{
@@ -57,6 +58,7 @@ sealed class Session
 				{
 					db = loginDb;
 					dateFormat = "mdy";
+					xactAbort = false;
 				}
 				int h = data.Length >= 4 ? BitConverter.ToInt32(data, 0) : 0;
 				if (type == 0x01) Send(Execute(Encoding.Unicode.GetString(data, h, data.Length - h), null, false));
@@ -188,6 +190,7 @@ sealed class Session
 			SqliteConnection cn = null;
 			SqliteTransaction tx = null;
 			Stmt st = null;
+			var vars = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
 			try
 			{
 				foreach (var stmt in TSql.Split(sql))
@@ -202,9 +205,22 @@ sealed class Session
 						w.Done(done, 0x01, 0, 0);
 						continue;
 					}
+					if (st.Kind == "tran")
+					{
+						// The batch already runs in one transaction per database.
+						w.Done(done, 0x01, 0, 0);
+						continue;
+					}
+					if (st.Kind == "declare")
+					{
+						vars[st.Arg] = DBNull.Value;
+						w.Done(done, 0x01, 0, 0);
+						continue;
+					}
 					if (st.Kind == "set")
 					{
 						if (st.Arg == "DATEFORMAT") dateFormat = st.Text.ToLowerInvariant();
+						if (st.Arg == "XACT_ABORT") xactAbort = st.Text.Equals("ON", StringComparison.OrdinalIgnoreCase);
 						w.Done(done, 0x01, 0, 0);
 						continue;
 					}
@@ -229,6 +245,14 @@ sealed class Session
 						continue;
 					}
 					using var cmd = new SqliteCommand(st.Text, cn, tx);
+					foreach (var (name, value) in vars)
+						cmd.Parameters.AddWithValue(name, value);
+					if (st.Kind == "var")
+					{
+						vars[st.Arg] = cmd.ExecuteScalar() ?? DBNull.Value;
+						w.Done(done, 0x01, 0, 0);
+						continue;
+					}
 					foreach (var (name, value) in args ?? new())
 						cmd.Parameters.AddWithValue(name, value switch
 						{
@@ -248,6 +272,12 @@ sealed class Session
 				var (number, message) = e is SqlError se ? (se.Number, se.Message) : e is SqliteException le ? Map(le) : (50000, e.Message);
 				Console.Error.WriteLine($"error {number}: {message} in: {st?.Text}");
 				w.Error(number, message);
+				if (xactAbort)
+				{
+					// SET XACT_ABORT ON: an error rolls back what the batch did.
+					tx?.Rollback();
+					tx = null;
+				}
 				w.Done(done, 0x02, 0, 0);
 			}
 			finally

@@ -1,5 +1,6 @@
 // Stands for SQL Server's T-SQL dialect: turns the T-SQL forms the program sends (TOP n, N'..', [names],
-// ISNULL, string +, TRUNCATE TABLE, BULK INSERT, DELETE without FROM, INSERT without INTO, USE, SET, IDENTITY, case-insensitive text columns, qualified names in an
+// ISNULL, string +, TRUNCATE TABLE, BULK INSERT, DELETE without FROM, INSERT without INTO, USE, SET, BEGIN/COMMIT TRAN, IDENTITY, DECLARE @v / SET @v = ... /
+// SCOPE_IDENTITY(), case-insensitive text columns, qualified names in an
 // INSERT column list, which SQL Server ignores) into SQLite statements.
 using System.Text;
 
@@ -40,6 +41,9 @@ static class TSql
 		while (i < t.Count)
 		{
 			if (Is(t, i, "USE") && i + 1 < t.Count) { res.Add(new Stmt("use", t[i + 1].S, null)); i += 2; }
+			else if ((Is(t, i, "BEGIN") || Is(t, i, "COMMIT")) && (Is(t, i + 1, "TRAN") || Is(t, i + 1, "TRANSACTION"))) { res.Add(new Stmt("tran", null, null)); i += 2; }
+			else if (Is(t, i, "DECLARE") && i + 1 < t.Count && t[i + 1].K == K.Param) { res.Add(new Stmt("declare", t[i + 1].S, null)); return; }
+			else if (Is(t, i, "SET") && i + 3 < t.Count && t[i + 1].K == K.Param && Is(t, i + 2, "=")) { res.Add(new Stmt("var", t[i + 1].S, "SELECT " + Translate(t.GetRange(i + 3, t.Count - i - 3), new List<string>()))); return; }
 			else if (Is(t, i, "SET") && i + 2 < t.Count) { res.Add(new Stmt("set", t[i + 1].S.ToUpperInvariant(), t[i + 2].S)); i += 3; }
 			else break;
 		}
@@ -85,6 +89,8 @@ static class TSql
 		{
 			if (Is(o, i, "ISNULL") && Is(o, i + 1, "("))
 				o[i] = new Tok(K.Word, "IFNULL");
+			else if (Is(o, i, "SCOPE_IDENTITY") && Is(o, i + 1, "("))
+				o[i] = new Tok(K.Word, "last_insert_rowid");
 			else if (Is(o, i, "+") && ((i > 0 && o[i - 1].K == K.Str) || (i + 1 < o.Count && o[i + 1].K == K.Str)))
 				o[i] = new Tok(K.Punct, "||");
 			else if (Is(o, i, "SELECT"))

@@ -16,7 +16,7 @@ namespace DataAccess.DAO
             var initialSetup = new InitialSetup();
             var ds = MC2DAO.GetMC2DAO().RunCommand(sql);
 
-            if (ds.Tables.Count > 0)
+            if (ds != null && ds.Tables.Count > 0)
             {
                 var dt = ds.Tables[0];
                 if (dt.Rows.Count > 0)
@@ -37,7 +37,7 @@ namespace DataAccess.DAO
             var sql = "SELECT TOP 1 PictureName FROM InitialSetup";
 
             var ds = MC2DAO.GetMC2DAO().RunCommand(sql);
-            if (ds.Tables.Count > 0)
+            if (ds != null && ds.Tables.Count > 0)
             {
                 var dt = ds.Tables[0];
                 if (dt.Rows.Count > 0)
@@ -59,16 +59,16 @@ namespace DataAccess.DAO
                 // The delete and the insert run as one batch to keep a single profile row. Address
                 // text uses N prefixes for Unicode, while PictureName does not. A null Title or
                 // address throws and is reported as error 801.
-                var sql = "DELETE FROM InitialSetup; INSERT INTO InitialSetup " +
+                var sql = "SET XACT_ABORT ON; BEGIN TRAN; DELETE FROM InitialSetup; INSERT INTO InitialSetup " +
                 "(Title, Address1, Address2, Address3, Address4, PictureName) " +
                 "VALUES (N'" + iSetup.Title.Replace("'", "''") + "', " +
                 "N'" + iSetup.Address1.Replace("'", "''") + "', " +
                 "N'" + iSetup.Address2.Replace("'", "''") + "', " +
                 "N'" + iSetup.Address3.Replace("'", "''") + "', " +
                 "N'" + iSetup.Address4.Replace("'", "''") + "', " +
-                "'" + (iSetup.PictureName ?? "").Replace("'", "''") + "')";
+                "'" + (iSetup.PictureName ?? "").Replace("'", "''") + "'); COMMIT TRAN;";
 
-                MC2DAO.GetMC2DAO().RunNonQueryCommand ( sql );
+                added = MC2DAO.GetMC2DAO().RunNonQueryCommand ( sql ) > 0;
             }
             catch (Exception e)
             {
