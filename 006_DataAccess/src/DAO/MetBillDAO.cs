@@ -84,12 +84,12 @@ namespace DataAccess.DAO
                                    EscapeLiteral(metbill.Parts) + "','" +
                                    EscapeLiteral(metbill.Total) + "','" + metbill.Comments.Replace("'", "''") + "','" + EscapeLiteral(metbill.TechnicianID) + "','" + metbill.TechnicianName.Replace("'", "''") + "','" + 
                                    EscapeLiteral(metbill.ServiceQuantity1) + "','" + EscapeLiteral(metbill.ServiceQuantity2) + "','" + EscapeLiteral(metbill.ServiceQuantity3) + "','" + EscapeLiteral(metbill.ServiceItem1) + "','" + EscapeLiteral(metbill.ServiceItem2) + "','" + EscapeLiteral(metbill.ServiceItem3) + "','" +
-                                   EscapeLiteral(metbill.ServicePrice1) + "','" + EscapeLiteral(metbill.ServicePrice2) + "','" + EscapeLiteral(metbill.ServicePrice3) + "');";
+                                   EscapeLiteral(metbill.ServicePrice1) + "','" + EscapeLiteral(metbill.ServicePrice2) + "','" + EscapeLiteral(metbill.ServicePrice3) + "');" +
+                                   "DECLARE @NewMetBillID int; SET @NewMetBillID = SCOPE_IDENTITY();";
 
 
-            // Each child row takes MAX(MetBillID) from MetBill, so it is tied to the bill inserted
-            // just before it. This holds only while no other bill is inserted between the
-            // statements. Null entries are skipped.
+            // Each child row takes @NewMetBillID, the identity of the bill inserted by this batch.
+            // Null entries are skipped.
             for (int i = 0; i < metbill.DeviceArray.Count; i++)
             {
                 MetBill.MetBillDevice curDevice = (MetBill.MetBillDevice)metbill.DeviceArray[i];
@@ -101,7 +101,7 @@ namespace DataAccess.DAO
                     // column types.
                     commandString = commandString + "INSERT INTO MetBillDevice (MetBillID, SerialNumber, Model, " +
                                     "Department, Location, Warrenty, [Plan], Hours, Cost, [Order], Updated, Condition) " +
-                                    "SELECT MAX(MetBillID), '" +
+                                    "SELECT @NewMetBillID, '" +
                                     curDevice.SerialNumber.Replace("'", "''") + "', '" +
                                     curDevice.Model.Replace("'", "''") + "', '" +
 
@@ -113,7 +113,7 @@ namespace DataAccess.DAO
                                     EscapeLiteral(curDevice.Cost) + "', " +
                                     curDevice.Order + ", '" +
                                     EscapeLiteral(curDevice.Updated) + "', '" +
-                                    EscapeLiteral(curDevice.Condition) + "'  FROM MetBill;";
+                                    EscapeLiteral(curDevice.Condition) + "';";
                 }
             }
 
@@ -129,7 +129,7 @@ namespace DataAccess.DAO
                     commandString = commandString + "INSERT INTO MetBillPart (MetBillID, " +
                                     "PartNumber, Description, Quantity, " +
                                     "Price, Warehouse, ExtendedPrice, [Order], Discount) " +
-                                    "SELECT MAX(MetBillID), '" +
+                                    "SELECT @NewMetBillID, '" +
                                     curPart.PartNumber.Replace("'", "''") + "', '" +
                                     curPart.Description.Replace("'", "''") + "', " +
                                     curPart.Quantity + ", '" +
@@ -137,7 +137,7 @@ namespace DataAccess.DAO
                                     curPart.Warehouse.Replace("'", "''") + "', '" +
                                     EscapeLiteral(curPart.ExtendedPrice) + "', " +
                                     curPart.Order + ", '" +
-                                    EscapeLiteral(curPart.Discount) + "'  FROM MetBill;";
+                                    EscapeLiteral(curPart.Discount) + "';";
                 }
             }
             
@@ -147,17 +147,18 @@ namespace DataAccess.DAO
             {
                 commandString = commandString + "INSERT INTO MetBillCertDates (MetBillID, " +
                                 "CertDate, [Order]) " +
-                                "SELECT MAX(MetBillID), '" +
+                                "SELECT @NewMetBillID, '" +
                                 Utilities.GetFormattedSQLDateTime(metbill.CertificateDates[i]) + "', " +
-                                (i+1).ToString() + " FROM MetBill;";
+                                (i+1).ToString() + ";";
             }
             
 
+            DataSet ds;
             try
             {
-                // RunNonQueryCommand shows its own error box and returns 0 instead of throwing. A
-                // failed batch can therefore still go on to the ID lookup below.
-                MC2DAO.GetMC2DAO().RunNonQueryCommand(commandString);
+                // The batch ends by selecting the ID of the bill it inserted. RunCommand returns
+                // null instead of throwing when the batch fails.
+                ds = MC2DAO.GetMC2DAO().RunCommand(commandString + "SELECT @NewMetBillID AS 'MetBillID';");
             }
             catch (System.Exception e)
             {
@@ -168,12 +169,6 @@ namespace DataAccess.DAO
 
             try
             {
-                // Reads the highest ID rather than one tied to this insert. If another bill was
-                // saved in between, this returns that bill's ID. If MetBill is empty, MAX returns
-                // NULL and the int cast throws, which leads to -1.
-                commandString = "SELECT MAX(MetBillID) AS 'MetBillID' FROM MetBill;";
-                DataSet ds = MC2DAO.GetMC2DAO().RunCommand(commandString);
-
                 // RunCommand returns null on failure, so ds.Tables throws here and the catch
                 // returns -1.
                 if (ds.Tables.Count > 0)
