@@ -44,9 +44,8 @@ namespace DataAccess.DAO
             DSMInterface.Model modelDSM = ARM.GetModelWeighingConfiguration(modelName, configurationName, manufacturer);
             // Only the first configuration returned is inspected; the method treats the
             // configuration as defined when any one of eccentricity, linearity or repeatability
-            // settings is present. An empty configuration list gives false, but a null modelDSM is
-            // not guarded here.
-            isSynerexDefined = ((modelDSM.ConfigurationWeighings.Count != 0)
+            // settings is present. An empty configuration list or a null modelDSM gives false.
+            isSynerexDefined = ((modelDSM != null) && (modelDSM.ConfigurationWeighings.Count != 0)
                 && ((modelDSM.ConfigurationWeighings[0].Eccentricity != null)
                 || (modelDSM.ConfigurationWeighings[0].Linearity != null)
                 || (modelDSM.ConfigurationWeighings[0].Repeatability != null)));
@@ -436,11 +435,27 @@ namespace DataAccess.DAO
             //Load from DSM for the rest of needed information
             for (int i = 0; i < models.Length; i++)
             {
-                // Every database-loaded model is replaced by the DSM version, so database-only
-                // fields such as Description, Division, Obsolete and AutomaticDualRange are lost;
-                // entries become null where DSM lacks the configuration. After an exception
-                // mid-loop, unfilled array slots are null and dereferencing them here throws.
-                models[i] = MergeModelSources(ARM.GetModelWeighingConfiguration(models[i].ModelName, models[i].ConfigurationName, models[i].Manufacturer), models[i].ConfigurationName);
+                // Each database-loaded model takes the DSM version, keeping database-only fields
+                // such as Description, Division, Obsolete and AutomaticDualRange; entries keep
+                // their database values where DSM lacks the configuration. After an exception
+                // mid-loop, unfilled array slots stay null and are skipped here.
+                if (models[i] == null)
+                {
+                    continue;
+                }
+                Model merged = MergeModelSources(ARM.GetModelWeighingConfiguration(models[i].ModelName, models[i].ConfigurationName, models[i].Manufacturer), models[i].ConfigurationName);
+                if (merged != null)
+                {
+                    merged.ModelDescription = models[i].ModelDescription;
+                    merged.ProductType = models[i].ProductType;
+                    merged.Tolerance = models[i].Tolerance;
+                    merged.DataSource = models[i].DataSource;
+                    merged.Division = models[i].Division;
+                    merged.NativeID = models[i].NativeID;
+                    merged.Obsolete = models[i].Obsolete;
+                    merged.AutomaticDualRange = models[i].AutomaticDualRange;
+                    models[i] = merged;
+                }
             }
 
             return models;
