@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using DataAccess;
 
@@ -16,9 +17,9 @@ namespace DataAccess.DAO
             string strNominal = "";
             try
             {
-                // The double is appended with the current culture's formatting, so the SQL text
-                // depends on the machine's decimal separator.
-                string strSQL = "SELECT * FROM NominalLookup WHERE ReferenceWeight = " + referenceWeight;
+                // The double is appended with invariant formatting, so the SQL text does not
+                // depend on the machine's decimal separator.
+                string strSQL = "SELECT * FROM NominalLookup WHERE ReferenceWeight = " + referenceWeight.ToString(CultureInfo.InvariantCulture);
                 DataSet dsNominal = MC2DAO.GetMC2DAO().RunCommand(strSQL);
                 if (dsNominal.Tables.Count > 0)
                 {
