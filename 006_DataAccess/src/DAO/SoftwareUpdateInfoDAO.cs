@@ -118,7 +118,7 @@ namespace DataAccess.DAO
 				// string below is parsed in the expected order.
 				string dateFormat = Utilities.GetDateFormat();
 
-				// Add always returns true, even when the insert failed and the error was shown.
+				// Add returns false when the insert failed and the error was shown.
 				string str = dateFormat +
 					"INSERT INTO SoftwareUpdateInfo " +
 					" (DLLName, DownloadURL, DateUpdated) " +
@@ -127,13 +127,14 @@ namespace DataAccess.DAO
 					" '" + Escape(thisInfo.DownloadURL) + "', " +
 					" '" + Utilities.GetFormattedSQLDateTime(thisInfo.DateUpdated) + "') ";
                 
-				DataAccess.DAO.MC2DAO.GetMC2DAO().RunCommand(str);
+				retValue = DataAccess.DAO.MC2DAO.GetMC2DAO().RunCommand(str) != null;
 			} 
 			catch (Exception ex)
 			{
 				string message = "Error 524: " + ex.ToString();
 				new AuditLog() { Message = message, MessageNumber = 524 }.add("SoftwareUpdateInfoDAO", true);
 				MessageBox.Show(message, "Error");
+				retValue = false;
 			}
 
 			return retValue;		
@@ -154,13 +155,14 @@ namespace DataAccess.DAO
 					"DateUpdated = '" + Utilities.GetFormattedSQLDateTime(thisInfo.DateUpdated) + "' " +
 					"WHERE DLLName = '" + Escape(thisInfo.DLLName) + "'";
 
-				DataAccess.DAO.MC2DAO.GetMC2DAO().RunCommand(str);
+				retValue = DataAccess.DAO.MC2DAO.GetMC2DAO().RunCommand(str) != null;
 			} 
 			catch (Exception ex)
 			{
 				string message = "Error 524: " + ex.ToString();
 				new AuditLog() { Message = message, MessageNumber = 523 }.add("SoftwareUpdateInfoDAO", true);
 				MessageBox.Show(message, "Error");
+				retValue = false;
 			}
 
 			return retValue;		
