@@ -341,6 +341,7 @@ namespace DataAccess.DAO
 			}
 			catch (System.Exception ee){
 				ee.ToString ();
+				throw;
 			}
 
 			return strSQL;

@@ -22,8 +22,8 @@ namespace DataAccess.DAO
         /// <returns>True if the record was inserted into the table, false otherwise.</returns>
         public static bool AddTitratorReport(TitratorReport tr)
         {
-            string s = GetAddTitratorReportSQL(tr);
             try {
+                string s = GetAddTitratorReportSQL(tr);
                 ds = MC2DAO.GetMC2DAO().RunCommand(s);
             } catch(Exception e) {
                 // The number 702 is both the prefix of the shown text and the MessageNumber of the
