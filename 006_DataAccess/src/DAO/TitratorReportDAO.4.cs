@@ -1166,7 +1166,7 @@ namespace DataAccess.DAO
                         condSens.Measured5 = (string)row["Measured5"];
                         condSens.Measured6 = (string)row["Measured6"];
                         condSens.Measured7 = (string)row["Measured7"];
-                        condSens.MPE = (string)row["ChipID"];
+                        condSens.MPE = (string)row["MPE"];
                         condSens.Nominal1 = (string)row["Nominal1"];
                         condSens.Nominal2 = (string)row["Nominal2"];
                         condSens.Nominal3 = (string)row["Nominal3"];
