@@ -126,8 +126,8 @@ namespace DataAccess.DAO
                     DataTable dt = ds.Tables[0];
                     int numTItratorReports = dt.Rows.Count;
                     tr = new TitratorReport[numTItratorReports];
-                    // If a row fails to convert, the exception leaves the array at full length
-                    // with the later entries still null.
+                    // If a row fails to convert, the error handler replaces the partly filled
+                    // array with an empty one.
                     for(int i = 0; i < numTItratorReports; i++) {
                         tr[i] = new TitratorReport();
                         DataRow row = dt.Rows[i];
@@ -145,6 +145,7 @@ namespace DataAccess.DAO
                 string error = "Error 700: " + e.ToString();
                 new AuditLog() { Message = error, MessageNumber = 700 }.add("TitratorReportDAO", true);
                 MessageBox.Show(error, "Error");
+                tr = new TitratorReport[0];
             }
             return tr;
         }
