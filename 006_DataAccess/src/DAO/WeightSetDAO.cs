@@ -203,8 +203,7 @@ namespace DataAccess.DAO
         }
 
         /// <summary>
-        /// Returns true even when the insert throws, since the catch does not clear result; the
-        /// error is only logged and shown.
+        /// Returns false when the insert fails or throws; a throw is also logged and shown.
         /// </summary>
         public static bool AddWeightSet(WeightSet thisWeightSet)
         {
@@ -222,7 +221,7 @@ namespace DataAccess.DAO
                                     ", " + (thisWeightSet.DefaultSelected ? "1" : "0") + 
                                     ", '" + thisWeightSet.CertificateNumber.Replace("'", "''") + "', N'" + EscapeSql(thisWeightSet.ClassOIML) +
                                        "', '" + EscapeSql(thisWeightSet.DataSource) + "', N'" + thisWeightSet.Description.Replace("'", "''") + "', N'" + thisWeightSet.Description2.Replace("'", "''") + "', N'" + thisWeightSet.Description3.Replace("'", "''") + "')";
-                MC2DAO.GetMC2DAO().RunCommand(sqlCommand);
+                result = MC2DAO.GetMC2DAO().RunCommand(sqlCommand) != null;
 
             }
             catch (Exception ex)
@@ -231,6 +230,7 @@ namespace DataAccess.DAO
                 AuditLog log = new AuditLog() { Message = AuditErrorMessage, MessageNumber = 501 };
                 log.add("WeighSetDAO", true);
                 MessageBox.Show(AuditErrorMessage, "Error");
+                result = false;
             }
             return result;
         }
@@ -260,7 +260,7 @@ namespace DataAccess.DAO
 
         /// <summary>
         /// Matches by WeightSetNumber, not ID, so renaming a set through this method matches no
-        /// row. Like AddWeightSet, it returns true even on failure.
+        /// row. Like AddWeightSet, it returns false on failure.
         /// </summary>
         public static bool UpdateWeightSet(WeightSet thisWeightSet)
         {
@@ -276,7 +276,7 @@ namespace DataAccess.DAO
                                      + ", DefaultSelected = " + (thisWeightSet.DefaultSelected ? "1" : "0") + ", CertificateNumber = '" + thisWeightSet.CertificateNumber.Replace("'", "''") + "', ClassOIML = N'" + EscapeSql(thisWeightSet.ClassOIML)
                                      + "', Description = N'" + thisWeightSet.Description.Replace("'", "''") + "', Description2 = N'" + thisWeightSet.Description2.Replace("'", "''") + "', Description3 = N'" + thisWeightSet.Description3.Replace("'", "''") + "', DataSource = '" 
                                                             + EscapeSql(thisWeightSet.DataSource) + "'  WHERE WeightSetNumber = N'" + EscapeSql(thisWeightSet.WeightSetNumber) + "'";
-                MC2DAO.GetMC2DAO().RunCommand(sqlCommand);
+                result = MC2DAO.GetMC2DAO().RunCommand(sqlCommand) != null;
 
             }
             catch (Exception ex)
@@ -285,6 +285,7 @@ namespace DataAccess.DAO
                 AuditLog log = new AuditLog() { Message = AuditErrorMessage, MessageNumber = 500 };
                 log.add("WeighSetDAO", true);
                 MessageBox.Show(AuditErrorMessage, "Error");
+                result = false;
             }
             return result;
         }
