@@ -118,9 +118,11 @@ namespace DataAccess.DAO
                                 workOrder.CustomerName = (string)dr["CustomerName"];
                             }
 
-                            // DueDate is cast without a DBNull check, so a row without an eta_date
-                            // throws and sends control to the catch.
-                            workOrder.DueDate = (System.DateTime)dr["DueDate"];
+                            // DueDate is copied only when present, like the other nullable columns.
+                            if (dr["DueDate"] != System.DBNull.Value)
+                            {
+                                workOrder.DueDate = (System.DateTime)dr["DueDate"];
+                            }
 
                             if (dr["Node"] != System.DBNull.Value)
                             {
@@ -243,8 +245,8 @@ namespace DataAccess.DAO
                     System.Data.DataTable dt = dataset.Tables[0];
                     if (dt.Rows.Count > 0)
                     {
-                        // The array is sized to the row count. If a row fails part way, the slots
-                        // after it stay null in the array the catch path returns.
+                        // The array is sized to the row count. If a row fails part way, the catch
+                        // path replaces it with an empty array.
                         workOrder = new WorkOrder[dt.Rows.Count];
                         for (int i = 0; i < dt.Rows.Count; i++)
                         {
@@ -278,7 +280,10 @@ namespace DataAccess.DAO
                                 workOrder[i].CustomerName = (string)dr["CustomerName"];
                             }
 
-                            workOrder[i].DueDate = (System.DateTime)dr["DueDate"];
+                            if (dr["DueDate"] != System.DBNull.Value)
+                            {
+                                workOrder[i].DueDate = (System.DateTime)dr["DueDate"];
+                            }
 
                             if (dr["Node"] != System.DBNull.Value)
                             {
@@ -324,11 +329,11 @@ namespace DataAccess.DAO
                 auditLog.Message = errorMessage;
                 auditLog.MessageNumber = 525;
                 auditLog.add("WorkOrderDAO", true);
+                workOrder = new WorkOrder[0];
                 System.Windows.Forms.MessageBox.Show(errorMessage, "Error");
             }
 
-            // On an exception this may be the partly filled array described above, or the empty
-            // initial one if the failure came before sizing.
+            // On an exception this is an empty array.
             return workOrder;
         }
 
