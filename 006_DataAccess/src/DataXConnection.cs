@@ -46,12 +46,19 @@ namespace DataAccess
                 }
 
                 if (ret == "Web Service Disabled")
-                    return ret;
-
-                // A reply longer than 8 characters gives an empty return. A shorter one counts as
-                // a login: the login date is stamped and the past-due counter is reset to 3.
-                if (sessionID.Length > 8)
                 {
+                    sessionID = "";
+                    dxs = null;
+                    return ret;
+                }
+
+                // A reply that is empty or longer than 8 characters gives an empty return and clears
+                // the session so the next send logs in again. A shorter non-empty one counts as
+                // a login: the login date is stamped and the past-due counter is reset to 3.
+                if (sessionID.Length == 0 || sessionID.Length > 8)
+                {
+                    sessionID = "";
+                    dxs = null;
                     ret = "";
                 }
                 else
