@@ -1037,8 +1037,8 @@ namespace DataAccess
         /// <summary>
         /// Sends the certificate to the server and deletes the local copy when the server accepts
         /// it. The data is read back from storage by CertificateReportID, so unsaved changes to
-        /// this instance are not sent. The method returns false only when the server reply is not
-        /// "Certificate Loaded OK". If an exception is thrown, a message box is shown and true is
+        /// this instance are not sent. The method returns false when the server reply is not
+        /// "Certificate Loaded OK". If an exception is thrown, a message box is shown and false is
         /// returned.
         /// </summary>
         public bool Send()
@@ -1819,9 +1819,10 @@ namespace DataAccess
             }
             catch (Exception e)
             {
-                // Any exception during conversion or sending is only shown in a message box. The
-                // local report is kept, and success is still true at this point.
+                // Any exception during conversion or sending is shown in a message box. The
+                // local report is kept, and false is returned.
                 MessageBox.Show(e.ToString(), "Error");
+                success = false;
             }
             return success;
         }
