@@ -38,9 +38,12 @@ namespace DataAccess
         {
             int maxUpdateVersionID = getMaxUpdateVersionID();
             // Asks for records with ID greater than max minus one, so with max 7 it returns only
-            // record 7. On an empty table max is 0 and the query returns an empty array, so [0]
-            // throws IndexOutOfRangeException.
-            UpdateVersion returnUpdateVersion = getNewUpdateVersions(maxUpdateVersionID - 1)[0];
+            // record 7. On an empty table max is 0 and the query returns an empty array, so null
+            // is returned.
+            UpdateVersion[] lastUpdateVersions = getNewUpdateVersions(maxUpdateVersionID - 1);
+            if (lastUpdateVersions.Length == 0)
+                return null;
+            UpdateVersion returnUpdateVersion = lastUpdateVersions[0];
             return returnUpdateVersion;
         }
 
