@@ -315,6 +315,7 @@ namespace DataAccess
 
             {
                 er.ToString();
+                result = false;
             }
             finally
             {
