@@ -680,7 +680,7 @@ namespace Modular
 						cr.UncertaintyESArray[index].sDeltaEccentricity = Core.Calculations.ENACDeltaEccentricity.ToString(Core.Calculations.GetPrecisionD(testLoad));
 					}
 
-					cr.UncertaintyESArray[index].EccentricityComponent = Core.Calculations.ENACUecc[0].ToString("F10");
+					cr.UncertaintyESArray[index].EccentricityComponent = Core.Calculations.ENACUecc[index].ToString("F10");
 
 					// SCC
 					if (Core.Calculations._SCCReadingOverloaded[index])
@@ -1509,7 +1509,7 @@ namespace Modular
 				// Search for the net weight range we are in
 				for (int i2 = 0; i2 < cr.ENACMinWeighArray.Length; i2++)
 				{
-					if (net <= alpha_3[i2])
+					if (net <= Core.Calculations.GetCapacityForRangeSorted(i2 + 1))
 					{
 						index1 = i2;
 						break;
@@ -1611,10 +1611,10 @@ namespace Modular
 				nomsf5 = nom5 < 0 ? "N/A" : nomsf5;
 				// Loads above the maximum capacity are also shown as N/A. This replaces the text
 				// whatever the sign check left.
-				nomsf1 = Core.Calculations.ConvertToGrams(System.Convert.ToDecimal(nom1), uomReport) > Core.Calculations.GetMaxCapacityConverted() ? "N/A" : nomsf1;
-				nomsf2 = Core.Calculations.ConvertToGrams(System.Convert.ToDecimal(nom2), uomReport) > Core.Calculations.GetMaxCapacityConverted() ? "N/A" : nomsf2;
-				nomsf3 = Core.Calculations.ConvertToGrams(System.Convert.ToDecimal(nom3), uomReport) > Core.Calculations.GetMaxCapacityConverted() ? "N/A" : nomsf3;
-				nomsf5 = Core.Calculations.ConvertToGrams(System.Convert.ToDecimal(nom5), uomReport) > Core.Calculations.GetMaxCapacityConverted() ? "N/A" : nomsf5;
+				nomsf1 = Core.Calculations.ConvertToGrams(System.Convert.ToDecimal(nom1), cr.DeviceUnitOfMeasure) > Core.Calculations.GetMaxCapacityConverted() ? "N/A" : nomsf1;
+				nomsf2 = Core.Calculations.ConvertToGrams(System.Convert.ToDecimal(nom2), cr.DeviceUnitOfMeasure) > Core.Calculations.GetMaxCapacityConverted() ? "N/A" : nomsf2;
+				nomsf3 = Core.Calculations.ConvertToGrams(System.Convert.ToDecimal(nom3), cr.DeviceUnitOfMeasure) > Core.Calculations.GetMaxCapacityConverted() ? "N/A" : nomsf3;
+				nomsf5 = Core.Calculations.ConvertToGrams(System.Convert.ToDecimal(nom5), cr.DeviceUnitOfMeasure) > Core.Calculations.GetMaxCapacityConverted() ? "N/A" : nomsf5;
 
 				cr.MinWeighSCCArray[index] = new DataAccess.CertificateReport.ReportMinWeighSCC();
 				cr.MinWeighSCCArray[index].MinWeighSF1 = nomsf1;
