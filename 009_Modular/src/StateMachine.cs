@@ -101,8 +101,8 @@ namespace Modular
                     if (current.Condition > 0)
                     {
                        
-                        // The stored value is a boxed bool, so its text is "True" or "False".
-                        if (Utilities._stateMachineConditionHash[current.Condition].ToString() == "True")
+                        // A condition that was never set counts as not met.
+                        if (IsConditionMet(current.Condition))
                         {
                             return (Form)_workflowForms[_workflowIndex];
                         }
@@ -122,7 +122,7 @@ namespace Modular
                     if (current.Condition > 0)
                     {
                        
-                        if (Utilities._stateMachineConditionHash[current.Condition].ToString() == "True")
+                        if (IsConditionMet(current.Condition))
                         {
                             return (Form)_workflowForms[_workflowIndex];
                         }
@@ -211,7 +211,7 @@ namespace Modular
                     if (current.Condition > 0)
                     {
                       
-                        if (Utilities._stateMachineConditionHash[current.Condition].ToString() == "True")
+                        if (IsConditionMet(current.Condition))
                         {
                             return (Form)_workflowForms[_workflowIndex];
                         }
@@ -229,7 +229,7 @@ namespace Modular
                         if (current.Condition > 0)
                         {
                            
-                            if (Utilities._stateMachineConditionHash[current.Condition].ToString() == "True")
+                            if (IsConditionMet(current.Condition))
                             {
                                 return (Form)_workflowForms[_workflowIndex];
                             }
@@ -295,7 +295,7 @@ namespace Modular
                 }
                 
                 //Navigate backwards
-                _workflowScreens = Utilities.WorkingCertificate.Screens;
+                _workflowScreens = new ArrayList(Utilities.WorkingCertificate.Screens);
                 Utilities.LockKeyAsFoundFields = false;
                 _workflowForms.Clear();
                 // Forms are stored at Order - 1, while the screens keep their list order. The two
@@ -1081,7 +1081,7 @@ namespace Modular
                     Utilities.cr.CertificateReportID = "XX" + Utilities.cr.CertificateReportID;
                     return "Cancelled";
                 }
-                _workflowScreens = Utilities.WorkingCertificate.Screens;
+                _workflowScreens = new ArrayList(Utilities.WorkingCertificate.Screens);
                 Utilities.LockKeyAsFoundFields = false;
                 _workflowForms.Clear();
 
