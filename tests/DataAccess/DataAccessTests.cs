@@ -137,6 +137,25 @@ namespace DataAccess.Tests
         }
 
         [Test]
+        public void TitratorReportKeepsTheConductivitySensorMpe()
+        {
+            TitratorReport tr = new TitratorReport();
+            tr.CertificateReportID = NewId();
+            tr.SerialNumber = "T70-0815";
+            tr.Model = "T70";
+            tr.CompanyName = "Acme Pharma";
+            tr.CalibrationDate = DateTime.Today;
+            tr.NextCalibrationDate = DateTime.Today.AddYears(1);
+            tr.CondSensorArray.Add(new TitratorReport.ReportCondSensor { ChipID = "CS-4", MPE = "0.5" });
+            Assert.That(tr.add(), Is.True);
+
+            TitratorReport.ReportCondSensor read = (TitratorReport.ReportCondSensor)TitratorReport.GetTitratorReport(tr.CertificateReportID).CondSensorArray[0];
+            Assert.That(read.MPE, Is.EqualTo("0.5"));
+            Assert.That(read.ChipID, Is.EqualTo("CS-4"));
+            tr.Delete();
+        }
+
+        [Test]
         public void DeviceAndCustomerJoinTheLocalRowsWithTheDsmStore()
         {
             Device device = Device.GetDeviceBySerialNumberAndCustomer("X555001", "100300", "", "", false);
@@ -152,6 +171,18 @@ namespace DataAccess.Tests
             Customer again = Customer.getCustomerByLocation("100300");
             Assert.That(again.Contact, Is.EqualTo(customer.Contact));
             Assert.That(again.City, Is.EqualTo("Bristol"));
+        }
+
+        [Test]
+        public void ChangedDeviceDataStaysFlaggedWhenTheDeviceIsSavedAgain()
+        {
+            Device device = Device.GetDeviceBySerialNumberAndCustomer("X555001", "100300", "", "", false);
+            device.DeviceObdaNexDataHasChanged = true;
+            Assert.That(device.AddUpdate(), Is.True);
+            // The second save updates the local record that the first one left.
+            Assert.That(device.AddUpdate(), Is.True);
+            Assert.That(DataAccess.DAO.DeviceDAO.GetChangedDevices().Any(d => d.SerialNumber == "X555001"), Is.True);
+            DataAccess.DAO.DeviceDAO.ClearDeviceDataHasChanged("X555001", "100300");
         }
 
         [Test]
