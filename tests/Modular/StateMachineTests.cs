@@ -668,6 +668,8 @@ namespace Modular.Tests
 
 			Assert.AreEqual("Complete", result);
 			CollectionAssert.AreEqual(new[] { 35.0, 70, 105, 140, 175 }, Utilities.cr.UncertaintyESArray.Select(u => u.Nominal));
+			// Each row carries the eccentricity component of its own load.
+			CollectionAssert.AreEqual(Core.Calculations.ENACUecc.Take(5).Select(u => u.ToString("F10")), Utilities.cr.UncertaintyESArray.Select(u => u.EccentricityComponent));
 		}
 
 		/// <summary>
