@@ -925,9 +925,9 @@ namespace Titrator
                     Utilities.tr.CertificateReportID = "XX" + Utilities.tr.CertificateReportID;
                     return "Cancelled";
                 }
-                // The workflow shares the certificate's own screen list, so the RemoveAt calls
-                // below also remove screens from Utilities.WorkingCertificate.Screens.
-                _workflowScreens = Utilities.WorkingCertificate.Screens;
+                // The workflow takes a copy of the certificate's screen list, so the RemoveAt calls
+                // below leave Utilities.WorkingCertificate.Screens whole.
+                _workflowScreens = new ArrayList(Utilities.WorkingCertificate.Screens);
                 Utilities.LockKeyAsFoundFields = false;
                 _workflowForms.Clear();
                 for (int i = 0; i < forms.Length; i++)
