@@ -455,6 +455,7 @@ namespace Core
                 Password psd = new Password();
                 this.Hide();
                 psd.ShowDialog();
+                this.Show();
             }
         }
 

@@ -516,6 +516,7 @@ namespace Core
 				// The form is hidden while the modal password dialog is shown.
 				this.Hide();
                 pwd.ShowDialog();
+				this.Show();
 			}
 		}
 

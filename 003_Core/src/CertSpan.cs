@@ -1961,6 +1961,7 @@ namespace Core
                 // before anything is saved.
                 this.Hide();
                 pss.ShowDialog();
+                this.Show();
             }
         }
 

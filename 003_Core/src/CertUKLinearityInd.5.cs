@@ -561,6 +561,7 @@ namespace Core
 				Password pwd = new Password();
 				Hide();
 				pwd.ShowDialog();
+				Show();
 			}
 		}
 

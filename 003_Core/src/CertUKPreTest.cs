@@ -1684,6 +1684,7 @@ namespace Core
 				Password pw = new Password();
 				this.Hide();
 				pw.ShowDialog();
+				this.Show();
 			}
 		}
 

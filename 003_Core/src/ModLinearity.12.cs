@@ -63,6 +63,7 @@ namespace Core
                 Password ePassword = new Password();
                 Hide();
                 ePassword.ShowDialog();
+                Show();
             }
         }
 
