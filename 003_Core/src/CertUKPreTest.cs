@@ -1461,7 +1461,7 @@ namespace Core
 			{
 				lblBack_Click(sender,e);
 			}
-            else if (e.KeyCode == Keys.S && e.Alt == true)
+            else if (e.KeyCode == Keys.S && e.Alt == true && lblSave.Visible)
             {
                 lblSave_Click(sender, e);
             }
