@@ -633,9 +633,8 @@ namespace Core
             #endregion
 
             #region Save Current Data (Alt+S)
-            // Saving depends on lblBack being visible, not on a save control. On a page where Back
-            // is hidden, Alt+S does nothing.
-            if (lblBack.Visible == true)
+            // Alt+S saves only while Save is visible (Edit).
+            if (lblSave.Visible == true)
                 if (e.KeyCode == Keys.S && e.Alt == true)
                     lblSave_Click(sender, e);
             #endregion
