@@ -330,6 +330,7 @@ namespace Core
 
         private void CertMiddle_Load(object sender, EventArgs e)
         {
+            this._cancelled = false;
             if (!this._visited)
             {
                 this._visited = true;

@@ -532,6 +532,7 @@ namespace Core
 			// The screen is placed at the position shared across the wizard's screens.
 			this.Top = DataAccess.Utilities.top;
 			this.Left = DataAccess.Utilities.left;
+			this._cancelled = false;
 			this.LoadHeader();
 			// On a revisit the entered values are kept. Data is reloaded only when
 			// _minWeighDataChanged is set.

@@ -95,6 +95,7 @@ namespace Core
 
         private void CertRepeatabilityInd_Load(object sender, EventArgs e)
         {
+            _cancelled = false;
             // Strings are reloaded on every Load, before the guard below. Only the one-time setup
             // after the guard is skipped on later loads.
             LoadStrings();

@@ -89,6 +89,7 @@ namespace Core
             // The form opens at the shared position kept in Utilities.
             this.Top = DataAccess.Utilities.top;
             this.Left = DataAccess.Utilities.left;
+            _cancelled = false;
             LoadHeader();
             // The control arrays and the loaded data are set up only on the first Load event.
             // Later Load events only reposition the form and reload the header.

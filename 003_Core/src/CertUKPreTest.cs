@@ -809,6 +809,7 @@ namespace Core
         {
             this.Top = DataAccess.Utilities.top;
             this.Left = DataAccess.Utilities.left;
+            _cancelled = false;
             LoadHeader();
 			_workingDevice = DataAccess.Utilities._workingDevice;
 			// Position, header and working device are refreshed on every Load. Everything below

@@ -102,6 +102,7 @@ namespace Core
         {
             this.Top = Utilities.top;
             this.Left = Utilities.left;
+            this._cancelled = false;
             LoadHeader();
             // Setting the unit labels is done on the first load only; later loads refresh just the
             // header.

@@ -177,6 +177,7 @@ namespace Core.NATA
         {
             Top = Utilities.top;
             Left = Utilities.left;
+            _cancelled = false;
 
             // The position is reapplied on every load. The guard stops a second load from
             // rerunning LoadHeader and InitData and wiping values already entered.

@@ -94,6 +94,7 @@ namespace Core.NATA
         {
             Top = Utilities.top;
             Left = Utilities.left;
+            _cancelled = false;
 
             if (_alreadyLoaded)
                 return;
