@@ -67,6 +67,23 @@ namespace DataAccess.Tests
             Assert.That(updated.delete(), Is.True);
             Assert.That(CertificateReport.getCertificateReport(cr.CertificateReportID).CertificateReportID, Is.Not.EqualTo(cr.CertificateReportID));
         }
+        [Test]
+        public void RepeatabilityOfASecondRangeAddedLaterIsStored()
+        {
+            CertificateReport cr = new CertificateReport { CertificateReportID = NewId(), ReportType = "BCC", CalibrationDate = DateTime.Today, NextCalibrationDate = DateTime.Today.AddYears(1) };
+            cr.RepeatabilityArray[0] = new CertificateReport.ReportRepeatability { AsFound = true, Range = 0, ReferenceWeight = "200 g", RepeatabilityLoaded1 = "200.0001" };
+            Assert.That(cr.add(), Is.True);
+
+            // The technician goes on to the second range of the balance.
+            CertificateReport read = CertificateReport.getCertificateReport(cr.CertificateReportID);
+            read.RepeatabilityArray[1] = new CertificateReport.ReportRepeatability { AsFound = true, Range = 1, ReferenceWeight = "2 kg", RepeatabilityLoaded1 = "2.00001" };
+            Assert.That(read.update(), Is.True);
+
+            CertificateReport updated = CertificateReport.getCertificateReport(cr.CertificateReportID);
+            Assert.That(updated.RepeatabilityArray.Where(r => r != null).Select(r => r.ReferenceWeight), Is.EquivalentTo(new[] { "200 g", "2 kg" }));
+            updated.delete();
+        }
+
         static DataTable Query(string sql, params object[] values)
         {
             using (SqlConnection conn = new SqlConnection(Utilities.GetConnectionString()))
@@ -207,6 +224,19 @@ namespace DataAccess.Tests
 
             Assert.That(WeightSet.DeleteWeightSet(set.WeightSetNumber), Is.True);
             Assert.That(ConventionalMassLookup.GetAllCMV(set.WeightSetNumber).Length, Is.EqualTo(0));
+        }
+
+        [Test]
+        public void ConventionalMassesOfGramWeightsAreGivenInKilograms()
+        {
+            WeightSet set = new WeightSet { WeightSetNumber = NewId(), WeightClassType = "F1", ClassOIML = "F1", ActiveWeightSet = true, CalibrationDate = DateTime.Today, CalibrationDueDate = DateTime.Today.AddYears(1) };
+            Assert.That(set.add(), Is.True);
+            new ConventionalMassLookup { WeightSetNumber = set.WeightSetNumber, Nominal = "20", Serial = "S1", WeightValue = 20.00015, CMV = "20.00015", Order = 1 }.add();
+            new ConventionalMassLookup { WeightSetNumber = set.WeightSetNumber, Nominal = "2", Serial = "S2", WeightValue = 2.0003, CMV = "2.0003", Order = 2 }.add();
+
+            Assert.That(ConventionalMassLookup.GetWeightValuePrecise(set.WeightSetNumber, new[] { "20" }, "kg"), Is.EqualTo("0.02000015"));
+            Assert.That(ConventionalMassLookup.GetWeightValuePrecise(set.WeightSetNumber, new[] { "2" }, "kg"), Is.EqualTo("0.0020003"));
+            WeightSet.DeleteWeightSet(set.WeightSetNumber);
         }
 
         [Test]
