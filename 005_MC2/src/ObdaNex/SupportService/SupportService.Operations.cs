@@ -6,7 +6,7 @@ namespace ObdaNex.SupportService {
     
     public partial class SupportService {
         
-        // The fields behind the events of SupportService.2.cs, which add and remove the handlers there.
+        // The fields behind the events of SupportService.CompletedEvents.cs, which add and remove the handlers there.
         private GetSoftwareFileUpdatesCompletedEventHandler s;
         
         private GetCountrySettingsDataCompletedEventHandler t;
