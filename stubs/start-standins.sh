@@ -8,7 +8,7 @@ mkdir -p "$STANDIN_DATA/sql" "$STANDIN_DATA/web"
 wait_port() { for _ in $(seq 1 100); do (exec 3<>/dev/tcp/127.0.0.1/$1) 2>/dev/null && return 0; sleep 0.2; done; echo "stand-in on port $1 did not start" >&2; return 1; }
 wait_log() { for _ in $(seq 1 100); do grep -qs "$2" "$1" && return 0; sleep 0.2; done; }
 if [ -f stubs/SqlServer/bin/SqlServer.dll ]; then
-  dotnet stubs/SqlServer/bin/SqlServer.dll --port 14330 --data "$STANDIN_DATA/sql" --schema 006_DataAccess/sql/ObdaNex.sql > "$STANDIN_DATA/sql.log" 2>&1 &
+  dotnet stubs/SqlServer/bin/SqlServer.dll --port 14330 --data "$STANDIN_DATA/sql" --schema DataAccess/sql/ObdaNex.sql > "$STANDIN_DATA/sql.log" 2>&1 &
   STANDIN_PIDS="$STANDIN_PIDS $!"; wait_port 14330
 fi
 if [ -f stubs/WebServices/bin/WebServices.dll ]; then

@@ -1,5 +1,5 @@
 // The titrator reference-equipment types of the DataX certificate web service, in the form
-// wsdl.exe generates them (Reference.cs and Reference.2.cs hold the others).
+// wsdl.exe generates them (Reference.cs and Reference.TitratorMeasurements.cs hold the others).
 namespace DataAccess.MitaRa {
     using System.Xml.Serialization;
     
