@@ -25,7 +25,7 @@ namespace Core
             lblModelName.Text = header._modelNameHeader;
             lblCapacity.Text = header._capacity1Header;
             lblResolution.Text = header._resolution1Header;
-            lblSource.Text = header._sourceOfSpecs; //issue236
+            lblSource.Text = header._sourceOfSpecs;
             label1.Text = getText("LBL_REPEATANDUNCERTAINTY");
 
             //Display Inspection Type

@@ -409,7 +409,7 @@ namespace Core
                 if (Utilities.IsNumeric_Regex(caApplied[i].Text) &&
                     Utilities.IsNumeric_Regex(caFound[i].Text))
                 {
-                    //Mod 4.6.4.6 for B3764 last digit cut off. The defference between a value and a boundary(ex. 25 and 25.0001) is difficult to distinguish.
+                    //Last digit cut off. The defference between a value and a boundary(ex. 25 and 25.0001) is difficult to distinguish.
                     if (!Calculations.IsBoundary(Convert.ToDouble(caFound[i].Text)))
                     { 
                         caFound[i].Text = Convert.ToDouble(caFound[i].Text).ToString(Calculations.GetPrecisionD(Convert.ToDouble(caFound[i].Text)));
@@ -541,7 +541,7 @@ namespace Core
             }
             catch (FormatException)
             {
-                //fixes B4187 Invalid value entered by customer for allowable error on a new certificate causes issues
+                //Invalid value entered by customer for allowable error on a new certificate causes issues
                 return;
             }
 

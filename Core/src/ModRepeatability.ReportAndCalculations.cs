@@ -663,7 +663,7 @@ namespace Core
 
 			double result = min - max;
 
-			// Scientific notation issue fixed below (XPress Issue #1844)
+			// Scientific notation issue fixed below
 			string format = "";
 
 			// THERMAL
@@ -941,7 +941,7 @@ namespace Core
 							}
 							else
 							{
-								// Scientific notation issue fixed below (XPress Issue #1844)
+								// Scientific notation issue fixed below
 								string strFormat = Calculations.GetPrecisionD(Convert.ToDouble(this.txtReference.Text.Trim()));
 								
 								if(Utilities.cr.ReportType == "ENAC" || Utilities.cr.ReportType == "ENACSub")
