@@ -2573,14 +2573,14 @@ namespace Core
         public static double GetCorrectMWUSPResolution(double refWt, double tareWt)
         {
             double sum = refWt + tareWt;
-            double indexA = Convert.ToDouble(GetResolutionD(sum));
+            double resolution = Convert.ToDouble(GetResolutionD(sum));
             // For models with "Delta" in the range name, the reference weight alone picks the
             // resolution and the tare is ignored.
             if ((DataAccess.Utilities.cr.ModelRange != null) && DataAccess.Utilities.cr.ModelRange.Contains("Delta") == true)
             {
-                indexA = Convert.ToDouble(GetResolutionD(refWt));
+                resolution = Convert.ToDouble(GetResolutionD(refWt));
             }
-            return indexA;
+            return resolution;
         }
 
         /// <summary>
@@ -2591,13 +2591,12 @@ namespace Core
         /// <returns>Resolution that should be used.</returns>
         public static string GetCorrectMWUSPResolutionFormatted(double refWt, double tareWt)
         {
-            int components = GetRangeByValue(refWt + tareWt);
+            int range = GetRangeByValue(refWt + tareWt);
             if ((DataAccess.Utilities.cr.ModelRange != null) && (DataAccess.Utilities.cr.ModelRange.Contains("Delta") == true))
             {
-                components = GetRangeByValue(refWt);
+                range = GetRangeByValue(refWt);
             }
-            string e1 = GetResolutionForRangeFormatted((int)components);
-            return e1;
+            return GetResolutionForRangeFormatted(range);
         }
 
         public static CertificateReport.ReportMinWeigh GetCurrentMWElement()
