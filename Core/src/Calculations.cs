@@ -1577,17 +1577,17 @@ namespace Core
 
             mean = Math.Round(mean, meanRoundDecimals, MidpointRounding.AwayFromZero);
 
-            double[] martin = new double[dProcedural.Length];
+            double[] deviations = new double[dProcedural.Length];
 
-            for (int i = 0; i < martin.Length; i++)
+            for (int i = 0; i < deviations.Length; i++)
             {
-                martin[i] = dProcedural[i] - Convert.ToDouble(mean);
+                deviations[i] = dProcedural[i] - Convert.ToDouble(mean);
             }
             double[] red = new double[load.Length];
             red[0] = 0;
             for (int i = 0; i < red.Length - 1; i++)
             {
-                red[i + 1] = martin[i] + red[i];
+                red[i + 1] = deviations[i] + red[i];
             }
             double[] red2 = new double[red.Length - 1];
 
@@ -1630,10 +1630,10 @@ namespace Core
             meanLoad /= d.Length;
             meanLoad = Math.Round(meanLoad, finestPrecision, MidpointRounding.AwayFromZero);
 
-            double[] martin = new double[preload.Length];
-            for (int i = 0; i < martin.Length; i++)
+            double[] deviations = new double[preload.Length];
+            for (int i = 0; i < deviations.Length; i++)
             {
-                martin[i] = Math.Round(d[i] - Convert.ToDouble(meanLoad), finestPrecision);
+                deviations[i] = Math.Round(d[i] - Convert.ToDouble(meanLoad), finestPrecision);
             }
 
             // The result is one longer than the input and starts with 0, unlike the absolute
@@ -1643,7 +1643,7 @@ namespace Core
 
             for (int i = 0; i < red.Length - 1; i++)
             {
-                red[i + 1] = martin[i] + red[i];
+                red[i + 1] = deviations[i] + red[i];
             }
 
             return red;
@@ -1676,10 +1676,10 @@ namespace Core
             meanLoad /= d.Length;
 
 
-            double[] martin = new double[preload.Length];
-            for (int i = 0; i < martin.Length; i++)
+            double[] deviations = new double[preload.Length];
+            for (int i = 0; i < deviations.Length; i++)
             {
-                martin[i] = d[i] - Convert.ToDouble(meanLoad);
+                deviations[i] = d[i] - Convert.ToDouble(meanLoad);
             }
 
             double[] red = new double[preload.Length + 1];
@@ -1687,7 +1687,7 @@ namespace Core
 
             for (int i = 0; i < red.Length - 1; i++)
             {
-                red[i + 1] = martin[i] + red[i];
+                red[i + 1] = deviations[i] + red[i];
             }
 
             return red;
