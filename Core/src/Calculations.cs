@@ -2401,7 +2401,7 @@ namespace Core
         }
 
         /// <summary>
-        /// Returns the 1-based position among the non-zero capacities, not the slot index. `messer`
+        /// Returns the 1-based position among the non-zero capacities, not the slot index. `zeroSlots`
         /// counts the zero slots, and they sort to the front. Example: capacities {0, 0, 10, 50}
         /// and value 20 give result 50 at slot 4, so the method returns 4 - 2 = 2. A value above
         /// every capacity leaves result at 0, matches a zero slot, and returns a position of 0 or
@@ -2428,7 +2428,7 @@ namespace Core
             }
 
             double result = 0;
-            int messer = 0;
+            int zeroSlots = 0;
             for (int i = arr.Length - 1; i >= 0; --i)
             {
                 if (arr[i] != 0)
@@ -2440,7 +2440,7 @@ namespace Core
                 }
                 else
                 {
-                    messer++;
+                    zeroSlots++;
                 }
             }
 
@@ -2448,7 +2448,7 @@ namespace Core
             {
                 if (_capacityOrdered[i] == result)
                 {
-                    return i + 1 - messer;
+                    return i + 1 - zeroSlots;
                 }
             }
 
@@ -5309,17 +5309,17 @@ namespace Core
                     {
                         //Gets the weights, adding the tolerance of weights up to 100g and the C-class part of larger weights.
                         string listofweights = DataAccess.Utilities.GetWeightList(nominalInGrams);
-                        string[] sillyWeights = listofweights.Split(',');
-                        for (int i = 0; i < sillyWeights.Length; i++)
+                        string[] weights = listofweights.Split(',');
+                        for (int i = 0; i < weights.Length; i++)
                         {
-                            sillyWeights[i] = sillyWeights[i].Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator);
+                            weights[i] = weights[i].Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator);
                         }
                         double variousWeights = 0;
-                        for (int i = 0; i < sillyWeights.Length; i++)
+                        for (int i = 0; i < weights.Length; i++)
                         {
-                            if (DataAccess.Utilities.IsNumeric(sillyWeights[i]))
+                            if (DataAccess.Utilities.IsNumeric(weights[i]))
                             {
-                                double testValue = Convert.ToDouble(sillyWeights[i]);
+                                double testValue = Convert.ToDouble(weights[i]);
                                 // Pieces of 100 g or less add their full tolerance. Larger pieces
                                 // add nominal times the class factor. The sum is treated as
                                 // rectangular (÷√3) and converted from grams to the report's unit.
