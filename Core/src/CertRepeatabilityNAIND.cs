@@ -314,7 +314,7 @@ namespace Core
         /// </summary>
         void FillInResumeData()
         {
-            DataAccess.CertificateReport mojo = DataAccess.CertificateReport.getCertificateReport(StateMachine.GetCertificateReportID());
+            DataAccess.CertificateReport report = DataAccess.CertificateReport.getCertificateReport(StateMachine.GetCertificateReportID());
             DataAccess.CertificateReport.ReportRepeatability rrep = DataAccess.CertificateReport.GetReportRepeatability(StateMachine.GetCertificateReportID(), 0);
 
             // Find the number of test points there were
@@ -450,12 +450,12 @@ namespace Core
             _uncertainty = Convert.ToDouble(rrep.Uncertainty);
             // As with the readings, only the number before the first space is kept: "1.5 lb"
             // becomes "1.5".
-            txtAllowableErrorUoM.Text = mojo.RepeatabilityMaxAllowableError.Split(' ')[0];
-            txtAllowableErrorD.Text = mojo.RepeatabilityMaxAllowableErrorDivision.Split(' ')[0];
-            txtMaxErrorUoM.Text = mojo.RepeatabilityMaxError.Split(' ')[0];
-            txtMaxErrorD.Text = mojo.RepeatabilityMaxErrorDivision.Split(' ')[0];
-            txtUncertainty.Text = mojo.RepeatabilityUncertainty.Split(' ')[0];
-            txtRefWeight.Text = mojo.RepeatabilityWeightsApplied.Split(' ')[0];
+            txtAllowableErrorUoM.Text = report.RepeatabilityMaxAllowableError.Split(' ')[0];
+            txtAllowableErrorD.Text = report.RepeatabilityMaxAllowableErrorDivision.Split(' ')[0];
+            txtMaxErrorUoM.Text = report.RepeatabilityMaxError.Split(' ')[0];
+            txtMaxErrorD.Text = report.RepeatabilityMaxErrorDivision.Split(' ')[0];
+            txtUncertainty.Text = report.RepeatabilityUncertainty.Split(' ')[0];
+            txtRefWeight.Text = report.RepeatabilityWeightsApplied.Split(' ')[0];
 
             // The save button is shown only when editing. Resumed reports leave it with its
             // designer setting.

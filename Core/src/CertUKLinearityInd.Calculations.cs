@@ -331,9 +331,9 @@ namespace Core
                 cr.LinearityArray[0] = rl;
                 return true;
             }
-            catch (Exception kpg)
+            catch (Exception ex)
             {
-                string mesg = "Error 605: " + kpg.ToString();
+                string mesg = "Error 605: " + ex.ToString();
                 MessageBox.Show(mesg, "Error");
                 AuditLog alog = new AuditLog();
                 alog.Message = mesg;

@@ -196,13 +196,13 @@ namespace Core.NATA
         private void InitData()
         {
             double res = Calculations.GetResolutionForRangeReverseBaseOne(_range);
-            decimal rerent = Convert.ToDecimal(res);
+            decimal increment = Convert.ToDecimal(res);
             // Only the digit count after the leading "F" of the precision string is kept.
-            int roundtop = Convert.ToInt32(Calculations.GetPrecision(res).Replace("F", ""));
+            int decimalPlaces = Convert.ToInt32(Calculations.GetPrecision(res).Replace("F", ""));
             for (int i = 0; i < caReading.Length; i++)
             {
-                caReading[i].Increment = rerent;
-                caReading[i].DecimalPlaces = roundtop;
+                caReading[i].Increment = increment;
+                caReading[i].DecimalPlaces = decimalPlaces;
             }
             Device dev = Utilities._workingDevice;
             for (int i = 0; i < dev.LinearityRowsArray.Count; i++)
