@@ -56,188 +56,188 @@ namespace Core
 			if (!_CMV) 
 			{
 				// update the weights applied value
-				if (txtWtsApp1.Text != ((string) rl.LinearityWeightApplied1.Split(' ')[0])) 
+				if (txtWtsApp1.Text != rl.LinearityWeightApplied1.Split(' ')[0]) 
 				{
 					// log the edit in the database as a new edit
 					DataAccess.EditTable.AddEditTable(cr.CertificateReportID, "LN Weights Applied 1", rl.LinearityWeightApplied1);
 					// report the edit in the edit remarks
-					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", ((string) rl.LinearityWeightApplied1.Split(' ')[0]), txtWtsApp1.Text, false);
+					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", rl.LinearityWeightApplied1.Split(' ')[0], txtWtsApp1.Text, false);
 				}
 
 				// Stored values are cut at the first space and only the first token is compared,
 				// so "10 kg" is compared as "10". A box reading "10" is therefore not logged as an
 				// edit.
-				if (txtWtsApp2.Text != ((string) rl.LinearityWeightApplied2.Split(' ')[0])) 
+				if (txtWtsApp2.Text != rl.LinearityWeightApplied2.Split(' ')[0]) 
 				{
 					// The edit table receives the full stored value, suffix included, as it was
 					// before the change, while the remark shows only the trimmed old value beside
 					// the new text.
 					DataAccess.EditTable.AddEditTable(cr.CertificateReportID, "LN Weights Applied 2", rl.LinearityWeightApplied2);
-					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", ((string) rl.LinearityWeightApplied2.Split(' ')[0]), txtWtsApp2.Text, false);
+					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", rl.LinearityWeightApplied2.Split(' ')[0], txtWtsApp2.Text, false);
 				}
 
-				if (txtWtsApp3.Text != ((string) rl.LinearityWeightApplied3.Split(' ')[0])) 
+				if (txtWtsApp3.Text != rl.LinearityWeightApplied3.Split(' ')[0]) 
 				{
 					DataAccess.EditTable.AddEditTable(cr.CertificateReportID, "LN Weights Applied 3", rl.LinearityWeightApplied3);
-					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", ((string) rl.LinearityWeightApplied3.Split(' ')[0]), txtWtsApp3.Text, false);
+					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", rl.LinearityWeightApplied3.Split(' ')[0], txtWtsApp3.Text, false);
 				}
 
 				// From row 4 on, a row is compared only while its CMV box is visible, so rows
 				// hidden by a smaller point count are never logged.
-				if ((txtWtsApp4.Text != ((string) rl.LinearityWeightApplied4.Split(' ')[0])) && (txtCMV4.Visible))
+				if ((txtWtsApp4.Text != rl.LinearityWeightApplied4.Split(' ')[0]) && (txtCMV4.Visible))
 				{
 					DataAccess.EditTable.AddEditTable(cr.CertificateReportID, "LN Weights Applied 4", rl.LinearityWeightApplied4);
-					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", ((string) rl.LinearityWeightApplied4.Split(' ')[0]), txtWtsApp4.Text, false);
+					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", rl.LinearityWeightApplied4.Split(' ')[0], txtWtsApp4.Text, false);
 				}
 
-				if ((txtWtsApp5.Text != ((string) rl.LinearityWeightApplied5.Split(' ')[0])) && (txtCMV5.Visible))
+				if ((txtWtsApp5.Text != rl.LinearityWeightApplied5.Split(' ')[0]) && (txtCMV5.Visible))
 				{
 					DataAccess.EditTable.AddEditTable(cr.CertificateReportID, "LN Weights Applied 5", rl.LinearityWeightApplied5);
-					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", ((string) rl.LinearityWeightApplied5.Split(' ')[0]), txtWtsApp5.Text, false);
+					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", rl.LinearityWeightApplied5.Split(' ')[0], txtWtsApp5.Text, false);
 				}
 
-				if ((txtWtsApp6.Text != ((string) rl.LinearityWeightApplied6.Split(' ')[0])) && (txtCMV6.Visible))
+				if ((txtWtsApp6.Text != rl.LinearityWeightApplied6.Split(' ')[0]) && (txtCMV6.Visible))
 				{
 					DataAccess.EditTable.AddEditTable(cr.CertificateReportID, "LN Weights Applied 6", rl.LinearityWeightApplied6);
-					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", ((string) rl.LinearityWeightApplied6.Split(' ')[0]), txtWtsApp6.Text, false);
+					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", rl.LinearityWeightApplied6.Split(' ')[0], txtWtsApp6.Text, false);
 				}
 
-				if ((txtWtsApp7.Text != ((string) rl.LinearityWeightApplied7.Split(' ')[0])) && (txtCMV7.Visible))
+				if ((txtWtsApp7.Text != rl.LinearityWeightApplied7.Split(' ')[0]) && (txtCMV7.Visible))
 				{
 					DataAccess.EditTable.AddEditTable(cr.CertificateReportID, "LN Weights Applied 7", rl.LinearityWeightApplied7);
-					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", ((string) rl.LinearityWeightApplied7.Split(' ')[0]), txtWtsApp7.Text, false);
+					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", rl.LinearityWeightApplied7.Split(' ')[0], txtWtsApp7.Text, false);
 				}
 
-				if ((txtWtsApp8.Text != ((string) rl.LinearityWeightApplied8.Split(' ')[0])) && (txtCMV8.Visible))
+				if ((txtWtsApp8.Text != rl.LinearityWeightApplied8.Split(' ')[0]) && (txtCMV8.Visible))
 				{
 					DataAccess.EditTable.AddEditTable(cr.CertificateReportID, "LN Weights Applied 8", rl.LinearityWeightApplied8);
-					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", ((string) rl.LinearityWeightApplied8.Split(' ')[0]), txtWtsApp8.Text, false);
+					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", rl.LinearityWeightApplied8.Split(' ')[0], txtWtsApp8.Text, false);
 				}
 
-				if ((txtWtsApp9.Text != ((string) rl.LinearityWeightApplied9.Split(' ')[0])) && (txtCMV9.Visible))
+				if ((txtWtsApp9.Text != rl.LinearityWeightApplied9.Split(' ')[0]) && (txtCMV9.Visible))
 				{
 					DataAccess.EditTable.AddEditTable(cr.CertificateReportID, "LN Weights Applied 9", rl.LinearityWeightApplied9);
-					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", ((string) rl.LinearityWeightApplied9.Split(' ')[0]), txtWtsApp9.Text, false);
+					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", rl.LinearityWeightApplied9.Split(' ')[0], txtWtsApp9.Text, false);
 				}
 			} 
 			else 
 			{
 				// update the weights applied value
 
-				if (txtCMV1.Text != ((string) rl.LinearityCMV1.Split(' ')[0])) 
+				if (txtCMV1.Text != rl.LinearityCMV1.Split(' ')[0]) 
 				{
 					// Same edit names as the weights branch, so the log does not show whether a
 					// CMV or a weights-applied value changed.
 					DataAccess.EditTable.AddEditTable(cr.CertificateReportID, "LN Weights Applied 1", rl.LinearityCMV1);
-					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", ((string) rl.LinearityCMV1.Split(' ')[0]), txtCMV1.Text, false);
+					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", rl.LinearityCMV1.Split(' ')[0], txtCMV1.Text, false);
 				}
-				if (txtCMV2.Text != ((string) rl.LinearityCMV2.Split(' ')[0])) 
+				if (txtCMV2.Text != rl.LinearityCMV2.Split(' ')[0]) 
 				{
 					DataAccess.EditTable.AddEditTable(cr.CertificateReportID, "LN Weights Applied 2", rl.LinearityCMV2);
-					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", ((string) rl.LinearityCMV2.Split(' ')[0]), txtCMV2.Text, false);
+					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", rl.LinearityCMV2.Split(' ')[0], txtCMV2.Text, false);
 				}
-				if (txtCMV3.Text != ((string) rl.LinearityCMV3.Split(' ')[0])) 
+				if (txtCMV3.Text != rl.LinearityCMV3.Split(' ')[0]) 
 				{
 					DataAccess.EditTable.AddEditTable(cr.CertificateReportID, "LN Weights Applied 3", rl.LinearityCMV3);
-					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", ((string) rl.LinearityCMV3.Split(' ')[0]), txtCMV3.Text, false);
+					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", rl.LinearityCMV3.Split(' ')[0], txtCMV3.Text, false);
 				}
 				// Rows 4 to 9 are skipped while hidden. Rows 1 to 3 are always compared, which
 				// matches the minimum of three points.
-				if ((txtCMV4.Text != ((string) rl.LinearityCMV4.Split(' ')[0])) && (txtCMV4.Visible)) 
+				if ((txtCMV4.Text != rl.LinearityCMV4.Split(' ')[0]) && (txtCMV4.Visible)) 
 				{
 					DataAccess.EditTable.AddEditTable(cr.CertificateReportID, "LN Weights Applied 4", rl.LinearityCMV4);
-					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", ((string) rl.LinearityCMV4.Split(' ')[0]), txtCMV4.Text, false);
+					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", rl.LinearityCMV4.Split(' ')[0], txtCMV4.Text, false);
 				}
-				if ((txtCMV5.Text != ((string) rl.LinearityCMV5.Split(' ')[0])) && (txtCMV5.Visible)) 
+				if ((txtCMV5.Text != rl.LinearityCMV5.Split(' ')[0]) && (txtCMV5.Visible)) 
 				{
 					DataAccess.EditTable.AddEditTable(cr.CertificateReportID, "LN Weights Applied 5", rl.LinearityCMV5);
-					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", ((string) rl.LinearityCMV5.Split(' ')[0]), txtCMV5.Text, false);
+					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", rl.LinearityCMV5.Split(' ')[0], txtCMV5.Text, false);
 				}
-				if ((txtCMV6.Text != ((string) rl.LinearityCMV6.Split(' ')[0])) && (txtCMV6.Visible)) 
+				if ((txtCMV6.Text != rl.LinearityCMV6.Split(' ')[0]) && (txtCMV6.Visible)) 
 				{
 					DataAccess.EditTable.AddEditTable(cr.CertificateReportID, "LN Weights Applied 6", rl.LinearityCMV6);
-					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", ((string) rl.LinearityCMV6.Split(' ')[0]), txtCMV6.Text, false);
+					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", rl.LinearityCMV6.Split(' ')[0], txtCMV6.Text, false);
 				}
-				if ((txtCMV7.Text != ((string) rl.LinearityCMV7.Split(' ')[0])) && (txtCMV7.Visible)) 
+				if ((txtCMV7.Text != rl.LinearityCMV7.Split(' ')[0]) && (txtCMV7.Visible)) 
 				{
 					DataAccess.EditTable.AddEditTable(cr.CertificateReportID, "LN Weights Applied 7", rl.LinearityCMV7);
-					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", ((string) rl.LinearityCMV7.Split(' ')[0]), txtCMV7.Text, false);
+					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", rl.LinearityCMV7.Split(' ')[0], txtCMV7.Text, false);
 				}
-				if ((txtCMV8.Text != ((string) rl.LinearityCMV8.Split(' ')[0])) && (txtCMV8.Visible)) 
+				if ((txtCMV8.Text != rl.LinearityCMV8.Split(' ')[0]) && (txtCMV8.Visible)) 
 				{
 					DataAccess.EditTable.AddEditTable(cr.CertificateReportID, "LN Weights Applied 8", rl.LinearityCMV8);
-					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", ((string) rl.LinearityCMV8.Split(' ')[0]), txtCMV8.Text, false);
+					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", rl.LinearityCMV8.Split(' ')[0], txtCMV8.Text, false);
 				}
-				if ((txtCMV9.Text != ((string) rl.LinearityCMV9.Split(' ')[0])) && (txtCMV9.Visible)) 
+				if ((txtCMV9.Text != rl.LinearityCMV9.Split(' ')[0]) && (txtCMV9.Visible)) 
 				{
 					DataAccess.EditTable.AddEditTable(cr.CertificateReportID, "LN Weights Applied 9", rl.LinearityCMV9);
-					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", ((string) rl.LinearityCMV9.Split(' ')[0]), txtCMV9.Text, false);
+					DataAccess.Utilities.EditRemarks(prefix + "LN Weights Applied", rl.LinearityCMV9.Split(' ')[0], txtCMV9.Text, false);
 				}
 			}
 
 			// update the reading
-			if (txtFound1.Text != ((string) rl.LinearityReading1.Split(' ')[0])) 
+			if (txtFound1.Text != rl.LinearityReading1.Split(' ')[0]) 
 			{
 				DataAccess.EditTable.AddEditTable(cr.CertificateReportID, "LN Reading 1", rl.LinearityReading1);
-				DataAccess.Utilities.EditRemarks(prefix + "LN Reading", ((string) rl.LinearityReading1.Split(' ')[0]), txtFound1.Text, false);
+				DataAccess.Utilities.EditRemarks(prefix + "LN Reading", rl.LinearityReading1.Split(' ')[0], txtFound1.Text, false);
 			}
 
 			// update the reading
-			if (txtFound2.Text != ((string) rl.LinearityReading2.Split(' ')[0])) 
+			if (txtFound2.Text != rl.LinearityReading2.Split(' ')[0]) 
 			{
 				DataAccess.EditTable.AddEditTable(cr.CertificateReportID, "LN Reading 2", rl.LinearityReading2);
-				DataAccess.Utilities.EditRemarks(prefix + "LN Reading", ((string) rl.LinearityReading2.Split(' ')[0]), txtFound2.Text, false);
+				DataAccess.Utilities.EditRemarks(prefix + "LN Reading", rl.LinearityReading2.Split(' ')[0], txtFound2.Text, false);
 			}
 
 			// update the reading
-			if (txtFound3.Text != ((string) rl.LinearityReading3.Split(' ')[0])) 
+			if (txtFound3.Text != rl.LinearityReading3.Split(' ')[0]) 
 			{
 				DataAccess.EditTable.AddEditTable(cr.CertificateReportID, "LN Reading 3", rl.LinearityReading3);
-				DataAccess.Utilities.EditRemarks(prefix + "LN Reading", ((string) rl.LinearityReading3.Split(' ')[0]), txtFound3.Text, false);
+				DataAccess.Utilities.EditRemarks(prefix + "LN Reading", rl.LinearityReading3.Split(' ')[0], txtFound3.Text, false);
 			}
 
 			// update the reading
-			if ((txtFound4.Text != ((string) rl.LinearityReading4.Split(' ')[0])) && (txtFound4.Visible)) 
+			if ((txtFound4.Text != rl.LinearityReading4.Split(' ')[0]) && (txtFound4.Visible)) 
 			{
 				// Readings use their own box's visibility as the gate, unlike the weights rows,
 				// which use the CMV box.
 				DataAccess.EditTable.AddEditTable(cr.CertificateReportID, "LN Reading 4", rl.LinearityReading4);
-				DataAccess.Utilities.EditRemarks(prefix + "LN Reading", ((string) rl.LinearityReading4.Split(' ')[0]), txtFound4.Text, false);
+				DataAccess.Utilities.EditRemarks(prefix + "LN Reading", rl.LinearityReading4.Split(' ')[0], txtFound4.Text, false);
 			}
 
 			// update the reading
-			if ((txtFound5.Text != ((string) rl.LinearityReading5.Split(' ')[0])) && (txtFound5.Visible)) 
+			if ((txtFound5.Text != rl.LinearityReading5.Split(' ')[0]) && (txtFound5.Visible)) 
 			{
 				DataAccess.EditTable.AddEditTable(cr.CertificateReportID, "LN Reading 5", rl.LinearityReading5);
-				DataAccess.Utilities.EditRemarks(prefix + "LN Reading", ((string) rl.LinearityReading5.Split(' ')[0]), txtFound5.Text, false);
+				DataAccess.Utilities.EditRemarks(prefix + "LN Reading", rl.LinearityReading5.Split(' ')[0], txtFound5.Text, false);
 			}
 
 			// update the reading
-			if ((txtFound6.Text != ((string) rl.LinearityReading6.Split(' ')[0])) && (txtFound6.Visible)) 
+			if ((txtFound6.Text != rl.LinearityReading6.Split(' ')[0]) && (txtFound6.Visible)) 
 			{
 				DataAccess.EditTable.AddEditTable(cr.CertificateReportID, "LN Reading 6", rl.LinearityReading6);
-				DataAccess.Utilities.EditRemarks(prefix + "LN Reading", ((string) rl.LinearityReading6.Split(' ')[0]), txtFound6.Text, false);
+				DataAccess.Utilities.EditRemarks(prefix + "LN Reading", rl.LinearityReading6.Split(' ')[0], txtFound6.Text, false);
 			}
 
 			// update the reading
-			if ((txtFound7.Text != ((string) rl.LinearityReading7.Split(' ')[0])) && (txtFound7.Visible)) 
+			if ((txtFound7.Text != rl.LinearityReading7.Split(' ')[0]) && (txtFound7.Visible)) 
 			{
 				DataAccess.EditTable.AddEditTable(cr.CertificateReportID, "LN Reading 7", rl.LinearityReading7);
-				DataAccess.Utilities.EditRemarks(prefix + "LN Reading", ((string) rl.LinearityReading7.Split(' ')[0]), txtFound7.Text, false);
+				DataAccess.Utilities.EditRemarks(prefix + "LN Reading", rl.LinearityReading7.Split(' ')[0], txtFound7.Text, false);
 			}
 
 			// update the reading
-			if ((txtFound8.Text != ((string) rl.LinearityReading8.Split(' ')[0])) && (txtFound8.Visible)) 
+			if ((txtFound8.Text != rl.LinearityReading8.Split(' ')[0]) && (txtFound8.Visible)) 
 			{
 				DataAccess.EditTable.AddEditTable(cr.CertificateReportID, "LN Reading 8", rl.LinearityReading8);
-				DataAccess.Utilities.EditRemarks(prefix + "LN Reading", ((string) rl.LinearityReading8.Split(' ')[0]), txtFound8.Text, false);
+				DataAccess.Utilities.EditRemarks(prefix + "LN Reading", rl.LinearityReading8.Split(' ')[0], txtFound8.Text, false);
 			}
 
 			// update the reading
-			if ((txtFound9.Text != ((string) rl.LinearityReading9.Split(' ')[0])) && (txtFound9.Visible)) 
+			if ((txtFound9.Text != rl.LinearityReading9.Split(' ')[0]) && (txtFound9.Visible)) 
 			{
 				DataAccess.EditTable.AddEditTable(cr.CertificateReportID, "LN Reading 9", rl.LinearityReading9);
-				DataAccess.Utilities.EditRemarks(prefix + "LN Reading", ((string) rl.LinearityReading9.Split(' ')[0]), txtFound9.Text, false);
+				DataAccess.Utilities.EditRemarks(prefix + "LN Reading", rl.LinearityReading9.Split(' ')[0], txtFound9.Text, false);
 			}
 
 			// update the "within tol"
