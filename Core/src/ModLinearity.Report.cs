@@ -112,40 +112,40 @@ namespace Core
                             case 0:
                                 // The value is unboxed as double first and then converted, so the
                                 // stored element must be a double for this cast to succeed.
-                                rl.TestWeightUncertainty1 = (decimal)(double)Calculations.Uncertainty.ENAC.UncertaintyOfWeights[icntr];
+                                rl.TestWeightUncertainty1 = (decimal)Calculations.Uncertainty.ENAC.UncertaintyOfWeights[icntr];
                                 break;
                             case 1:
-                                rl.TestWeightUncertainty2 = (decimal)(double)Calculations.Uncertainty.ENAC.UncertaintyOfWeights[icntr];
+                                rl.TestWeightUncertainty2 = (decimal)Calculations.Uncertainty.ENAC.UncertaintyOfWeights[icntr];
                                 break;
                             case 2:
-                                rl.TestWeightUncertainty3 = (decimal)(double)Calculations.Uncertainty.ENAC.UncertaintyOfWeights[icntr];
+                                rl.TestWeightUncertainty3 = (decimal)Calculations.Uncertainty.ENAC.UncertaintyOfWeights[icntr];
                                 break;
                             case 3:
-                                rl.TestWeightUncertainty4 = (decimal)(double)Calculations.Uncertainty.ENAC.UncertaintyOfWeights[icntr];
+                                rl.TestWeightUncertainty4 = (decimal)Calculations.Uncertainty.ENAC.UncertaintyOfWeights[icntr];
                                 break;
                             case 4:
-                                rl.TestWeightUncertainty5 = (decimal)(double)Calculations.Uncertainty.ENAC.UncertaintyOfWeights[icntr];
+                                rl.TestWeightUncertainty5 = (decimal)Calculations.Uncertainty.ENAC.UncertaintyOfWeights[icntr];
                                 break;
                             case 5:
-                                rl.TestWeightUncertainty6 = (decimal)(double)Calculations.Uncertainty.ENAC.UncertaintyOfWeights[icntr];
+                                rl.TestWeightUncertainty6 = (decimal)Calculations.Uncertainty.ENAC.UncertaintyOfWeights[icntr];
                                 break;
                             case 6:
-                                rl.TestWeightUncertainty7 = (decimal)(double)Calculations.Uncertainty.ENAC.UncertaintyOfWeights[icntr];
+                                rl.TestWeightUncertainty7 = (decimal)Calculations.Uncertainty.ENAC.UncertaintyOfWeights[icntr];
                                 break;
                             case 7:
-                                rl.TestWeightUncertainty8 = (decimal)(double)Calculations.Uncertainty.ENAC.UncertaintyOfWeights[icntr];
+                                rl.TestWeightUncertainty8 = (decimal)Calculations.Uncertainty.ENAC.UncertaintyOfWeights[icntr];
                                 break;
                             case 8:
-                                rl.TestWeightUncertainty9 = (decimal)(double)Calculations.Uncertainty.ENAC.UncertaintyOfWeights[icntr];
+                                rl.TestWeightUncertainty9 = (decimal)Calculations.Uncertainty.ENAC.UncertaintyOfWeights[icntr];
                                 break;
                             case 9:
-                                rl.TestWeightUncertainty10 = (decimal)(double)Calculations.Uncertainty.ENAC.UncertaintyOfWeights[icntr];
+                                rl.TestWeightUncertainty10 = (decimal)Calculations.Uncertainty.ENAC.UncertaintyOfWeights[icntr];
                                 break;
                             case 10:
-                                rl.TestWeightUncertainty11 = (decimal)(double)Calculations.Uncertainty.ENAC.UncertaintyOfWeights[icntr];
+                                rl.TestWeightUncertainty11 = (decimal)Calculations.Uncertainty.ENAC.UncertaintyOfWeights[icntr];
                                 break;
                             case 11:
-                                rl.TestWeightUncertainty12 = (decimal)(double)Calculations.Uncertainty.ENAC.UncertaintyOfWeights[icntr];
+                                rl.TestWeightUncertainty12 = (decimal)Calculations.Uncertainty.ENAC.UncertaintyOfWeights[icntr];
                                 break;
                         }
                     }
@@ -461,7 +461,7 @@ namespace Core
                     // localized "No" clears the environment verified flag and sets the linearity
                     // comment to "NO". A passing point never sets them back, so these values only
                     // change when a point fails.
-                    for (int i = 0; i < (int)nPoints; i++)
+                    for (int i = 0; i < nPoints; i++)
                     {
                         if (caWithin[i].Text == DataAccess.Utilities.GetGlobalText("TXT_NO"))
                         {

@@ -568,7 +568,7 @@ namespace Core
 						if(lblIPR.Visible)
 							dTemp = Convert.ToDouble(caIPR[i].Text);
 						else
-							dTemp = Convert.ToDouble((decimal)this.caLoaded[i].Value);
+							dTemp = Convert.ToDouble(this.caLoaded[i].Value);
 					}
 					else
 					{
@@ -653,11 +653,11 @@ namespace Core
 				}
 				else
 				{
-					if(Convert.ToDouble((decimal)caLoaded[i].Value) > min)
-						min = Convert.ToDouble((decimal)caLoaded[i].Value);
+					if(Convert.ToDouble(caLoaded[i].Value) > min)
+						min = Convert.ToDouble(caLoaded[i].Value);
 
-					if(Convert.ToDouble((decimal)caLoaded[i].Value) < max)
-						max = Convert.ToDouble((decimal)caLoaded[i].Value);
+					if(Convert.ToDouble(caLoaded[i].Value) < max)
+						max = Convert.ToDouble(caLoaded[i].Value);
 				}
 			}
 
@@ -705,7 +705,7 @@ namespace Core
 				if(caLoaded[i].Visible)
 				{
 					counter++;
-					avg += Convert.ToDouble((decimal) caLoaded[i].Value);
+					avg += Convert.ToDouble(caLoaded[i].Value);
 				}
 			}
 
