@@ -172,7 +172,7 @@ namespace Titrator
 			InitData();
 			// The order key comes from the count of this list at first load. It identifies this
 			// entry in AmpSensorArray.
-			_order = (int)Utilities.tr.PHSensorInputArray.Count;
+			_order = Utilities.tr.PHSensorInputArray.Count;
 			Utils.FormatNumberSeparator(this);
 		}
 		private void InitData()

@@ -259,7 +259,7 @@ namespace MC2
 				{
 					dtgDevice.CurrentCell = new DataGridCell( hti.Row, hti.Column );
 					dtgDevice.Select( hti.Row );
-					rows.Add((int)hti.Row);
+					rows.Add(hti.Row);
 				}
 			}		
 		}
