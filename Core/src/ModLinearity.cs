@@ -9,9 +9,8 @@ namespace Core
         #region Fields
 
         /// <summary>
-        /// Upper bound on linearity points. Many per-point arrays below are sized with this
-        /// constant, but the control arrays and _oldError/_oldWithinTolerance use a literal 12, so
-        /// all of them must change together.
+        /// Upper bound on linearity points. The per-point arrays below, the control arrays and
+        /// _oldError/_oldWithinTolerance included, are sized with this constant.
         /// </summary>
         private const int MAXIMUMPOINTS = 12;
 
@@ -263,11 +262,8 @@ namespace Core
         private int _configureTestWeightValues = -1;
         private Boolean _initialTestWeightsLoaded = false;
         private Boolean _substitutionStyleChanging = false;
-        /// <summary>
-        /// Sized with a literal 12, matching MAXIMUMPOINTS only while that constant stays 12.
-        /// </summary>
-        string[] _oldWithinTolerance = new String[12];
-        string[] _oldError = new String[12];
+        string[] _oldWithinTolerance = new String[MAXIMUMPOINTS];
+        string[] _oldError = new String[MAXIMUMPOINTS];
         int _serviceTaskIndex = -1;
         /// <summary>
         /// Tracks to see if the form was visited in the past (only when forward button was pressed)
@@ -295,22 +291,22 @@ namespace Core
         private System.Windows.Forms.Label lblUoM62;
         private System.Windows.Forms.Label lblUoM61;
         /// <summary>
-        /// Control arrays sized with a literal 12 to match the twelve designer rows. They are
+        /// Control arrays, one slot for each of the twelve designer rows. They are
         /// filled only by the parameterised constructor.
         /// </summary>
-        private TextBox[] caApplied = new TextBox[12];
-        private NumericUpDown[] caFound = new NumericUpDown[12];
-        private TextBox[] caError = new TextBox[12];
-        private TextBox[] caAllowable = new TextBox[12];
-        private Label[] caWithin = new Label[12];
+        private TextBox[] caApplied = new TextBox[MAXIMUMPOINTS];
+        private NumericUpDown[] caFound = new NumericUpDown[MAXIMUMPOINTS];
+        private TextBox[] caError = new TextBox[MAXIMUMPOINTS];
+        private TextBox[] caAllowable = new TextBox[MAXIMUMPOINTS];
+        private Label[] caWithin = new Label[MAXIMUMPOINTS];
         /// <summary>
         /// MAXIMUMPOINTS * 5 gives 60 slots, one per point for each of the five unit columns.
         /// </summary>
         private Label[] caUoM = new Label[MAXIMUMPOINTS * 5]; // As found, Error, Allowable Error, and 2 for preload and total weight
-        private Label[] caLabel = new Label[12];
-        private TextBox[] caCMV = new TextBox[12];
-        private TextBox[] caPreload = new TextBox[12];
-        private TextBox[] caTotalWeight = new TextBox[12];
+        private Label[] caLabel = new Label[MAXIMUMPOINTS];
+        private TextBox[] caCMV = new TextBox[MAXIMUMPOINTS];
+        private TextBox[] caPreload = new TextBox[MAXIMUMPOINTS];
+        private TextBox[] caTotalWeight = new TextBox[MAXIMUMPOINTS];
         /// <summary>
         /// These start as new empty objects and are replaced in the parameterised constructor by
         /// the shared working model, device and linearity.
