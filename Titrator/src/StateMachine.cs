@@ -724,8 +724,7 @@ namespace Titrator
                         chipID = (string)Utilities.tr.ConductivityChipIDArray[index];
                     }
                 }
-                CertPhSensortInput czp = new CertPhSensortInput(!screen.IsAsFound, Convert.ToBoolean(screen.Variable1), chipID);
-                return czp;
+                return new CertPhSensortInput(!screen.IsAsFound, Convert.ToBoolean(screen.Variable1), chipID);
             }
             else if (screen.ScreenName == "CertVolumetricSensor")
             {
@@ -840,8 +839,7 @@ namespace Titrator
                     }
                 }
 
-                CertCondSensor csi = new CertCondSensor(!screen.IsAsFound, chipID);
-                return csi;
+                return new CertCondSensor(!screen.IsAsFound, chipID);
             }
             return null;
         }
