@@ -194,14 +194,14 @@ namespace Core
         /// </summary>
         void UpdateNumericControlProperties(NumericUpDown control)
         {
-            double scratch = Calculations.GetDoubleResolutionD(Convert.ToDouble(control.Value));
+            double resolution = Calculations.GetDoubleResolutionD(Convert.ToDouble(control.Value));
 
             // Determine number of decimal points
             int decimalPlaces = 0;
             // The decimal count is the digit count after the culture's decimal separator in the
             // non-scientific form of the resolution. For example, 0.005 gives "0", "005", so 3
             // places; a whole resolution gives no split and 0 places.
-            string[] workArray = Utilities.ConvertScientific(scratch).Split(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray());
+            string[] workArray = Utilities.ConvertScientific(resolution).Split(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray());
             if (workArray.Length > 1)
             {
                 decimalPlaces = workArray[1].Length;
@@ -212,7 +212,7 @@ namespace Core
                 // Readings may range from minus the capacity up to twice the capacity, which
                 // leaves room for overload and negative indications.
                 caFound[i].Maximum = Convert.ToDecimal((Calculations.GetMaxCapacity() * 2));
-                caFound[i].Increment = Convert.ToDecimal(scratch);
+                caFound[i].Increment = Convert.ToDecimal(resolution);
                 caFound[i].DecimalPlaces = decimalPlaces;
                 caFound[i].Minimum = -1 * Convert.ToDecimal(Calculations.GetMaxCapacity().ToString());
             }
@@ -228,18 +228,18 @@ namespace Core
 
             for (int i = 0; i < caFound.Length; i++)
             {
-                double scratch = Calculations.GetDoubleResolutionD(Convert.ToDouble(caFound[i].Value));
+                double resolution = Calculations.GetDoubleResolutionD(Convert.ToDouble(caFound[i].Value));
 
                 // Determine number of decimal points
                 int decimalPlaces = 0;
-                string[] workArray = Utilities.ConvertScientific(scratch).Split(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray());
+                string[] workArray = Utilities.ConvertScientific(resolution).Split(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray());
                 if (workArray.Length > 1)
                 {
                     decimalPlaces = workArray[1].Length;
                 }
 
                 caFound[i].Maximum = Convert.ToDecimal((Calculations.GetMaxCapacity() * 2));
-                caFound[i].Increment = Convert.ToDecimal(scratch);
+                caFound[i].Increment = Convert.ToDecimal(resolution);
                 caFound[i].DecimalPlaces = decimalPlaces;
                 caFound[i].Minimum = -1 * Convert.ToDecimal(Calculations.GetMaxCapacity().ToString());
             }// for
