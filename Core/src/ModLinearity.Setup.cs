@@ -152,7 +152,6 @@ namespace Core
 				txtCMV12.Text = criteria.LinearityCMV12.Split(' ')[0];
 			}
 
-			//This is for fixing bug 22
 			if(Utilities.cr.ReportType == "ENACSub") {
 				//We don't want the on-change events to kick-off CalculateErrors yet.
 				_disableSubsitutionCalculation = true;
