@@ -383,7 +383,7 @@ namespace Modular
 				}
 			}
 
-			DataAccess.CertificateReport.ReportLinearity ragtest1 = cr.LinearityArray[index];
+			DataAccess.CertificateReport.ReportLinearity linearityRow = cr.LinearityArray[index];
 
 			// Run/TestRun 1
 			index = -1;
@@ -494,18 +494,18 @@ namespace Modular
 			// With substitution the total load of the fourth point is used
 			if (DataAccess.Utilities.WorkingCertificate.CertificateName == "ENACSub")
 			{
-				string[] strTemp = ragtest1.TotalWeight4.Split(' ');
+				string[] strTemp = linearityRow.TotalWeight4.Split(' ');
 				umc = System.Convert.ToDouble(strTemp[0]);
 
 				if (Core.Calculations.ENACUw[3] != -1)
 				{
-					testWeightSubs = DataAccess.Utilities.WorkingCertificate.CertificateName == "ENAC" && ragtest1.CMVUsed
+					testWeightSubs = DataAccess.Utilities.WorkingCertificate.CertificateName == "ENAC" && linearityRow.CMVUsed
 						? System.Convert.ToDouble(Core.Calculations.ENACUw[3])
 						: System.Math.Pow(System.Convert.ToDouble(Core.Calculations.ENACUw[3]), 2);
 				}
 				else
 				{
-					testWeightSubs = GetUncertaintyESW(DataAccess.Calculations._ENACWeightsUsed[3], cr.WeightSetArray[0].ClassOIML, ragtest1.CMVUsed, cr.DeviceUnitOfMeasure);
+					testWeightSubs = GetUncertaintyESW(DataAccess.Calculations._ENACWeightsUsed[3], cr.WeightSetArray[0].ClassOIML, linearityRow.CMVUsed, cr.DeviceUnitOfMeasure);
 				}
 
 				subEccentricity = Core.Calculations.CalculateENACUncertaintyEccentricitySquaredComponent(Core.Calculations.ENACDeltaEccentricity, Core.Calculations.ENACEccLoad, umc);
@@ -533,54 +533,54 @@ namespace Modular
 					{
 						if (index == 0)
 						{
-							tempString3 = ragtest1.TotalWeight1.Split(' ');
+							tempString3 = linearityRow.TotalWeight1.Split(' ');
 						}
 						else if (index == 1)
 						{
-							tempString3 = ragtest1.TotalWeight2.Split(' ');
+							tempString3 = linearityRow.TotalWeight2.Split(' ');
 						}
 						else if (index == 2)
 						{
-							tempString3 = ragtest1.TotalWeight3.Split(' ');
+							tempString3 = linearityRow.TotalWeight3.Split(' ');
 						}
 						else if (index == 3)
 						{
-							tempString3 = ragtest1.TotalWeight4.Split(' ');
+							tempString3 = linearityRow.TotalWeight4.Split(' ');
 						}
 						else if (index == 4)
 						{
-							tempString3 = ragtest1.TotalWeight5.Split(' ');
+							tempString3 = linearityRow.TotalWeight5.Split(' ');
 						}
 						else
 						{
-							tempString3 = ragtest1.TotalWeight6.Split(' ');
+							tempString3 = linearityRow.TotalWeight6.Split(' ');
 						}
 					}
 					else
 					{
 						if (index == 0)
 						{
-							tempString3 = ragtest1.LinearityWeightApplied1.Split(' ');
+							tempString3 = linearityRow.LinearityWeightApplied1.Split(' ');
 						}
 						else if (index == 1)
 						{
-							tempString3 = ragtest1.LinearityWeightApplied2.Split(' ');
+							tempString3 = linearityRow.LinearityWeightApplied2.Split(' ');
 						}
 						else if (index == 2)
 						{
-							tempString3 = ragtest1.LinearityWeightApplied3.Split(' ');
+							tempString3 = linearityRow.LinearityWeightApplied3.Split(' ');
 						}
 						else if (index == 3)
 						{
-							tempString3 = ragtest1.LinearityWeightApplied4.Split(' ');
+							tempString3 = linearityRow.LinearityWeightApplied4.Split(' ');
 						}
 						else if (index == 4)
 						{
-							tempString3 = ragtest1.LinearityWeightApplied5.Split(' ');
+							tempString3 = linearityRow.LinearityWeightApplied5.Split(' ');
 						}
 						else
 						{
-							tempString3 = ragtest1.LinearityWeightApplied6.Split(' ');
+							tempString3 = linearityRow.LinearityWeightApplied6.Split(' ');
 						}
 					}
 
@@ -628,9 +628,9 @@ namespace Modular
 					Uw = GetUmb(testWeight, cr.DeviceUnitOfMeasure, cr.ReportType);
 
 					// udrift value need to be tolerance/2sqrt(3)
-					testWeightDrift = CalculateENACUncertainty_Udrift(Core.Calculations.Uncertainty.ENAC.Uder[index], ragtest1.CMVUsed, testWeightUD);
+					testWeightDrift = CalculateENACUncertainty_Udrift(Core.Calculations.Uncertainty.ENAC.Uder[index], linearityRow.CMVUsed, testWeightUD);
 
-					testWeightConv = CalculateENACUncertainty_Uconv(testLoad, ragtest1.CMVUsed);
+					testWeightConv = CalculateENACUncertainty_Uconv(testLoad, linearityRow.CMVUsed);
 
 					testWeightSubs = Core.Calculations.Uncertainty.ENAC.UncertaintyOfWeights[index];
 
@@ -1538,19 +1538,19 @@ namespace Modular
 			}
 
 			// Do the minweighSCC items
-			double[] chartneedp = new double[6] { 0.001, 0.002, 0.005, 0.01, 0.02, 0.05 };
+			double[] targetPrecisions = new double[6] { 0.001, 0.002, 0.005, 0.01, 0.02, 0.05 };
 			double[] rangenom = new double[4] { 1, 2, 3, 5 };
-			cr.MinWeighSCCArray = new DataAccess.CertificateReport.ReportMinWeighSCC[chartneedp.Length];
-			for (index = 0; index < chartneedp.Length; index++)
+			cr.MinWeighSCCArray = new DataAccess.CertificateReport.ReportMinWeighSCC[targetPrecisions.Length];
+			for (index = 0; index < targetPrecisions.Length; index++)
 			{
 				// Each value is the load L at which m times the range line alpha + beta·L equals
 				// the required fraction p of L, solved as L = m·alpha / (p − m·beta). Only the
 				// first range's line is used. Example: alpha 0.002, beta 0.0001, p 0.01, m 1 gives
 				// 0.002 / 0.0099 ≈ 0.202.
-				double nom1 = alpha_2[0] * rangenom[0] / (chartneedp[index] - (alpha_3[0] * rangenom[0]));
-				double nom2 = alpha_2[0] * rangenom[1] / (chartneedp[index] - (alpha_3[0] * rangenom[1]));
-				double nom3 = alpha_2[0] * rangenom[2] / (chartneedp[index] - (alpha_3[0] * rangenom[2]));
-				double nom5 = alpha_2[0] * rangenom[3] / (chartneedp[index] - (alpha_3[0] * rangenom[3]));
+				double nom1 = alpha_2[0] * rangenom[0] / (targetPrecisions[index] - (alpha_3[0] * rangenom[0]));
+				double nom2 = alpha_2[0] * rangenom[1] / (targetPrecisions[index] - (alpha_3[0] * rangenom[1]));
+				double nom3 = alpha_2[0] * rangenom[2] / (targetPrecisions[index] - (alpha_3[0] * rangenom[2]));
+				double nom5 = alpha_2[0] * rangenom[3] / (targetPrecisions[index] - (alpha_3[0] * rangenom[3]));
 
 				string nomsf1Temp;
 				if (!isUpMetric)
@@ -1622,7 +1622,7 @@ namespace Modular
 				cr.MinWeighSCCArray[index].MinWeighSF3 = nomsf3;
 				cr.MinWeighSCCArray[index].MinWeighSF5 = nomsf5;
 				// Stored as a percentage: 0.001 gives 0.1.
-				cr.MinWeighSCCArray[index].NeedPercent = chartneedp[index] * 100;
+				cr.MinWeighSCCArray[index].NeedPercent = targetPrecisions[index] * 100;
 			}
 
 			return true;
