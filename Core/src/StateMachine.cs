@@ -153,9 +153,9 @@ namespace Core
             return _certificateReportID;
         }
 
-        public static void SetCertificateReportID(String certifitcateReportID)
+        public static void SetCertificateReportID(String certificateReportID)
         {
-            _certificateReportID = certifitcateReportID;
+            _certificateReportID = certificateReportID;
         }
         /// <summary>
         /// inspects all forms in state machine and pulls up back the one that's suspended

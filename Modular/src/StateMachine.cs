@@ -497,11 +497,10 @@ namespace Modular
             }
             else if (screen.ScreenName == "ModLinearity")
             {
-                ModLinearity modLiniority = new ModLinearity(Convert.ToInt16(screen.Variable1), Convert.ToInt16(screen.Variable2), Convert.ToInt16(screen.Variable3),
+                return new ModLinearity(Convert.ToInt16(screen.Variable1), Convert.ToInt16(screen.Variable2), Convert.ToInt16(screen.Variable3),
                 Convert.ToInt16(screen.Variable4), Convert.ToInt16(screen.Variable5), Convert.ToInt16(screen.Variable6), Convert.ToInt16(screen.Variable7),
                 Convert.ToInt16(screen.Variable8), Convert.ToInt16(screen.Variable9), Convert.ToInt16(screen.Variable10), Convert.ToInt16(screen.Variable11),
                 Convert.ToInt16(screen.Variable12), Convert.ToInt16(screen.Variable13));
-                return modLiniority;
             }
             else if (screen.ScreenName == "CertMinWeighReadingSE")
             {
@@ -1205,8 +1204,8 @@ namespace Modular
         /// <summary>
         /// Set the certificate id, read in from database
         /// </summary>
-        /// <param name="certifitcateReportID"></param>
-        public static void SetCertificateReportID(string certifitcateReportID)
+        /// <param name="certificateReportID"></param>
+        public static void SetCertificateReportID(string certificateReportID)
         {
         }
     }
