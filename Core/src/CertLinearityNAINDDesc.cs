@@ -2338,21 +2338,21 @@ namespace Core
 				{
 					CertificateReport certRep = CertificateReport.getCertificateReport(StateMachine.GetCertificateReportID());
 					CertificateReport.ReportLinearity t = CertificateReport.GetReportLinearity(StateMachine.GetCertificateReportID(), Utilities.GetRange(), !Utilities.IsAsLeft);
-					int axles = t.LinearityNumberOfPoints;
-					ddlPoints.Text = axles.ToString();
+					int points = t.LinearityNumberOfPoints;
+					ddlPoints.Text = points.ToString();
 					UpdatePoints();
-					int totalRows = axles * 4;
+					int totalRows = points * 4;
 					// Report rows for this page have Order points+i, or 100+points+i for as-left.
 					// Only the first points*4 slots are searched.
-					for(int i = 0; i < (axles - 1); i++)
+					for(int i = 0; i < (points - 1); i++)
 					{
 						CertificateReport.ReportLinearityRows rw = null;
 						for(int j = 0; j < totalRows; j++)
 						{
 							CertificateReport.ReportLinearityRows _r = certRep.LinearityArrayRows[j];
-							int order = axles + i;
+							int order = points + i;
 							if(Utilities.IsAsLeft)
-								order = 100 + axles + i;
+								order = 100 + points + i;
 							if(_r.AsFound == !Utilities.IsAsLeft && _r.Order == order)
 							{
 								rw = _r;

@@ -229,8 +229,8 @@ namespace Core
                     // Number of divisions, capacity over d. With a capacity of 60000 and d = 2
                     // there are 30000 divisions, so this screen is skipped. No return follows, so
                     // the rest of the first-load setup still runs on the hidden form.
-                    double dCalipers = Calculations.GetMaxCapacity() / Convert.ToDouble(Calculations.GetResolutionD(Calculations.GetMaxCapacity()));
-                    if(dCalipers <= 30000.0)
+                    double divisions = Calculations.GetMaxCapacity() / Convert.ToDouble(Calculations.GetResolutionD(Calculations.GetMaxCapacity()));
+                    if(divisions <= 30000.0)
                     {
                         // Going back passes through this skipped screen with No, so the wizard
                         // keeps stepping backwards instead of forward.
@@ -551,7 +551,7 @@ namespace Core
             try
             {
                 ValvaRix.IObdaNexLocalization m = ValvaRix.ObdaNexLocalization.GetTranslationHash();
-                _stringHash = (System.Collections.Hashtable)m.LoadStrings("ModTareTest.dat", "ENUModTareTest.dat", DataAccess.Utilities.GetObdaNexLocalRootTranslationPath());
+                _stringHash = m.LoadStrings("ModTareTest.dat", "ENUModTareTest.dat", DataAccess.Utilities.GetObdaNexLocalRootTranslationPath());
             }
             catch(FileNotFoundException)
             {

@@ -731,9 +731,9 @@ namespace DataAccess.DAO
             catch (Exception ex)
             {
                 SQL = "";
-                string texto = "Error 702: " + ex.ToString();
-                new AuditLog() { Message = texto, MessageNumber = 702 }.add("CertificateReportDAO", true);
-                MessageBox.Show(texto, "Error");
+                string message = "Error 702: " + ex.ToString();
+                new AuditLog() { Message = message, MessageNumber = 702 }.add("CertificateReportDAO", true);
+                MessageBox.Show(message, "Error");
             }
             return SQL;
 

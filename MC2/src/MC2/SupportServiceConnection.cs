@@ -152,8 +152,8 @@ namespace MC2
 
             if (cust.ServiceTerritories == null)
             {
-                List<DSMUtilities.Utilities.ServiceProvider> campuses = DataAccess.Utilities.GetTechnicianServiceProviders();
-                sws.SendDevice(sessionID, device, campuses[0].ServiceTerritory, campuses[0].ServiceProviderID);
+                List<DSMUtilities.Utilities.ServiceProvider> serviceProviders = DataAccess.Utilities.GetTechnicianServiceProviders();
+                sws.SendDevice(sessionID, device, serviceProviders[0].ServiceTerritory, serviceProviders[0].ServiceProviderID);
             }
             else
             {
@@ -238,8 +238,8 @@ namespace MC2
 
             if (cust.ServiceTerritories == null)
             {
-                List<DSMUtilities.Utilities.ServiceProvider> campuses = DataAccess.Utilities.GetTechnicianServiceProviders();
-                sws.SendTitratorDevice(sessionID, device, campuses[0].ServiceTerritory, campuses[0].ServiceProviderID);
+                List<DSMUtilities.Utilities.ServiceProvider> serviceProviders = DataAccess.Utilities.GetTechnicianServiceProviders();
+                sws.SendTitratorDevice(sessionID, device, serviceProviders[0].ServiceTerritory, serviceProviders[0].ServiceProviderID);
             }
             else
             {
