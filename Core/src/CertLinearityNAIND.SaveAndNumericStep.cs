@@ -15,7 +15,7 @@ namespace Core
         /// </summary>
         private void lblSave_Click(object sender, System.EventArgs e)
         {
-            Utilities.LblFlash((Label)lblSave, Utilities.ButtonType.Save);
+            Utilities.LblFlash(lblSave, Utilities.ButtonType.Save);
             Utilities.UpdateScreenPosition(Top, Left);
             Utilities.SetBack(false);
             if (!IsWeightsAppliedValid())

@@ -54,7 +54,7 @@ namespace DataAccess.DAO
                     for (int i = 0; i < itemCount; i++)
                     {
                         loct[i] = new CertificateTemplate();
-                        DataRow dr = (DataRow)dt.Rows[i];
+                        DataRow dr = dt.Rows[i];
                         // The direct casts throw on a DBNull column. That exception is caught
                         // below, and loct keeps its partly filled size, leaving nulls in the
                         // unfilled slots.
@@ -156,7 +156,7 @@ namespace DataAccess.DAO
                     System.Data.DataTable dt = ds.Tables[0];
                     if (dt.Rows.Count > 0)
                     {
-                        DataRow dr = (DataRow)dt.Rows[0];
+                        DataRow dr = dt.Rows[0];
                         ct.CertificateTemplateID = (int)dr["CertificateTemplateID"];
                         ct.Name = (String)dr["Name"];
                         ct.ReportName = (String)dr["ReportName"];
@@ -215,7 +215,7 @@ namespace DataAccess.DAO
                     DataTable dt = ds.Tables[0];
                     if (dt.Rows.Count > 0)
                     {
-                        DataRow dr = (DataRow)dt.Rows[0];
+                        DataRow dr = dt.Rows[0];
                         ct.CertificateTemplateID = (int)dr["CertificateTemplateID"];
                         ct.Name = (String)dr["Name"];
                         ct.ReportName = (String)dr["ReportName"];
