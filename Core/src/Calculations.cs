@@ -739,7 +739,7 @@ namespace Core
                             {
                                 expandedMPE *= 3;
                             }
-                            errorPlusUnc = SCCError[i] + totalUnc;
+                            errorPlusUnc = Math.Abs(SCCError[i]) + totalUnc;
                             expandedPass = errorPlusUnc <= expandedMPE;
                         }
 
@@ -877,8 +877,7 @@ namespace Core
             }
             List<decimal> weightsUsedSorted = new List<decimal>();
             // The sort works on a copy so `SCCWeightsUsed` keeps the order that the report rows
-            // were built in. The loop below then reads report row i against the i-th smallest
-            // weight, so the two line up only if the weights were already ascending.
+            // were built in. The loop below reads each weight's own report row.
             foreach (decimal weight in SCCWeightsUsed)
             {
                 weightsUsedSorted.Add(weight);
@@ -888,20 +887,21 @@ namespace Core
                 for (int i = 0; i < (weightsUsedSorted).Count; i++)
                 {
                     double weight = Convert.ToDouble(weightsUsedSorted[i]);
+                    int row = Array.IndexOf(SCCWeightsUsed, weightsUsedSorted[i]);
 
                     int range = Calculations.GetRangeByValueOrdered(weight);
 
                     if (weight == 0)
                     {
-                        zeroUncertainty = Convert.ToDouble(cr.UncertaintySCCArray[i].sTotalUnc.Split(' ')[0]);
+                        zeroUncertainty = Convert.ToDouble(cr.UncertaintySCCArray[row].sTotalUnc.Split(' ')[0]);
                     }
 
                     // For each range, keeps the total uncertainty of the largest non-overloaded
                     // weight as that range's maximum-load uncertainty.
-                    if ((weight > preTestWeightsOrdered[range - 1]) && (cr.UncertaintySCCArray[i].sTotalUnc != "N/A"))
+                    if ((weight > preTestWeightsOrdered[range - 1]) && (cr.UncertaintySCCArray[row].sTotalUnc != "N/A"))
                     {
                         preTestWeightsOrdered[range - 1] = weight;
-                        uncertaintyMaxLoad[range - 1] = Convert.ToDouble(cr.UncertaintySCCArray[i].sTotalUnc.Split(' ')[0]);
+                        uncertaintyMaxLoad[range - 1] = Convert.ToDouble(cr.UncertaintySCCArray[row].sTotalUnc.Split(' ')[0]);
                     }
                 }
             // Without a non-zero load in the first range there is no slope for the min weigh, so
@@ -1049,7 +1049,7 @@ namespace Core
                             {
                                 expandedMPE *= 3;
                             }
-                            errorPlusUnc = SCCError[i] + totalUnc;
+                            errorPlusUnc = Math.Abs(SCCError[i]) + totalUnc;
                             expandedPass = errorPlusUnc <= expandedMPE;
                         }
 
@@ -3939,7 +3939,7 @@ namespace Core
                             // `_tolerance` is offset by one: index 0 holds the 0.0 placeholder
                             // added on resume, so the entry for nominal j is at `j + 1`.
                             // `_nominals1` must be at least as long as `_tolerance`.
-                            for (int j = 0; j < _tolerance.Count; j++)
+                            for (int j = 0; j + 1 < _tolerance.Count; j++)
                             {
                                 if (_nominals1[j] == currentNominal)
                                 {
@@ -3978,8 +3978,8 @@ namespace Core
                             throw new IndexOutOfRangeException("The variation count and nominal count do not match");
                         }
                         // Takes the last variation whose range matches the nominal's range. If
-                        // none does, the loop below looks for a variation from the range just
-                        // below.
+                        // none does, the loop below looks once for a variation from the range just
+                        // below; without one, variation stays -1.
                         for (int x = 0; x < _variationNominals1.Count; x++)
                         {
                             if (Calculations.GetRangeByValue(_variationNominals1[x])== Calculations.GetRangeByValue(currentNominal))
@@ -3991,7 +3991,7 @@ namespace Core
                         if (variation == -1)
                         {
                             bool end = false;
-                            while (variation == -1 || end == true)
+                            while (variation == -1 && end == false)
                             {
                                 for (int y = 0; y < _variationNominals1.Count; y++)
                                 {
@@ -4004,6 +4004,7 @@ namespace Core
                                         end = true;
                                     }
                                 }
+                                end = true;
                             }
                         }
 
@@ -4185,7 +4186,7 @@ namespace Core
                         double tolerance = 0;
                         if (_tolerance != null)
                         {
-                            for (int j = 0; j < _tolerance.Count; j++)
+                            for (int j = 0; j + 1 < _tolerance.Count; j++)
                             {
                                 if (_nominals1[j] == currentNominal)
                                 {

@@ -627,6 +627,42 @@ namespace Modular.Tests
 		}
 
 		/// <summary>
+		/// The MTKalIND uncertainty at the end, as the linearity screen leaves its lists on a
+		/// 100/220 g balance: one 50 g load whose tolerance is the last of the list (the first
+		/// point was not zero), and a repeatability only at 200 g, in the range above it.
+		/// </summary>
+		[Test]
+		public void MtKalIndUncertaintyOfALoadWithoutAVariationInItsRangeEnds()
+		{
+			Start("MTKalIND");
+			Core.Calculations.SetCapacity(new[] { "0.001", "0.01", "0", "0" }, new[] { "0.01", "0.1", "0", "0" }, new[] { 100.0, 220, 0, 0 });
+			Core.Calculations.Uncertainty.Sweden._intervals1 = new List<string> { "0-50" };
+			Core.Calculations.Uncertainty.Sweden._nominals1 = new List<double> { 50 };
+			Core.Calculations.Uncertainty.Sweden._tolerance = new List<double> { 0.0001 };
+			Core.Calculations.Uncertainty.Sweden._preloadWeight = null;
+			Core.Calculations.Uncertainty.Sweden._variationNominals1 = new List<double> { 200 };
+			Core.Calculations.Uncertainty.Sweden._variationVariations1 = new List<double> { 0.00002 };
+			Core.Calculations.Uncertainty.Sweden._nominalBuoyancy1.Clear();
+			Core.Calculations.Uncertainty.Sweden._nominalWeightClasses1.Add(new List<string> { "E2" });
+			Exception error = null;
+			System.Threading.Thread end = new System.Threading.Thread(() =>
+			{
+				try { Core.Calculations.Uncertainty.Sweden.CalculateIndUncertainty(Utilities.cr); Core.Calculations.Uncertainty.Sweden.GetExistingTolerances(); }
+				catch (Exception e) { error = e; }
+			});
+			end.Start();
+
+			bool ended = end.Join(10000);
+			if (!ended)
+				end.Abort();
+			Core.Calculations.Uncertainty.Sweden._nominalWeightClasses1.Clear();
+
+			Assert.IsTrue(ended, "no endless search for a variation below range 1");
+			Assert.IsNull(error, "no read past the end of the tolerance list");
+			Assert.AreEqual("0-50", Utilities.cr.UncertaintyOBMENOArray[0].Range);
+		}
+
+		/// <summary>
 		/// ENAC on an industrial device: the linearity has 5 of the scale's six test weights (35 to
 		/// 175 g of the XPE 205), the middle screen is answered No, and the end of the certificate
 		/// gives the uncertainty of those five points from the two repeatability runs.
