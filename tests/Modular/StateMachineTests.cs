@@ -662,6 +662,25 @@ namespace Modular.Tests
 			Assert.AreEqual("0-50", Utilities.cr.UncertaintyOBMENOArray[0].Range);
 		}
 
+		/// <summary>SCC test weights typed out of order (200, 0, 100 g) give the min weigh of the same weights typed in order.</summary>
+		[Test]
+		public void SccMinWeighReadsEachWeightsOwnUncertaintyRow()
+		{
+			Start("SCC");
+			Core.Calculations.SetCapacity(new[] { "0.0001", "0", "0", "0" }, new[] { "0.001", "0", "0", "0" }, new[] { 220.0, 0, 0, 0 });
+			Array.Clear(Core.Calculations._SCCReadingOverloaded, 0, Core.Calculations._SCCReadingOverloaded.Length);
+			List<string> minWeighs = new List<string>();
+			foreach (decimal[] weights in new[] { new decimal[] { 0, 100, 200 }, new decimal[] { 200, 0, 100 } })
+			{
+				Core.Calculations.SCCWeightsUsed = weights;
+				Utilities.cr.UncertaintySCCArray = weights.Select(w => new CertificateReport.ReportUncertaintySCC { sTotalUnc = (0.0001m + w / 1000000m) + " g" }).ToArray();
+				typeof(Core.Calculations).GetMethod("AddMinWeightCalculationSCCAndSEA", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { Utilities.cr });
+				minWeighs.Add(Utilities.cr.MinWeighSCCArray[3].MinWeighSF2);
+			}
+
+			Assert.AreEqual(minWeighs[0], minWeighs[1]);
+		}
+
 		/// <summary>
 		/// ENAC on an industrial device: the linearity has 5 of the scale's six test weights (35 to
 		/// 175 g of the XPE 205), the middle screen is answered No, and the end of the certificate
