@@ -1306,9 +1306,9 @@ namespace Core
                     {
                         break;
                     }
-                    // If an as-found record with Order -1 already exists, nothing is added and,
-                    // outside Edit mode, the form stays open.
-                    if (Utilities.cr.SpanArray[j].AsFound == true && Utilities.cr.SpanArray[j].Order == -1)
+                    // If an as-found record with Order -1 already exists for this range, nothing is
+                    // added and, outside Edit mode, the form stays open.
+                    if (Utilities.cr.SpanArray[j].AsFound == true && Utilities.cr.SpanArray[j].Range == Utilities.GetRange() && Utilities.cr.SpanArray[j].Order == -1)
                     {
                         return;
                     }
@@ -1374,7 +1374,7 @@ namespace Core
             // fresh ReportSpan is compared.
             for (int i = 0; i < cr.SpanArray.Length; i++)
             {
-                if (cr.SpanArray[i].Range == Utilities.GetRange() && cr.SpanArray[i].AsFound == !Utilities.IsAsLeft)
+                if (cr.SpanArray[i] != null && cr.SpanArray[i].Range == Utilities.GetRange() && cr.SpanArray[i].AsFound == !Utilities.IsAsLeft)
                 {
                     span = cr.SpanArray[i];
                     break;

@@ -318,6 +318,36 @@ namespace Core.Tests
 		}
 
 		[Test]
+		public void SpanMalfunctionOnTheSecondRangeStoresItsOwnPlaceholder()
+		{
+			Utilities.cr.SpanArray[0] = new CertificateReport.ReportSpan { Range = 1, Order = -1, SpanReferenceWeight = "200 g" };
+			Utilities.SetRange(2);
+			CertSpan screen = new CertSpan();
+			_shown.Add(screen);
+
+			screen.Malfunction();
+
+			Assert.AreEqual("N/A", Utilities.cr.SpanArray[1]?.SpanReferenceWeight);
+			Assert.AreEqual(2, Utilities.cr.SpanArray[1].Range);
+			Assert.AreEqual(DialogResult.OK, screen.DialogResult);
+		}
+
+		[Test]
+		public void SpanEditOnARangeWithoutARecordLogsTheNewWeight()
+		{
+			Utilities.cr.SpanArray[0] = new CertificateReport.ReportSpan { Range = 1, Order = -1, SpanReferenceWeight = "200 g" };
+			Utilities.SetRange(2);
+			Utilities.SetStatus("Edit");
+			CertSpan screen = new CertSpan();
+			_shown.Add(screen);
+			Type(screen, "txtReferenceWeight", "100");
+
+			Call(screen, "PerformEdits", Utilities.cr);
+
+			Assert.IsTrue(ReportEditRemarks.GetRemarks(Utilities.cr.CertificateReportID).Any(r => r.Remark.StartsWith("AF SP Applied:  -> 100")));
+		}
+
+		[Test]
 		public void UkPreTestKeepsWeightsAndLaboratory()
 		{
 			CertUKPreTest screen = Open(new CertUKPreTest());
