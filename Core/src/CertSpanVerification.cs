@@ -1578,7 +1578,7 @@ namespace Core
 		/// <summary>
 		/// Only acts on an as-found pass. It adds one "N/A" entry marked out of spec in the first
 		/// null slot and closes the step with OK. It skips the add if an as-found entry with Order
-		/// 0 already sits before the first null slot; the scan stops there because entries are
+		/// 0 for this range already sits before the first null slot; the scan stops there because entries are
 		/// added front to back.
 		/// </summary>
 		public void Malfunction()
@@ -1598,7 +1598,7 @@ namespace Core
                 {
 					if(DataAccess.Utilities.cr.SpanArray[x] == null)
 						break;
-                    if (DataAccess.Utilities.cr.SpanArray[x].AsFound && DataAccess.Utilities.cr.SpanArray[x].Order == 0)
+                    if (DataAccess.Utilities.cr.SpanArray[x].AsFound && DataAccess.Utilities.cr.SpanArray[x].Range == DataAccess.Utilities.GetRange() && DataAccess.Utilities.cr.SpanArray[x].Order == 0)
                         return;
                 }
 				

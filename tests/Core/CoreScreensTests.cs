@@ -269,6 +269,20 @@ namespace Core.Tests
 		}
 
 		[Test]
+		public void SpanVerificationMalfunctionOnTheSecondRangeStoresItsOwnPlaceholder()
+		{
+			Utilities.cr.SpanArray[0] = new CertificateReport.ReportSpan { Range = 1, Order = 0, AsFound = true, SpanReferenceWeight = "100 g" };
+			Utilities.SetRange(2);
+			CertSpanVerification screen = new CertSpanVerification();
+			_shown.Add(screen);
+
+			screen.Malfunction();
+
+			Assert.AreEqual(2, Utilities.cr.SpanArray[1]?.Range);
+			Assert.AreEqual(DialogResult.OK, screen.DialogResult);
+		}
+
+		[Test]
 		public void ThermalHeatFlowRunsGiveMeanDeviationAndPass()
 		{
 			Utilities.cr.ReportThermalFields.MaterialHeatFlow = "28.45 J/g";
