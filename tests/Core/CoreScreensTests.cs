@@ -320,6 +320,21 @@ namespace Core.Tests
 		}
 
 		[Test]
+		public void MetalDetectionV3NeedsADetectionSpeedChoice()
+		{
+			Utilities.cr.ReportMetalDetectionFields.Platform = "V3";
+			MetalDetection.ProductValues screen = Open(new MetalDetection.ProductValues());
+			Type(screen, "txtProductName", "Crackers", "txtProductPhase", "45", "txtSensitivityValue1", "120", "txtOperatingFrequency", "300", "txtSize1", "2");
+			foreach (string uom in new[] { "ddlPackToRejectUoM", "ddlDetectToRejectUoM", "ddlGateUoM" })
+				Find<ComboBox>(screen, uom).SelectedItem = "N/A";
+			Find<ComboBox>(screen, "ddlPassFail1").SelectedIndex = 1;
+
+			Click(screen, "lblNext_Click");
+
+			Assert.AreNotEqual(DialogResult.OK, screen.DialogResult, "no detection speed was chosen");
+		}
+
+		[Test]
 		public void SpanDeviationIsLoadedLessEmptyLessReference()
 		{
 			CertSpan screen = Open(new CertSpan());
@@ -389,6 +404,19 @@ namespace Core.Tests
 			Click(popup, "btnOK_Click");
 
 			CollectionAssert.AreEqual(new[] { "0-2", "2-5", "5-10" }, popup._intervals);
+		}
+
+		[Test]
+		public void LinearityPointsOpenedTwiceKeepTheRecommendedIntervals()
+		{
+			Calculations.Uncertainty.Sweden._intervals1 = new List<string> { "0-2", "2-5", "5-10" };
+			for (int i = 0; i < 2; i++)
+			{
+				Popups.LinearityPointsSelection popup = Open(new Popups.LinearityPointsSelection(new List<double> { 10, 1, 5, 2 }, 0));
+				Click(popup, "btnOK_Click");
+				CollectionAssert.AreEqual(new[] { "0-2", "2-5", "5-10" }, popup._intervals);
+			}
+			CollectionAssert.AreEqual(new[] { "0-2", "2-5", "5-10" }, Calculations.Uncertainty.Sweden._intervals1);
 		}
 
 		[Test]

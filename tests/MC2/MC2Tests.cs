@@ -235,6 +235,29 @@ namespace ObdaNex.Tests
 			Assert.IsTrue((bool)Call(data, "FieldValidation"));
 		}
 
+		/// <summary>ENAC with a class too coarse for the balance: No keeps the sets, so the next save asks again.</summary>
+		[Test]
+		public void EnacWeightClassWarningAnsweredNoIsAskedAgain()
+		{
+			Form data = Form1.getForm("CertData");
+			Utilities.cr = new CertificateReport { ReportType = "ENAC" };
+			Utilities.cr.WeightSetArray = new[] { new CertificateReport.ReportWeightSet { ClassOIML = "M3", Description3 = "1000" } };
+			Core.Calculations.SetUnitOfMeasure("g");
+			Core.Calculations.SetCapacity(new[] { "0.01", "0", "0", "0" }, new[] { "0.01", "0", "0", "0" }, new[] { 200.0, 0, 0, 0 });
+			MethodInfo validation = data.GetType().GetMethod("WeightSetValidation", BindingFlags.Instance | BindingFlags.NonPublic);
+			List<bool> results = new List<bool>();
+			int asked = 0;
+			_dialogs.Stop();
+			WithDialogs(() =>
+			{
+				results.Add((bool)validation.Invoke(data, null));
+				results.Add((bool)validation.Invoke(data, null));
+			}, f => f.DialogResult = asked++ == 0 ? DialogResult.No : DialogResult.Yes);
+			CollectionAssert.AreEqual(new[] { false, true }, results);
+			Assert.AreEqual(2, asked);
+			CollectionAssert.Contains(Utilities.AdditionalRemarks, "Los valores de incertidumbre están condicionadas por las pesas empleadas");
+		}
+
 		[Test]
 		public void NewThermalCertificateOpensThermalData()
 		{

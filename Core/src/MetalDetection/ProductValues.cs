@@ -530,16 +530,15 @@ namespace Core.MetalDetection
                 }
 
                 string detectionSpeed = Convert.ToDecimal(txtDetectionSpeed.Text).ToString("F2");
+            }
 
-                // This drop-down check sits inside the text-box branch, so it only runs while the
-                // speed text box is visible.
-                if (ddlDetectionSpeed.Visible)
+            // The drop-down (V1 to V4) is checked whether or not the speed text box is shown.
+            if (ddlDetectionSpeed.Visible)
+            {
+                if (ddlDetectionSpeed.Text == "")
                 {
-                    if (ddlDetectionSpeed.Text == "")
-                    {
-                        MessageBox.Show(lblDetectionSpeed.Text + " " + getText("TEXT_REQUIRED"), getText("MSGBOX_METAL_HEADER"));
-                        return false;
-                    }
+                    MessageBox.Show(lblDetectionSpeed.Text + " " + getText("TEXT_REQUIRED"), getText("MSGBOX_METAL_HEADER"));
+                    return false;
                 }
             }
 

@@ -88,12 +88,12 @@ namespace Core.Popups
             if (_recommended == null) return;
             for (int i = 0; i < _recommended.Count; i++)
             {
-                // Keeps only the upper bound of each "a-b" entry and writes it back into the
-                // shared list itself.
-                _recommended[i] = _recommended[i].Split('-')[1];
+                // Keeps only the upper bound of each "a-b" entry; the shared list, which the
+                // uncertainty calculations also read as "a-b", is left as it is.
+                string _upper = _recommended[i].Split('-')[1];
                 for (int j = 0; j < dtgNominals.Rows.Count; j++)
                 {
-                    if (dtgNominals[1, j].Value.ToString() == _recommended[i])
+                    if (dtgNominals[1, j].Value.ToString() == _upper)
                         dtgNominals[0, j].Value = true;
                 }
             }

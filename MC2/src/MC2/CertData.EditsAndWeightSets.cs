@@ -274,10 +274,10 @@ namespace MC2
 				// user accepts, later calls skip it even when the classes still do not match.
 				// Accepting adds the uncertainty remark once, guarded against duplicates.
 				if (!classMatch && !_enacWarning) {
-					_enacWarning = true;
 					DialogResult dr = MessageBox.Show("El juego de pesas seleccionado no es correcto para calibrar este equipo. Desa continuar?", "Clase de Pesas Inválida", MessageBoxButtons.YesNo);
 					if (dr == DialogResult.No)
 						return false;
+					_enacWarning = true;
 					if (!DataAccess.Utilities.AdditionalRemarks.Contains("Los valores de incertidumbre están condicionadas por las pesas empleadas"))
 						DataAccess.Utilities.AdditionalRemarks.Add("Los valores de incertidumbre están condicionadas por las pesas empleadas");
 					return true;
