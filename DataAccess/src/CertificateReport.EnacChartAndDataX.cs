@@ -22,7 +22,10 @@ namespace DataAccess
             var exL = new Microsoft.Office.Interop.Excel.ApplicationClass();
 
             // Open the Graph ENAZ spreadsheet and get access to the first Worksheet
-            Workbook wb =
+            Workbook wb = null;
+            try
+            {
+            wb =
                 exL.Workbooks.Open(Directory.GetCurrentDirectory() + "\\Graph_ENAC.xls", 0, false, 5, "", "", true,
                                    XlPlatform.xlWindows, "\t", true, false, 0, true, true, true);
             // Only the first worksheet of the template is filled; every cell address below refers
@@ -101,7 +104,7 @@ namespace DataAccess
             WriteExcelValue(ws, "H32", RR.StandardDeviation.Split(' ')[0]);
 
             // The second token of the first applied weight is its unit, e.g. "500 g" gives "g". If
-            // the value has no space this index throws, and the workbook opened above stays open.
+            // the value has no space this index throws.
             WriteExcelValue(ws, "C27", RL.LinearityWeightApplied1.Split(' ')[1]);
             WriteExcelValue(ws, "C28", RL.LinearityWeightApplied1.Split(' ')[1]);
 
@@ -335,6 +338,14 @@ namespace DataAccess
             RunMacro(exL, new Object[] { "CreateChart" });
             // The workbook is closed without saving, so the template is never changed by a run.
             wb.Close(false, System.Reflection.Missing.Value, System.Reflection.Missing.Value);
+            wb = null;
+            }
+            finally
+            {
+                if (wb != null)
+                    wb.Close(false, System.Reflection.Missing.Value, System.Reflection.Missing.Value);
+                exL.Quit();
+            }
 
             // Store the ENAC Chart as an image in the certificate report
             DeleteReportImage(CertificateReportID, 0);

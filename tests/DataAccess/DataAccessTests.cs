@@ -240,6 +240,20 @@ namespace DataAccess.Tests
         }
 
         [Test]
+        public void WeightSetKeepsItsEditWhenItsNumberIsChanged()
+        {
+            WeightSet set = new WeightSet { WeightSetNumber = NewId(), WeightClassType = "E2", ClassOIML = "E2", ActiveWeightSet = true, CalibrationDate = DateTime.Today, CalibrationDueDate = DateTime.Today.AddYears(1) };
+            Assert.That(set.add(), Is.True);
+
+            WeightSet edited = WeightSet.getWeightSetByWeightSetNumber(set.WeightSetNumber);
+            edited.WeightSetNumber = NewId();
+            edited.Description = "Recalibrated";
+            Assert.That(edited.update(), Is.True);
+            Assert.That(WeightSet.getWeightSetByWeightSetNumber(edited.WeightSetNumber).Description, Is.EqualTo("Recalibrated"));
+            WeightSet.DeleteWeightSet(edited.WeightSetNumber);
+        }
+
+        [Test]
         public void ConfigAndTechnicianRowsAreStored()
         {
             string id = NewId();

@@ -34,8 +34,7 @@ namespace DataAccess.DAO
         }
 
         /// <summary>
-        /// Returns true in every case, including when the command throws. A failure is only visible
-        /// through the audit log entry 702 and the message box, never through the return value.
+        /// Returns false when the command fails or throws; a throw is also logged as 702 and shown.
         /// </summary>
         static public bool UpdateCertificateReport(CertificateReport cr)
         {
@@ -55,8 +54,9 @@ namespace DataAccess.DAO
                 AL.MessageNumber = 702;
                 AL.add("CertificateReportDAO", true);
                 MessageBox.Show(m, "Error");
+                return false;
             }
-            return true;
+            return ds != null;
         }
 
         /// <summary>

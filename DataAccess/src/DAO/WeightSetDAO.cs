@@ -259,8 +259,8 @@ namespace DataAccess.DAO
         }
 
         /// <summary>
-        /// Matches by WeightSetNumber, not ID, so renaming a set through this method matches no
-        /// row. Like AddWeightSet, it returns false on failure.
+        /// Matches by WeightSetID, so a set whose number was changed is still found. Like
+        /// AddWeightSet, it returns false on failure.
         /// </summary>
         public static bool UpdateWeightSet(WeightSet thisWeightSet)
         {
@@ -275,7 +275,7 @@ namespace DataAccess.DAO
                                      + EscapeSql(thisWeightSet.CalibratedBy) + "', CalibrationDueDate = '" + Utilities.GetFormattedSQLDateTime(thisWeightSet.CalibrationDueDate) + "', ActiveWeightSet = " + (thisWeightSet.ActiveWeightSet ? "1" : "0")
                                      + ", DefaultSelected = " + (thisWeightSet.DefaultSelected ? "1" : "0") + ", CertificateNumber = '" + thisWeightSet.CertificateNumber.Replace("'", "''") + "', ClassOIML = N'" + EscapeSql(thisWeightSet.ClassOIML)
                                      + "', Description = N'" + thisWeightSet.Description.Replace("'", "''") + "', Description2 = N'" + thisWeightSet.Description2.Replace("'", "''") + "', Description3 = N'" + thisWeightSet.Description3.Replace("'", "''") + "', DataSource = '" 
-                                                            + EscapeSql(thisWeightSet.DataSource) + "'  WHERE WeightSetNumber = N'" + EscapeSql(thisWeightSet.WeightSetNumber) + "'";
+                                                            + EscapeSql(thisWeightSet.DataSource) + "'  WHERE WeightSetID = " + thisWeightSet.WeightSetID;
                 result = MC2DAO.GetMC2DAO().RunCommand(sqlCommand) != null;
 
             }
