@@ -583,7 +583,7 @@ namespace Core
 			DataAccess.Utilities.UpdateScreenPosition(Top, Left);
 			DataAccess.Utilities.SetBack(false);
 
-			// If validation fails here, the form may already be hidden by the regulated check.
+			// The regulated check shows the screen again, so a failed validation leaves it open.
 			if (!IsDataValid()) return;
 
 			// Edits are logged before the report is updated, in the same order as in Next.

@@ -1653,9 +1653,9 @@ namespace Core
             }
             catch (FormatException)
             {
-                //Nothing         
+                // Text that cannot be parsed is left as typed, for the validation to flag.
+                return;
             }
-            // Text that cannot be parsed becomes 0, formatted at the precision chosen for 0.
             txt.Text = returnVal.ToString(Calculations.GetPrecisionD(returnVal), ci);
         }
 
@@ -1754,12 +1754,12 @@ namespace Core
 				DataAccess.Utilities.EditRemarks("CMV",cr.udf_string_3.ToString(),txtTestWeight.Text,false);
 			}
 
-            if (rdoApproved.Checked != cr.udf_bit_1)
+            if (rdoApproved.Checked && cr.udf_bit_1 == false)
             {
                 DataAccess.EditTable.AddEditTable(cr.CertificateReportID, "PT Tolerance Type", cr.udf_bit_1.ToString());
                 DataAccess.Utilities.EditRemarks("PT Approved", "In Service", "Approved", false);
             }
-            if (!rdoInService.Checked != cr.udf_bit_1)
+            if (rdoInService.Checked && cr.udf_bit_1 == true)
             {
                 DataAccess.EditTable.AddEditTable(cr.CertificateReportID, "PT In", cr.udf_bit_1.ToString());
                 DataAccess.Utilities.EditRemarks("PT Approved", "Approved", "In Service", false);

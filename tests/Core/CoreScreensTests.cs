@@ -393,6 +393,37 @@ namespace Core.Tests
 		}
 
 		[Test]
+		public void UkPreTestEditToInServiceLogsOnlyThatChange()
+		{
+			Utilities.cr.udf_bit_1 = true;
+			Utilities.cr.PTTestWeight = "N/A";
+			CertUKPreTest screen = Open(new CertUKPreTest());
+			Find<RadioButton>(screen, "rdoInService").Checked = true;
+
+			Invoke(screen, "PerformEdits", Utilities.cr);
+
+			CollectionAssert.AreEqual(new[] { "PT Approved: Approved -> In Service" },
+				ReportEditRemarks.GetRemarks(Utilities.cr.CertificateReportID).Select(r => r.Remark).Where(r => r.StartsWith("PT Approved")));
+		}
+
+		[Test]
+		public void UkPreTestDisplayedWeightLeftEmptyIsNotStored()
+		{
+			CertUKPreTest screen = Open(new CertUKPreTest());
+			Find<RadioButton>(screen, "rdoPreTestYes").Checked = true;
+			Find<RadioButton>(screen, "rdoIndustrial").Checked = true;
+			Type(screen, "txtTestWeight", "20");
+			TextBox box = Find<TextBox>(screen, "txtDisplayedWeight");
+			box.Text = "";
+			Invoke(screen, "UpdateDPrecision", box, EventArgs.Empty);
+
+			WithDialogs(() => Click(screen, "lblNext_Click"));
+
+			Assert.AreEqual(DialogResult.None, screen.DialogResult);
+			Assert.AreEqual("", Utilities.cr.PTDisplayedWeight);
+		}
+
+		[Test]
 		public void LinearityPointsTickedSplitTheRangeIntoIntervals()
 		{
 			Calculations.Uncertainty.Sweden._intervals1 = null;
