@@ -2443,6 +2443,7 @@ namespace Core
                 Password password = new Password();
                 this.Hide();
                 password.ShowDialog();
+                this.Show();
             }
         }
 

@@ -570,7 +570,7 @@ namespace Core
                 Password p = new Password();
                 this.Hide();
                 p.ShowDialog();
-
+                this.Show();
             }
         }
         private void lblSave_Click(object sender, EventArgs e)
