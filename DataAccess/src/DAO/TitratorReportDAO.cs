@@ -43,11 +43,12 @@ namespace DataAccess.DAO
         /// <returns>True if the Titrator Report record was updated, false otherwise.</returns>
         public static bool UpdateTitratorReport(TitratorReport tr)
         {
-            string s = GetUpdateTitratorReportSQL(tr);
             try {
                 // Any failure is logged and shown here and reported as false instead of being
                 // rethrown to the caller.
-                ds = MC2DAO.GetMC2DAO().RunCommand(s);
+                System.Collections.Generic.List<object> values = new System.Collections.Generic.List<object>();
+                string s = GetUpdateTitratorReportSQL(tr, values);
+                Db.Execute(s, values.ToArray());
             } catch (Exception e) {
                 string error = "Error 704: " + e.ToString();
                 new AuditLog() { Message = error, MessageNumber = 704 }.add("TitratorReportDAO", true);
