@@ -409,10 +409,7 @@ namespace Core.Tests
 		[Test]
 		public void UkPreTestDisplayedWeightLeftEmptyIsNotStored()
 		{
-			CertUKPreTest screen = Open(new CertUKPreTest());
-			Find<RadioButton>(screen, "rdoPreTestYes").Checked = true;
-			Find<RadioButton>(screen, "rdoIndustrial").Checked = true;
-			Type(screen, "txtTestWeight", "20");
+			CertUKPreTest screen = UkPreTestOf20kg();
 			TextBox box = Find<TextBox>(screen, "txtDisplayedWeight");
 			box.Text = "";
 			Invoke(screen, "UpdateDPrecision", box, EventArgs.Empty);
@@ -556,10 +553,7 @@ namespace Core.Tests
 		[Test]
 		public void UkPreTestDisplayedWeightTypedIntoThePrefilledBoxIsStored()
 		{
-			CertUKPreTest screen = Open(new CertUKPreTest());
-			Find<RadioButton>(screen, "rdoPreTestYes").Checked = true;
-			Find<RadioButton>(screen, "rdoIndustrial").Checked = true;
-			Type(screen, "txtTestWeight", "20");
+			CertUKPreTest screen = UkPreTestOf20kg();
 			TextBox box = Find<TextBox>(screen, "txtDisplayedWeight");
 			Invoke(screen, "txtDisplayedWeight_Enter", box, EventArgs.Empty);
 			Application.DoEvents();
@@ -569,6 +563,16 @@ namespace Core.Tests
 			WithDialogs(() => Click(screen, "lblNext_Click"));
 
 			Assert.AreEqual(20.01, Convert.ToDouble(Utilities.cr.PTDisplayedWeight), 1e-9);
+		}
+
+		/// <summary>The UK pre-test of an industrial device with the pre-test on and a 20 kg test weight.</summary>
+		private static CertUKPreTest UkPreTestOf20kg()
+		{
+			CertUKPreTest screen = Open(new CertUKPreTest());
+			Find<RadioButton>(screen, "rdoPreTestYes").Checked = true;
+			Find<RadioButton>(screen, "rdoIndustrial").Checked = true;
+			Type(screen, "txtTestWeight", "20");
+			return screen;
 		}
 	}
 }

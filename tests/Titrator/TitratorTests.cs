@@ -171,30 +171,20 @@ namespace Titrator.Tests
 		}
 
 		[Test]
-		public void SavingAStoredReportAgainKeepsAContactWithAnApostrophe()
-		{
-			TitratorReport tr = Utilities.tr;
-			tr.CompanyName = "Acme Pharma"; tr.CalibrationDate = DateTime.Today; tr.NextCalibrationDate = DateTime.Today.AddYears(1);
-			Assert.That(tr.add(), Is.True);
-			tr.Contact = "Dana O'Brien";
-			bool saved = false;
-			Drive(f => f.Close(), () => saved = tr.add());
-			Assert.That(saved, Is.True);
-			Assert.That(TitratorReport.GetTitratorReport(tr.CertificateReportID).Contact, Is.EqualTo("Dana O'Brien"));
-		}
-
-		[Test]
-		public void SavingAStoredReportAgainKeepsTheConductivitySensorRow()
+		public void SavingAStoredReportAgainKeepsAContactWithAnApostropheAndTheConductivitySensorRow()
 		{
 			TitratorReport tr = Utilities.tr;
 			tr.CompanyName = "Acme Pharma"; tr.CalibrationDate = DateTime.Today; tr.NextCalibrationDate = DateTime.Today.AddYears(1);
 			tr.CondSensorArray.Add(new TitratorReport.ReportCondSensor { ChipID = "CS-4", MPE = "0.5" });
 			Assert.That(tr.add(), Is.True);
+			tr.Contact = "Dana O'Brien";
 			((TitratorReport.ReportCondSensor)tr.CondSensorArray[0]).MPE = "0.6";
 			bool saved = false;
 			Drive(f => f.Close(), () => saved = tr.add());
 			Assert.That(saved, Is.True);
-			Assert.That(((TitratorReport.ReportCondSensor)TitratorReport.GetTitratorReport(tr.CertificateReportID).CondSensorArray[0]).MPE, Is.EqualTo("0.6"));
+			TitratorReport stored = TitratorReport.GetTitratorReport(tr.CertificateReportID);
+			Assert.That(stored.Contact, Is.EqualTo("Dana O'Brien"));
+			Assert.That(((TitratorReport.ReportCondSensor)stored.CondSensorArray[0]).MPE, Is.EqualTo("0.6"));
 		}
 
 		[Test]
